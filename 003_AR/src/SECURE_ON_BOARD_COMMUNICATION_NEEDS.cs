@@ -166,9 +166,10 @@ namespace AR
             }
         }
         /// <summary>
-        /// This property and ANNOTATIONS carry no element-info attribute, unlike the other
-        /// children, so nothing shown ties them to the element sequence.
+        /// Like the other optional children, this property and ANNOTATIONS are tied to the
+        /// element sequence by their element-info attribute.
         /// </summary>
+        [ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTSB_U))]
         public SHORT_NAME_FRAGMENTSB_U SHORT_NAME_FRAGMENTS
         {
             get { return m_SHORT_NAME_FRAGMENTS; }
@@ -247,6 +248,7 @@ namespace AR
 				m_INTRODUCTION = value; 
             }
         }
+        [ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONS_T))]
         public ANNOTATIONS_T ANNOTATIONS
         {
             get { return m_ANNOTATIONS; }
