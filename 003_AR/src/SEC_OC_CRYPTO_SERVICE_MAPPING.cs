@@ -245,6 +245,7 @@ namespace AR
         /// Optional: null removes the element, and a given object is renamed to
         /// SHORT-NAME-FRAGMENTS before it is stored.
         /// </summary>
+        [ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTSXE))]
         public SHORT_NAME_FRAGMENTSXE SHORT_NAME_FRAGMENTS
 		{
             get 
@@ -372,6 +373,7 @@ namespace AR
             }
 		}
 
+        [ElementInfoSeqClsOptAttribute("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONSWE))]
         public ANNOTATIONSWE ANNOTATIONS
 		{
             get 
@@ -417,6 +419,7 @@ namespace AR
         /// Optional reference; null removes it, otherwise the object is renamed to
         /// AUTHENTICATION-REF and stored as given.
         /// </summary>
+        [ElementInfoSeqClsOptAttribute("AUTHENTICATION-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AUTHENTICATION_REF))]
         public AUTHENTICATION_REF AUTHENTICATION_REF
 		{
             get 
@@ -441,6 +444,7 @@ namespace AR
         /// Optional reference; null removes it, otherwise the object is renamed to
         /// CRYPTO-SERVICE-KEY-REF and stored as given.
         /// </summary>
+        [ElementInfoSeqClsOptAttribute("CRYPTO-SERVICE-KEY-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CRYPTO_SERVICE_KEY_REF))]
         public CRYPTO_SERVICE_KEY_REF CRYPTO_SERVICE_KEY_REF
 		{
             get 
@@ -465,6 +469,7 @@ namespace AR
         /// Optional reference; null removes it, otherwise the object is renamed to
         /// CRYPTO-SERVICE-QUEUE-REF and stored as given.
         /// </summary>
+        [ElementInfoSeqClsOptAttribute("CRYPTO-SERVICE-QUEUE-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CRYPTO_SERVICE_QUEUE_REF))]
         public CRYPTO_SERVICE_QUEUE_REF CRYPTO_SERVICE_QUEUE_REF
 		{
             get 
