@@ -175,8 +175,9 @@ namespace AR
         
         
         /// <summary>
-        /// No element attribute here, unlike INTRODUCTION and VARIATION-POINT.
+        /// Element attribute here, like INTRODUCTION and VARIATION-POINT.
         /// </summary>
+        [ElementInfoSeqClsOpt("OPERATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(OPERATIONSC))]
         public OPERATIONSC OPERATIONS
         {
             get
@@ -196,6 +197,7 @@ namespace AR
             }
         }
         
+        [ElementInfoSeqClsOpt("SIGNALS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SIGNALSB))]
         public SIGNALSB SIGNALS
         {
             get
