@@ -288,9 +288,10 @@ namespace AR {
 			    }
 		
 		    /// <summary>
-		    /// This carries no element metadata attribute. Null removes the reference list, and
+		    /// This is optional. Null removes the reference list, and
 		    /// anything else is renamed to SERVICE-INTERFACE-REFS.
 		    /// </summary>
+		    [ElementInfoSeqClsOpt("SERVICE-INTERFACE-REFS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(SERVICE_INTERFACE_REFS))]
 		    public SERVICE_INTERFACE_REFS SERVICE_INTERFACE_REFS {
 			        get { return m_SERVICE_INTERFACE_REFS; }
 			        set {
