@@ -50,9 +50,10 @@ namespace AR
 		protected SOCKET_ADDRESS_REF m_SOCKET_ADDRESS_REF;
 
 		/// <summary>
-		/// Carries no element info attribute, unlike VARIATION_POINT, so the runtime may not treat
+		/// Carries an element info attribute, like VARIATION_POINT, so the runtime treats
 		/// it as a schema child the same way.
 		/// </summary>
+		[ElementInfoSeqClsOpt("SOCKET-ADDRESS-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SOCKET_ADDRESS_REF))]
 		public SOCKET_ADDRESS_REF SOCKET_ADDRESS_REF
 		{
 			get
