@@ -112,6 +112,7 @@ public class SOFTWARE_CLUSTER_DESIGN_DEPENDENCY : AUTOSAR_00048Lib.XmlCommonBase
         }
     }
 
+    [ElementInfoSeqClsOptAttribute("DEPENDENCY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(string_))]
     public string_ DEPENDENCY
     {
         get 
