@@ -126,6 +126,7 @@ public override object Clone()
 ///<summary>
 ///Tags: atp.variationPoint=yes
 ///</summary>
+			[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("SOMEIP-SD-CLIENT-EVENT-GROUP-TIMING-CONFIG-REF", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::AR.SOMEIP_SD_CLIENT_EVENT_GROUP_TIMING_CONFIG_REF))]	
 		 public SOMEIP_SD_CLIENT_EVENT_GROUP_TIMING_CONFIG_REF SOMEIP_SD_CLIENT_EVENT_GROUP_TIMING_CONFIG_REF
 	{
 	  get { return m_SOMEIP_SD_CLIENT_EVENT_GROUP_TIMING_CONFIG_REF; }
