@@ -119,10 +119,11 @@ namespace AR
         }
 
         /// <summary>
-        /// This has no element metadata attribute. The setter renames the assigned reference to
+        /// This is an optional child element. The setter renames the assigned reference to
         /// SOMEIP-SD-SERVER-EVENT-GROUP-TIMING-CONFIG-REF, so a reference built with another tag
         /// serializes under this one.
         /// </summary>
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SOMEIP-SD-SERVER-EVENT-GROUP-TIMING-CONFIG-REF", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(SOMEIP_SD_SERVER_EVENT_GROUP_TIMING_CONFIG_REF))]
         public SOMEIP_SD_SERVER_EVENT_GROUP_TIMING_CONFIG_REF SOMEIP_SD_SERVER_EVENT_GROUP_TIMING_CONFIG_REF
         {
             get
