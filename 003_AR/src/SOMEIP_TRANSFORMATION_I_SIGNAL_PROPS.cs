@@ -219,8 +219,9 @@ namespace AR
       }
     }
     /// <summary>
-    /// No element attribute is shown here. Its tag comes only from the name the setter assigns.
+    /// The element attribute gives the tag, and the setter assigns the same name to the child.
     /// </summary>
+    [ElementInfoSeqClsOpt("SOMEIP-TRANSFORMATION-I-SIGNAL-PROPS-VARIANTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SOMEIP_TRANSFORMATION_I_SIGNAL_PROPS_VARIANTS))]
     public SOMEIP_TRANSFORMATION_I_SIGNAL_PROPS_VARIANTS SOMEIP_TRANSFORMATION_I_SIGNAL_PROPS_VARIANTS
     {
       get
