@@ -104,6 +104,9 @@ namespace AR
 			}
 		}
 		
+		[ElementInfoSeqClsOpt(
+		"SO-CON-I-PDU-IDENTIFIER-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, 
+		typeof(SO_CON_I_PDU_IDENTIFIER_REF))]
 		public SO_CON_I_PDU_IDENTIFIER_REF SO_CON_I_PDU_IDENTIFIER_REF 
 		{ 
 			get { return m_SO_CON_I_PDU_IDENTIFIER_REF; } 
