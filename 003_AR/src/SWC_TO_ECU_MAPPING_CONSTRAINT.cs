@@ -256,6 +256,7 @@ public class SWC_TO_ECU_MAPPING_CONSTRAINT : AUTOSAR_00048Lib.XmlCommonBase
 	/// 2: AR.COMPONENT_IN_SYSTEM_INSTANCE_REF (Optional) 
 	/// 
 	/// </summary>
+	[ElementInfoSeqClsOptAttribute("COMPONENT-IREF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element , typeof(COMPONENT_IN_SYSTEM_INSTANCE_REF))]
 	public COMPONENT_IN_SYSTEM_INSTANCE_REF COMPONENT_IREF
 	{
 		get
@@ -285,6 +286,7 @@ public class SWC_TO_ECU_MAPPING_CONSTRAINT : AUTOSAR_00048Lib.XmlCommonBase
 	/// 3: AR.ECU_INSTANCE_REFSA (Optional) 
 	/// 
 	/// </summary>
+	[ElementInfoSeqClsOptAttribute("ECU-INSTANCE-REFS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element , typeof(ECU_INSTANCE_REFSA))]
 	public ECU_INSTANCE_REFSA ECU_INSTANCE_REFS
 	{
 		get
@@ -312,6 +314,7 @@ public class SWC_TO_ECU_MAPPING_CONSTRAINT : AUTOSAR_00048Lib.XmlCommonBase
 	/// 4: AR.SWC_TO_ECU_MAPPING_CONSTRAINT_TYPE (Optional) 
 	/// 
 	/// </summary>
+	[ElementInfoSeqClsOptAttribute("SWC-TO-ECU-MAPPING-CONSTRAINT-TYPE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element , typeof(SWC_TO_ECU_MAPPING_CONSTRAINT_TYPE))]
 	public SWC_TO_ECU_MAPPING_CONSTRAINT_TYPE SWC_TO_ECU_MAPPING_CONSTRAINT_TYPE
 	{
 		get
