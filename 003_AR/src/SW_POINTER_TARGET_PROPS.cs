@@ -98,6 +98,7 @@ namespace AR {
             }
         }
         
+        [ElementInfoSeqClsOptAttribute("TARGET-CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER))]
         public IDENTIFIER TARGET_CATEGORY {
             get {
                 return m_TARGET_CATEGORY;
@@ -131,6 +132,7 @@ namespace AR {
             }
         }
         
+        [ElementInfoSeqClsOptAttribute("FUNCTION-POINTER-SIGNATURE-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(FUNCTION_POINTER_SIGNATURE_REF))]
         public FUNCTION_POINTER_SIGNATURE_REF FUNCTION_POINTER_SIGNATURE_REF {
             get {
                 return m_FUNCTION_POINTER_SIGNATURE_REF;
