@@ -192,6 +192,7 @@ namespace AR
 		
 
 		
+		[ElementInfoSeqClsOpt("KEY", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(string_))]
 		public string_ KEY
         {
 			set 
@@ -216,6 +217,7 @@ namespace AR
 		}
 
 		
+		[ElementInfoSeqClsOpt("VALUE", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(string_))]
 		public string_ VALUE
         {
 			set 
