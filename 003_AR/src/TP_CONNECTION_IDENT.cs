@@ -152,6 +152,7 @@ namespace AR
 		}
 		
 		// SEQ CLASS REFTYPE
+		[ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTSTA))]
 		public SHORT_NAME_FRAGMENTSTA SHORT_NAME_FRAGMENTS
 		{
 			get
