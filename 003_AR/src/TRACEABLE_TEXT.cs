@@ -229,6 +229,7 @@ namespace AR
 			}
 		}
 
+		[AttributeInfoPrimitiveAttribute(@"SI", @"", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, @"", -1L, -1L, @"", @"", @"", @"", -1L, -1L, -1L, null)]
 		public System.String SI
 		{
 			get
@@ -252,6 +253,7 @@ namespace AR
 			}
 		}
 
+		[AttributeInfoPrimitiveAttribute(@"VIEW", @"", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1L, -1L, @"", @"", @"", @"", -1L, -1L, -1L, null)]
 		public System.String VIEW
 		{
 			get
