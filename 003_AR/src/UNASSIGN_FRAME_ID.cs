@@ -223,9 +223,10 @@ namespace AR
         }
 
         /// <summary>
-        /// This child and the three after it have no element attribute, unlike INTRODUCTION, DELAY
+        /// This child and the three after it carry an element attribute, like INTRODUCTION, DELAY
         /// and POSITION-IN-TABLE.
         /// </summary>
+        [ElementInfoSeqClsOpt("ASSIGNED-CONTROLLER-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.ASSIGNED_CONTROLLER_REFF))]
         public AR.ASSIGNED_CONTROLLER_REFF ASSIGNED_CONTROLLER_REF
         {
             get
@@ -246,6 +247,7 @@ namespace AR
             }
         }
 
+        [ElementInfoSeqClsOpt("ASSIGNED-LIN-SLAVE-CONFIG-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.ASSIGNED_LIN_SLAVE_CONFIG_REFF))]
         public AR.ASSIGNED_LIN_SLAVE_CONFIG_REFF ASSIGNED_LIN_SLAVE_CONFIG_REF
         {
             get
@@ -264,6 +266,7 @@ namespace AR
             }
         }
 
+        [ElementInfoSeqClsOpt("MESSAGE-ID", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.POSITIVE_INTEGER))]
         public AR.POSITIVE_INTEGER MESSAGE_ID
         {
             get
@@ -282,6 +285,7 @@ namespace AR
             }
         }
 
+        [ElementInfoSeqClsOpt("UNASSIGNED-FRAME-TRIGGERING-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.UNASSIGNED_FRAME_TRIGGERING_REF))]
         public AR.UNASSIGNED_FRAME_TRIGGERING_REF UNASSIGNED_FRAME_TRIGGERING_REF
         {
             get
