@@ -171,6 +171,7 @@ namespace AR
                 }
             }
         }
+        [AttributeInfoPrimitive("SD", "", true,  ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public string SD
         {
             get
@@ -191,6 +192,7 @@ namespace AR
                 }
             }
         }
+        [AttributeInfoPrimitive("SHORT-LABEL", "", true,  ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1L, 128L, "", "", "", "", -1L, -1L, -1L, null)]
         public string SHORT_LABEL
         {
             get
