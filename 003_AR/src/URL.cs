@@ -99,6 +99,9 @@ namespace AR
       }
     }
 
+    [AttributeInfoPrimitive("MIME-TYPE", "", true, ConversionType.type_string, null,
+        WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "",
+        "", "", -1L, -1L, -1L, null)]
     public string MIME_TYPE
     {
       get { return m_MIME_TYPE; }
