@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -78,6 +79,85 @@ namespace NormeRen.Tests
             finally
             {
                 File.Delete(outFile);
+            }
+        }
+
+        /// <summary>Copies the test ODX folder to a new temporary folder, for cases that add to or change its files.</summary>
+        static string CopyOdxFolder()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "NormeRen_odx_" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            foreach (string file in Directory.GetFiles(OdxFolder))
+                File.Copy(file, Path.Combine(folder, Path.GetFileName(file)));
+            return folder;
+        }
+
+        static uOdx Load(string folder)
+        {
+            uOdx odx = null;
+            int version = 0;
+            Assert.True(odxFactory.LoadDiagnosticDatabase(ref odx, false, folder, ref version));
+            return odx;
+        }
+
+        [Fact]
+        public void ExportReadsDotDecimalsUnderACommaDecimalCulture()
+        {
+            CultureInfo saved = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                JObject json = JObject.Parse(Load(OdxFolder).FOdxJsonDataObject.ToJason());
+                JToken engineSpeed = json["FDiagLayerContainer"]["FBaseVariants"]["FBaseVariantList"][0]["FDiagDataDictionarySpec"]["FDataObjectProps"]["FDataObjectPropList"][1];
+                Assert.Equal(0.25, (double)engineSpeed["FCompMethod"]["FCompuInternlToPhys"][0]["FFactor"]);
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = saved;
+            }
+        }
+
+        [Fact]
+        public void ExportNamesAVehicleInformationAndKeepsItOnceWhenItsFileIsThereTwice()
+        {
+            string folder = CopyOdxFolder();
+            try
+            {
+                File.Copy(Path.Combine(OdxFolder, "vehicle_info_spec.xml"), Path.Combine(folder, "vehicle_info_spec_copy.xml"));
+                JObject json = JObject.Parse(Load(folder).FOdxJsonDataObject.ToJason());
+                JToken vehicle = json["FVehicleInfoSpec"]["FVehicleInformations"]["FVehicleInformationList"].Single();
+                Assert.Equal("ExampleCar", (string)vehicle["FShortName"]);
+                Assert.Equal("Example car", (string)vehicle["FLongName"]);
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
+            }
+        }
+
+        [Fact]
+        public void LayerTreeLeavesOutAServiceWhoseRequestIsInAnotherDocument()
+        {
+            string folder = CopyOdxFolder();
+            try
+            {
+                string layersFile = Path.Combine(folder, "diag_layer_container.xml");
+                File.WriteAllText(layersFile, File.ReadAllText(layersFile).Replace(
+                    "<REQUEST-REF ID-REF=\"BV_ExampleECU.RQ_DefaultSession\"/>",
+                    "<REQUEST-REF ID-REF=\"BV_Other.RQ_DefaultSession\" DOCREF=\"BV_Other\" DOCTYPE=\"LAYER\"/>"));
+                uOdx odx = Load(folder);
+                using (uDiagnosticLayers layersView = new uDiagnosticLayers())
+                {
+                    layersView.LoadComParamUI(odx.FOdxJsonDataObject);
+                    TreeNode services = layersView.Controls.OfType<TreeView>().Single().Nodes[0].Nodes[3].Nodes[0].Nodes[0];
+                    Assert.Equal("Read engine speed220000F00C Example ECU base variant", services.Nodes[0].Nodes[0].Text);
+                    Assert.Equal(new[] { "Tester Present3E UDS on CAN" },
+                        services.Nodes[1].Nodes.Cast<TreeNode>().Select(n => n.Text).ToArray());
+                }
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
             }
         }
 
