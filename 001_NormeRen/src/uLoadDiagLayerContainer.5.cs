@@ -1,5 +1,4 @@
 using System;
-using System.Globalization;
 using System.Linq;
 using System.Xml.Serialization;
 using odxLib;
@@ -13,8 +12,8 @@ namespace NormeRen
 
         /// <summary>
         /// Copies limits only when the source has both a lower and an upper limit; otherwise the
-        /// destination is left untouched. Blank limit text becomes 0, and other text is parsed with
-        /// the invariant culture, as ODX writes decimals, whatever the regional setting.
+        /// destination is left untouched. Blank limit text becomes 0, and other text is parsed by
+        /// StringToDouble in the invariant culture, as ODX writes decimals, whatever the regional setting.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static void LoadConstraint(TInternalConstr ADstConstr, INTERNAL_CONSTR ASrcConstr)
@@ -26,11 +25,11 @@ namespace NormeRen
             if (ASrcConstr.UPPER_LIMIT == null)
                 return;
             if (ASrcConstr.LOWER_LIMIT.PrimitiveValue.Trim() != "")
-                ADstConstr.FLowerLimit = Convert.ToDouble(ASrcConstr.LOWER_LIMIT.PrimitiveValue, CultureInfo.InvariantCulture);
+                ADstConstr.FLowerLimit = StringToDouble(ASrcConstr.LOWER_LIMIT.PrimitiveValue);
             else
                 ADstConstr.FLowerLimit = 0;
             if (ASrcConstr.UPPER_LIMIT.PrimitiveValue.Trim() != "")
-                ADstConstr.FUpperLimit = Convert.ToDouble(ASrcConstr.UPPER_LIMIT.PrimitiveValue, CultureInfo.InvariantCulture);
+                ADstConstr.FUpperLimit = StringToDouble(ASrcConstr.UPPER_LIMIT.PrimitiveValue);
             else
                 ADstConstr.FUpperLimit = 0;
         }
@@ -66,10 +65,10 @@ namespace NormeRen
                         // the offset and the optional second as the factor, e.g. V = {10, 0.5}
                         // with no denominator gives offset 10, factor 0.5, denominator 1.
                         vRatCoeffs = ASrcCompMethod.COMPU_INTERNAL_TO_PHYS.COMPU_INTERNAL_TO_PHYS_Choice.COMPU_SCALES.COMPU_SCALE[0].COMPU_SCALE_Choice.COMPU_RATIONAL_COEFFS;
-                        vCompuScale.FOffset = Convert.ToDouble(vRatCoeffs.COMPU_NUMERATOR.V[0], CultureInfo.InvariantCulture);
+                        vCompuScale.FOffset = StringToDouble(vRatCoeffs.COMPU_NUMERATOR.V[0]);
                         if (vRatCoeffs.COMPU_NUMERATOR.V.Count() > 1)
                         {
-                            vCompuScale.FFactor = Convert.ToDouble(vRatCoeffs.COMPU_NUMERATOR.V[1], CultureInfo.InvariantCulture);
+                            vCompuScale.FFactor = StringToDouble(vRatCoeffs.COMPU_NUMERATOR.V[1]);
                         }
                         else
                         {
@@ -77,7 +76,7 @@ namespace NormeRen
                         }
                         if (vRatCoeffs.COMPU_DENOMINATOR != null)
                         {
-                            vCompuScale.FDenominator = Convert.ToDouble(vRatCoeffs.COMPU_DENOMINATOR.V[0], CultureInfo.InvariantCulture);
+                            vCompuScale.FDenominator = StringToDouble(vRatCoeffs.COMPU_DENOMINATOR.V[0]);
                         }
                         else
                         {
@@ -109,10 +108,10 @@ namespace NormeRen
                         }
                         else
                         {
-                            vCompLine.FLowerLimit = Convert.ToDouble(vResCompScale.LOWER_LIMIT.PrimitiveValue, CultureInfo.InvariantCulture);
+                            vCompLine.FLowerLimit = StringToDouble(vResCompScale.LOWER_LIMIT.PrimitiveValue);
                             if (vResCompScale.UPPER_LIMIT != null)
                             {
-                                vCompLine.FUpperLimit = Convert.ToDouble(vResCompScale.UPPER_LIMIT.PrimitiveValue, CultureInfo.InvariantCulture);
+                                vCompLine.FUpperLimit = StringToDouble(vResCompScale.UPPER_LIMIT.PrimitiveValue);
                             }
                         }
 
@@ -120,12 +119,12 @@ namespace NormeRen
                         // In this branch the first numerator value is stored as the factor and the
                         // second as the offset, so each scale needs at least two numerator values
                         // or indexing throws.
-                        vCompLine.FFactor = Convert.ToDouble(vRatLine.COMPU_NUMERATOR.V[0], CultureInfo.InvariantCulture);
-                        vCompLine.FOffset = Convert.ToDouble(vRatLine.COMPU_NUMERATOR.V[1], CultureInfo.InvariantCulture);
+                        vCompLine.FFactor = StringToDouble(vRatLine.COMPU_NUMERATOR.V[0]);
+                        vCompLine.FOffset = StringToDouble(vRatLine.COMPU_NUMERATOR.V[1]);
                         // A missing denominator means division by 1.
                         if (vRatLine.COMPU_DENOMINATOR != null)
                         {
-                            vCompLine.FDenominator = Convert.ToDouble(vRatLine.COMPU_DENOMINATOR.V[0], CultureInfo.InvariantCulture);
+                            vCompLine.FDenominator = StringToDouble(vRatLine.COMPU_DENOMINATOR.V[0]);
                         }
                         else
                         {
@@ -158,7 +157,7 @@ namespace NormeRen
                             // falls back to 0 instead of aborting the load.
                             try
                             {
-                                vCompuScaleTar.FLowerLimit = Convert.ToDouble(vTarCompScale.LOWER_LIMIT.PrimitiveValue, CultureInfo.InvariantCulture);
+                                vCompuScaleTar.FLowerLimit = StringToDouble(vTarCompScale.LOWER_LIMIT.PrimitiveValue);
                             }
                             catch
                             {
@@ -168,7 +167,7 @@ namespace NormeRen
                             {
                                 try
                                 {
-                                    vCompuScaleTar.FUpperLimit = Convert.ToDouble(vTarCompScale.UPPER_LIMIT.PrimitiveValue, CultureInfo.InvariantCulture);
+                                    vCompuScaleTar.FUpperLimit = StringToDouble(vTarCompScale.UPPER_LIMIT.PrimitiveValue);
                                 }
                                 catch
                                 {

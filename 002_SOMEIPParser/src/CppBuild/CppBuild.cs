@@ -200,7 +200,6 @@ namespace SOMEIPParser.CppBuild
             compile_args.Add(out_file);
 
             compile_args.Add("-I" + dir);
-            compile_args.Add("-I" + dir);
 
             compile_args.Add("-I/usr/include/python3.10");
             compile_args.Add("-I" + Path.Combine(dir, @".mp"));
