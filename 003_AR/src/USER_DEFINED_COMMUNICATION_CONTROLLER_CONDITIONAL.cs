@@ -158,6 +158,7 @@ namespace AR
 		/// 
 		/// <para /> 
 		/// </summary>
+		[ElementInfoSeqClsOpt("WAKE-UP-BY-CONTROLLER-SUPPORTED", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(boolean_))]
 		public boolean_ WAKE_UP_BY_CONTROLLER_SUPPORTED
 		{
 			get
