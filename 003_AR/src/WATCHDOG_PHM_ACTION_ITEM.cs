@@ -207,7 +207,7 @@ namespace AR
 		}
 		/// <summary>
 		/// There is no element-info attribute on this property, and the same is true for
-		/// ANNOTATIONS and ACTION-TYPE.
+		/// ANNOTATIONS.
 		/// </summary>
 		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
@@ -333,6 +333,7 @@ namespace AR
 				m_ANNOTATIONS = value;
 			}
 		}
+		[ElementInfoSeqClsOpt("ACTION-TYPE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(WATCHDOG_PHM_ACTION_TYPE_ENUM))]
 		public WATCHDOG_PHM_ACTION_TYPE_ENUM ACTION_TYPE
 		{
 			get
