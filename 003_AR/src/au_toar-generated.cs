@@ -900,10 +900,10 @@ namespace AR
 		}
 		
 		/// <summary>
-		/// This property lacks the PrimitiveValueInfo attribute that
-		/// DISCOVERY_TECHNOLOGY_ENUM.PrimitiveValue has. That is the one structural difference
-		/// between the two classes.
+		/// This property carries the same PrimitiveValueInfo attribute as
+		/// DISCOVERY_TECHNOLOGY_ENUM.PrimitiveValue.
 		/// </summary>
+		[global::LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute((global::LiquidTechnologies.Runtime.Conversions.ConversionType)23, null, (global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule)1, "", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string PrimitiveValue
 		{
 			get
