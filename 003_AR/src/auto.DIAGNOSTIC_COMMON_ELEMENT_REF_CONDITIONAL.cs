@@ -140,6 +140,7 @@ namespace AR
         /// <summary>
         /// Gets or sets the value of the DIAGNOSTIC-COMMON-ELEMENT-REF element.
         /// </summary>
+		[ElementInfoSeqClsOpt("DIAGNOSTIC-COMMON-ELEMENT-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DIAGNOSTIC_COMMON_ELEMENT_REF))]
 		public DIAGNOSTIC_COMMON_ELEMENT_REF DIAGNOSTIC_COMMON_ELEMENT_REF 
         {
             get { return m_DIAGNOSTIC_COMMON_ELEMENT_REF; }
