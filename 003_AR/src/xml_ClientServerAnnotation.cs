@@ -221,6 +221,7 @@ namespace AR
 		/// element name needs to be explicitly set for classes that do not have a default c'tor, when the class type does not match the name
 		/// i.e. .Net type xDOCUMENTATION_BLOCK (a subclass of .Net type DOCUMENTATION_BLOCK) appears as element name ADMIN-DATA, but c'tor for xDOCUMENTATION_BLOCK can't set correct name.
 		/// </remarks>
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("OPERATION-REF","http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(OPERATION_REFB))]
 		public OPERATION_REFB OPERATION_REF 
 		{ 
 			get { return m_OPERATION_REF; }
