@@ -380,10 +380,10 @@ namespace SolvaNix
                     // Optional
                     foreach (Element elem in childElement.ChildElements)
                     {
-                        // Hyphens in the element name become underscores in the stored usage. The
-                        // test below still checks the unconverted name.
+                        // Hyphens in the element name become underscores in the stored usage, and
+                        // the test below checks that converted name.
                         this.key_slot_usage = elem.Name.Replace('-', '_');
-                        if (elem.Name == "startup_sync" || elem.Name == "sync")
+                        if (this.key_slot_usage == "startup_sync" || this.key_slot_usage == "sync")
                         {
                             // A text that fails to parse gives key_slot_id 0, not -1.
                             int.TryParse(elem.Text, out this.key_slot_id);

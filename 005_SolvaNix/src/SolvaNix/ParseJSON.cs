@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Xml.Serialization;
 
 using LiquidTechnologies.Runtime;
@@ -563,7 +564,7 @@ namespace SolvaNix
                     uint.TryParse(e.Text, out micro_per_macro_nom);
 
                 else if (e.Name == "MICROTICK")
-                    double.TryParse(e.Text, out microtick);
+                    double.TryParse(e.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out microtick);
 
                 else if (e.Name == "SAMPLES-PER-MICROTICK")
                     int.TryParse(e.Text, out samples_per_microtick);
@@ -599,11 +600,11 @@ namespace SolvaNix
                     // key_slot_id; with no children both keep their prior values.
                     foreach (Element key in e.ChildElements)
                     {
-                        // The stored usage name has hyphens turned into underscores, but the
-                        // comparison below uses the raw name, so a hyphenated child such as
-                        // STARTUP-SYNC falls into the else branch and gets key_slot_id -1.
+                        // The stored usage name has hyphens turned into underscores, and the
+                        // comparison below uses that converted name, so a hyphenated child such as
+                        // STARTUP-SYNC is matched as STARTUP_SYNC.
                         key_slot_usage = key.Name.Replace('-', '_');
-                        if (key.Name == "STARTUP_SYNC" || key.Name == "SYNC")
+                        if (key_slot_usage == "STARTUP_SYNC" || key_slot_usage == "SYNC")
                             int.TryParse(key.Text, out key_slot_id);
                         else
                             key_slot_id = -1;
