@@ -34,7 +34,7 @@ namespace SolvaNix
             ser.IgnoreUnknownElements = ignoreUnknownElements;
             // Mandatory elements are only enforced when unknown elements are not ignored, so the
             // default call tolerates both.
-            ser.IgnoreMissingMandatoryElements = !ser.IgnoreUnknownElements;
+            ser.IgnoreMissingMandatoryElements = ser.IgnoreUnknownElements;
             ser.IgnoreMissingChoice = true;
 
             // 如果对象中包含未知属性则报错？ 保存，以便轻松地序列化数据回xml而不丢失数据
