@@ -174,7 +174,7 @@ namespace SolvaNix
                 if (LPDU_Instance == null) continue;
                 for (int i = 0; i < LPDU_Instance.PDU_INSTANCE.Count; i++)
                 {
-                    Pdu LPDUObject = FFibexObject.uFPDUList[LPDU_Instance.PDU_INSTANCE[i].PDU_REF.ID_REF];
+                    Pdu LPDUObject = FFibexObject.uFPDUList.ContainsKey(LPDU_Instance.PDU_INSTANCE[i].PDU_REF.ID_REF) == true ? FFibexObject.uFPDUList[LPDU_Instance.PDU_INSTANCE[i].PDU_REF.ID_REF] : null;
                     if (LPDUObject == null) continue;
                     LDef_FrameObject.Nodes.Add(LPDUObject.short_name);
                 }

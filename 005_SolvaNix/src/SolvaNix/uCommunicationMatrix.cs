@@ -221,7 +221,7 @@ namespace SolvaNix
 
                 for (int lIndex = 0; lIndex < LPDUInstances.PDU_INSTANCE.Count; lIndex++)
                 {
-                    LPDU = FFibexObject.uFPDUList[LPDUInstances.PDU_INSTANCE[lIndex].PDU_REF.ID_REF];
+                    LPDU = FFibexObject.uFPDUList.ContainsKey(LPDUInstances.PDU_INSTANCE[lIndex].PDU_REF.ID_REF) ? FFibexObject.uFPDUList[LPDUInstances.PDU_INSTANCE[lIndex].PDU_REF.ID_REF] : null;
 
                     if (LPDU != null)
                     {
