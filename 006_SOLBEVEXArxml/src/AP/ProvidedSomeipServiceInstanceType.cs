@@ -164,11 +164,13 @@ namespace SOLBEVEX.Arxml.AP
 
 			protected bool FromTyped(AR.SOMEIP_PROVIDED_EVENT_GROUP group)
 			{
-				// Unlike the outer instance, neither child is null-checked here, so a group
-				// without EVENT-GROUP-REF or MULTICAST-THRESHOLD depends on how ArObjRefMark and
-				// the property access handle that.
+				// Unlike the outer instance, EVENT-GROUP-REF is not null-checked here, so a group
+				// without it depends on how ArObjRefMark handles that.
 				EventGroupRef = new ArObjRefMark(group.EVENT_GROUP_REF);
-				MulticastThreshold = ArConvert.ConvertStringToUInt(group.MULTICAST_THRESHOLD.PrimitiveValue, 0);
+				if (group.MULTICAST_THRESHOLD != null)
+				{
+					MulticastThreshold = ArConvert.ConvertStringToUInt(group.MULTICAST_THRESHOLD.PrimitiveValue, 0);
+				}
 				return true;
 			}
 		}
