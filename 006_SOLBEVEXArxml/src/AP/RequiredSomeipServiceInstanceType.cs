@@ -70,8 +70,11 @@ namespace SOLBEVEX.Arxml.AP
                 // never read as minor version 0.
                 RequiredMinorVersion = 65535u;
             }
-            // The instance id is read without a null check, so the element must be present.
-            ReqiredServiceInstanceId = ArConvert.ConvertStringToUInt((string)instance.REQUIRED_SERVICE_INSTANCE_ID.PrimitiveValue);
+            // The instance id is read only when the element is present.
+            if (instance.REQUIRED_SERVICE_INSTANCE_ID != null)
+            {
+                ReqiredServiceInstanceId = ArConvert.ConvertStringToUInt((string)instance.REQUIRED_SERVICE_INSTANCE_ID.PrimitiveValue);
+            }
             SdClientConfigRef = new ArObjRefMark(instance.SD_CLIENT_CONFIG_REF);
             return true;
         }
