@@ -222,8 +222,9 @@ namespace SOLBEVEX.Arxml.AP
             {
                 this.EventGroupId = ArConvert.ConvertStringToUInt(group.EVENT_GROUP_ID?.PrimitiveValue, 0u);
 
-                // EVENT_REFS is dereferenced without a null check, so a group with no EVENT-REFS
-                // element fails here, unlike the optional blocks in the outer deployment.
+                // EVENT_REFS is optional, like the blocks in the outer deployment; a group with no
+                // EVENT-REFS element keeps an empty reference list.
+                if (group.EVENT_REFS != null)
                 foreach (var evtref in group.EVENT_REFS.EVENT_REF)
                 {
                     // Appends rather than replaces, so loading the same object twice keeps the
