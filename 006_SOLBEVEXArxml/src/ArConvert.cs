@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace SOLBEVEX.Arxml
 {
@@ -36,9 +37,9 @@ namespace SOLBEVEX.Arxml
 
             try
             {
-                // Parsing follows the current culture, so "1.5" may fall back to the default where
-                // the comma is the decimal separator.
-                return double.Parse(str);
+                // Parsing uses the invariant culture, so the dot is the decimal separator whatever
+                // the current culture is.
+                return double.Parse(str, CultureInfo.InvariantCulture);
             }
             catch (Exception)
             {
