@@ -259,8 +259,11 @@ namespace SOLBEVEX.Arxml
                 foreach(var items in ecu.TsSomeIpTypeConfigs)
                 {
                     // Data types from all units share one dictionary; a type name repeated in
-                    // another unit throws on Add.
-                    ret.DataTypes.Add(items.Key, items.Value);
+                    // another unit keeps the first unit's entry.
+                    if (!ret.DataTypes.ContainsKey(items.Key))
+                    {
+                        ret.DataTypes.Add(items.Key, items.Value);
+                    }
                 }
                 ret.Ecus.Add(_ecu);
             }
