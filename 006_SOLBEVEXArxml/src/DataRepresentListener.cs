@@ -344,8 +344,12 @@ namespace SOLBEVEX.Arxml
             {
                 foreach (ArObjRefMark argmark in ty_template_args)
                 {
-                    // This cast indexes the dictionary directly. Unlike the other lookups, it
-                    // throws if an argument reference does not resolve.
+                    // Like the other lookups, an argument reference that does not resolve is
+                    // skipped.
+                    if (!itydat.ForwardLinkedReferences.ContainsKey(argmark))
+                    {
+                        continue;
+                    }
                     StdCppImplementationDataType arg_type = (StdCppImplementationDataType)itydat.ForwardLinkedReferences[argmark];
 
                     data.ArgNames.Add(arg_type.ShortName);

@@ -248,8 +248,10 @@ namespace SOLBEVEX.Arxml
             {
                 foreach (var arg in arg_types)
                 {
-                    // The indexer throws if a template argument was not resolved into
-                    // ForwardLinkedReferences; unlike struct elements, it is not skipped.
+                    // Like struct elements, a template argument that was not resolved into
+                    // ForwardLinkedReferences is skipped.
+                    if (!std_type.ForwardLinkedReferences.ContainsKey(arg))
+                        continue;
                     var original_type = (StdCppImplementationDataType)std_type.ForwardLinkedReferences[arg];
 
                     data.ArgNames.Add(original_type.ShortName);
