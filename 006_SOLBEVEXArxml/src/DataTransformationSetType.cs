@@ -43,13 +43,13 @@ namespace SOLBEVEX.Arxml
         }
         protected bool FromTyped(AR.DATA_TRANSFORMATION_SET transform_set)
         {
-            // Returns true only when a TRANSFORMATION-TECHNOLOGYS element is present, even if it
-            // is empty; a set that has only DATA-TRANSFORMATIONS still returns false after filling
-            // that list.
+            // Returns true when a DATA-TRANSFORMATIONS or TRANSFORMATION-TECHNOLOGYS element is
+            // present, even if it is empty; a set with neither returns false.
             bool result = false;
 
             if (transform_set.DATA_TRANSFORMATIONS != null)
             {
+                result = true;
                 // Adds to DataTransformations without creating it, so the list must already be
                 // assigned before this runs or the first element throws.
                 foreach (var n in transform_set.DATA_TRANSFORMATIONS.DATA_TRANSFORMATION)
