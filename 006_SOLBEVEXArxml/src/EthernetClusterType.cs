@@ -45,8 +45,12 @@ namespace SOLBEVEX.Arxml
                 while (iter.MoveNext())
                 {
                     var ecc = iter.Current;
-                    // A conditional without PHYSICAL_CHANNELS is not checked and would throw here.
+                    // A conditional without PHYSICAL_CHANNELS yields no channels.
                     AR.PHYSICAL_CHANNELS chanel = ecc.PHYSICAL_CHANNELS;
+                    if (chanel is null)
+                    {
+                        continue;
+                    }
 
                     using (IEnumerator<AR.ETHERNET_CLUSTER_CONDITIONAL_Seq_PHYSICAL_CHANNELS_Group> iter1 = chanel.ETHERNET_CLUSTER_CONDITIONAL_Seq_PHYSICAL_CHANNELS_Group.GetEnumerator())
                     {
