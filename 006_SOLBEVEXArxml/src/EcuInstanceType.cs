@@ -116,7 +116,7 @@ namespace SOLBEVEX.Arxml {
 				foreach(var socket in eplLocal.SocketAddresses) {
 					// Only application endpoints whose socket points back at this exact network
 					// endpoint reference are taken.
-					if(socket.Value.ApplicationEndPoint.NetworkEndPointRef.Equals(portRef.Uri))
+					if(portRef.Uri.Equals(socket.Value.ApplicationEndPoint.NetworkEndPointRef))
 						AddApplicationEndPoint(eplLocal.ShortName, socket.Value.ApplicationEndPoint);
 				}
 				// This runs once per endpoint reference, after that reference's endpoints have

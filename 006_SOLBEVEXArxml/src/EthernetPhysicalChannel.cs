@@ -122,8 +122,9 @@ namespace SOLBEVEX.Arxml
             if (soc != null)
             {
                 AR.CONNECTION_BUNDLES buds = (AR.CONNECTION_BUNDLES)soc.CONNECTION_BUNDLES;
-                // The bundles container is read as soon as SO_AD_CONFIG exists, so the loop relies
-                // on CONNECTION_BUNDLES being present whenever the SoAd config is.
+                // The bundles container is optional inside the SoAd config, and the loop is
+                // skipped when CONNECTION_BUNDLES is absent.
+                if (buds != null)
                 foreach (var item in buds.SOCKET_CONNECTION_BUNDLE)
                 {
                     var cbud = new EthernetPhysicalChannel.SocketConnectionBundleType(Uri, "SOCKET_CONNECTION_BUNDLE");
@@ -133,7 +134,7 @@ namespace SOLBEVEX.Arxml
                 }
 
                 AR.SOCKET_ADDRESSS soa = (AR.SOCKET_ADDRESSS)soc.SOCKET_ADDRESSS;
-                // As with the bundles, this loop relies on SOCKET_ADDRESSS being present inside
+                // Unlike the bundles, this loop relies on SOCKET_ADDRESSS being present inside
                 // any SoAd config.
                 foreach (var item in soa.SOCKET_ADDRESS)
                 {
@@ -169,7 +170,7 @@ namespace SOLBEVEX.Arxml
                 var apend = (SocketAddressType.ApplicationEndPointType)item.Value.ApplicationEndPoint;
                 // TryGetValue leaves an unmatched reference without an exception, so one dangling
                 // reference does not stop the remaining addresses from being linked.
-                if (NetworkEndPoints.TryGetValue(apend.NetworkEndPointRef, out NetworkEndPointType nep))
+                if (apend.NetworkEndPointRef != null && NetworkEndPoints.TryGetValue(apend.NetworkEndPointRef, out NetworkEndPointType nep))
                 {
                     apend.NetworkEndPoint = nep;
                 }
@@ -294,14 +295,14 @@ namespace SOLBEVEX.Arxml
                 {
                     if (sock_conn.CLIENT_IP_ADDR_FROM_CONNECTION_REQUEST != null)
                     {
-                        // bool.Parse accepts only "true" or "false", ignoring case. Any other
-                        // text, such as "1", throws FormatException.
-                        ClientIpAddrFromConnectionRequest = bool.Parse(sock_conn.CLIENT_IP_ADDR_FROM_CONNECTION_REQUEST.PrimitiveValue);
+                        // ParseFlag accepts "true" or "false", ignoring case, and the numeric
+                        // forms "1" and "0". Any other text throws FormatException.
+                        ClientIpAddrFromConnectionRequest = ParseFlag(sock_conn.CLIENT_IP_ADDR_FROM_CONNECTION_REQUEST.PrimitiveValue);
                     }
 
                     if (sock_conn.CLIENT_PORT_FROM_CONNECTION_REQUEST != null)
                     {
-                        ClientPortFromConnectionRequest = bool.Parse(sock_conn.CLIENT_PORT_FROM_CONNECTION_REQUEST.PrimitiveValue);
+                        ClientPortFromConnectionRequest = ParseFlag(sock_conn.CLIENT_PORT_FROM_CONNECTION_REQUEST.PrimitiveValue);
                     }
 
                     // ClientPortRef is always replaced with a new mark, even when CLIENT_PORT_REF
@@ -320,6 +321,16 @@ namespace SOLBEVEX.Arxml
                     }
 
                     return true;
+                }
+
+                private static bool ParseFlag(string value)
+                {
+                    string v = value?.Trim();
+                    if (v == "1")
+                        return true;
+                    if (v == "0")
+                        return false;
+                    return bool.Parse(value);
                 }
 
                 public SocketConnectionType()
