@@ -47,9 +47,14 @@ namespace SOLBEVEX.Arxml
                     IPduTiming.From(e);
                 }
             }
-            foreach (var m in ((AR.I_SIGNAL_TO_PDU_MAPPINGS)pdu.I_SIGNAL_TO_PDU_MAPPINGS).I_SIGNAL_TO_I_PDU_MAPPING)
+            if (pdu.I_SIGNAL_TO_PDU_MAPPINGS != null)
             {
-                new ISignalToPduMappingType(Uri, "MAPPING_TAG").FromXmlObjBase(m);
+                foreach (var m in ((AR.I_SIGNAL_TO_PDU_MAPPINGS)pdu.I_SIGNAL_TO_PDU_MAPPINGS).I_SIGNAL_TO_I_PDU_MAPPING)
+                {
+                    var mapping = new ISignalToPduMappingType(Uri, "MAPPING_TAG");
+                    mapping.FromXmlObjBase(m);
+                    ISignalToPduMappings[mapping.ShortName] = mapping;
+                }
             }
             UnusedBitPattern = ArConvert.ConvertStringToInt(pdu.UNUSED_BIT_PATTERN?.PrimitiveValue, 0);
             return true;
