@@ -52,6 +52,7 @@ namespace SOLBEVEX.Arxml
 
             // Sub-elements are keyed by short name, so SubElements must already exist before this
             // runs.
+            if (idt.SUB_ELEMENTS != null)
             foreach (var subElement in idt.SUB_ELEMENTS.IMPLEMENTATION_DATA_TYPE_ELEMENT)
             {
                 ImplementationDataTypeElementType m = new ImplementationDataTypeElementType(Uri, CONSTS.XMLns_Can);
@@ -113,6 +114,7 @@ namespace SOLBEVEX.Arxml
             ArraySizeSemantics = idte.ARRAY_SIZE_SEMANTICS?.PrimitiveValue;
             ArraySizeHandling = idte.ARRAY_SIZE_HANDLING?.PrimitiveValue;
 
+            if (idte.SUB_ELEMENTS != null)
             foreach (var subElement in idte.SUB_ELEMENTS.IMPLEMENTATION_DATA_TYPE_ELEMENT)
             {
                 ImplementationDataTypeElementType m = new ImplementationDataTypeElementType(Uri, CONSTS.XMLns_Can);
