@@ -29,7 +29,7 @@ namespace SOLBEVEX.Arxml.Output {
 this.Write("#pragma once\n#include <cstdint>\n#include <string>\n#include <vector>\n");
 // The name is formatted through the helper's culture-aware conversion, the same as every other
 // value written here.
-this.Write(this.ToStringHelper.ToStringWithCulture(MyData.Name));
+this.Write("// " + this.ToStringHelper.ToStringWithCulture(MyData.Name));
 
 #line default
 #line hidden
