@@ -28,6 +28,7 @@ namespace SOLBEVEX.Arxml
                 if (SwDataDefPropsConditional.From(ddpc))
                 {
                     SwDataDefPropsConditionals.Add(SwDataDefPropsConditional);
+                    retVal = true;
                 }
             }
             return retVal;
