@@ -96,11 +96,9 @@ namespace SOLBEVEX.Arxml
                             var mp = new SenderReceiverToSignalMappingType();
                             mp.SystemSignalRef = new ArObjRefMark(dm.SENDER_RECEIVER_TO_SIGNAL_MAPPING.SYSTEM_SIGNAL_REF);
 
-                            // Unlike the sender-receiver mapping, this reads the composite-element
-                            // mapping of the same group entry; the null-conditional chain lets a
-                            // missing element or instance ref still produce a mark, built from a
-                            // null ref.
-                            mp.DataElementIRef = new ArObjRefMark(dm.SENDER_RECEIVER_COMPOSITE_ELEMENT_TO_SIGNAL_MAPPING?.DATA_ELEMENT_IREF?.TARGET_DATA_PROTOTYPE_REF);
+                            // The null-conditional chain lets a missing instance ref still
+                            // produce a mark, built from a null ref.
+                            mp.DataElementIRef = new ArObjRefMark(dm.SENDER_RECEIVER_TO_SIGNAL_MAPPING.DATA_ELEMENT_IREF?.TARGET_DATA_PROTOTYPE_REF);
 
                             SenderReceiverToSignalMappings.Add(mp);
                         }
@@ -143,7 +141,7 @@ namespace SOLBEVEX.Arxml
                 foreach (var sr in this.SenderReceiverToSignalMappings)
                 {
                     yield return sr.SystemSignalRef;
-                    // This mark may wrap a null ref when the composite-element mapping was absent,
+                    // This mark may wrap a null ref when the data element instance ref was absent,
                     // so consumers must handle an empty reference.
                     yield return sr.DataElementIRef;
                 }
