@@ -340,8 +340,10 @@ namespace SOLBEVEX.Arxml
             {
                 this.currentParsingStdCppDataTypes.Add(std_type.ShortName);
                 type.Category = std_type.Category;
-                // Dictionary.Add throws if another type with the same Uri is already registered.
-                TsDataTypeJsons.Add(type.Uri, type);
+                // A type already registered under the same Uri, for example by another listener
+                // sharing the catalogue, keeps its existing entry.
+                if (!TsDataTypeJsons.ContainsKey(type.Uri))
+                    TsDataTypeJsons.Add(type.Uri, type);
             }
 
             return res;
