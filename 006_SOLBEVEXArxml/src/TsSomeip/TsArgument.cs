@@ -56,8 +56,7 @@ namespace SOLBEVEX.Arxml.TsSomeip
             }
             else
             {
-                TypeNameSpace = dt.Namespace;
-                TypeNameSpace = "";
+                TypeNameSpace = dt.Namespace ?? "";
             }
         }
     }
