@@ -94,15 +94,14 @@ namespace SOLBEVEX.Arxml
             // following service seeded with the next port is pushed further up.
             app_port =  fill_check(app_port);
 
-            // The decimal value is written after a "0x" prefix, so port 30501 gives "0x30501", not
-            // the hexadecimal form of 30501.
-            app.Id = string.Format("0x{0}", app_port);
+            // The value is written in hexadecimal after a "0x" prefix, so port 30501 gives "0x7725".
+            app.Id = string.Format("0x{0:X}", app_port);
             app.Name = m_node_name + "_" + conn_name + "_" + service_name;
             vsomeipnode.Applications.Add(app);
 
             var transport = new VSomeIpNodeJson.ApplicationType();
             app_port = fill_check(app_port);
-            transport.Id = string.Format("0x{0}", app_port);
+            transport.Id = string.Format("0x{0:X}", app_port);
             transport.Name = app.Name + "_tcp";
             vsomeipnode.Applications.Add(transport);
 
