@@ -42,17 +42,16 @@ namespace NormeRen
             // the bin converter, any other value throws.
             if (parserType == 2)
             {
-                // The existence check uses a path relative to the current directory, while
-                // FileName below is built from the application base directory; the two agree only
-                // when they are the same folder.
-                if (false == System.IO.File.Exists("odxConvertTsGenFromClb.exe"))
+                // The existence check and FileName below are both built from the application base
+                // directory, so the current directory does not matter.
+                if (false == System.IO.File.Exists(AppDomain.CurrentDomain.BaseDirectory + "\\odxConvertTsGenFromClb.exe"))
                     throw new LtInvalidValueException("NCD converter executable not found!");
                 parserProcess.StartInfo.FileName = AppDomain.CurrentDomain.BaseDirectory + "\\odxConvertTsGenFromClb.exe";
                 Application.Exit();
             }
             else if (parserType == 3)
             {
-                if (false == System.IO.File.Exists("odxConvertTsGenFromBin.exe"))
+                if (false == System.IO.File.Exists(AppDomain.CurrentDomain.BaseDirectory + "\\odxConvertTsGenFromBin.exe"))
                     throw new LtInvalidValueException("NCD converter executable not found!");
                 parserProcess.StartInfo.FileName = AppDomain.CurrentDomain.BaseDirectory + "\\odxConvertTsGenFromBin.exe";
             }
