@@ -95,7 +95,7 @@ namespace NormeRen
                         LoadODXFile(ref AOdxObject, tempOdxFile.FullName, isFirstFile);
                         isFirstFile = false;
                     }
-                    AOdxObject.SyncData();
+                    if ( AOdxObject != null ) AOdxObject.SyncData();
                 }
                 (new DirectoryInfo(tmpPath)).Delete(true);
                 return true;
@@ -117,7 +117,7 @@ namespace NormeRen
                     LoadODXFile(ref AOdxObject, tempOdxFile.FullName, isFirstFile);
                     isFirstFile = false;
                 }
-                AOdxObject.SyncData();
+                if ( AOdxObject != null ) AOdxObject.SyncData();
                 return true;
             }
         }

@@ -99,7 +99,7 @@ namespace NormeRen
                 }
 
                 // Synchronisation runs once after all files are merged, not per file.
-                AOdxObject.SyncData();
+                if (AOdxObject != null) AOdxObject.SyncData();
                 new DirectoryInfo(packageFolder).Delete(true);
                 return true;
             }
@@ -124,7 +124,7 @@ namespace NormeRen
                 createNewObject = false;
             }
 
-            AOdxObject.SyncData();
+            if (AOdxObject != null) AOdxObject.SyncData();
             return true;
         }
     
