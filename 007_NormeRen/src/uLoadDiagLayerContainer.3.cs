@@ -34,7 +34,7 @@ namespace NormeRen {
             for (int i = 0; i < ABaseVariants.BASE_VARIANT.Size; i++) {
                 _bs = ABaseVariants.BASE_VARIANT[i];
                 if (ADstBaseVariantsObj.ContainsBaseVariant(_bs.ID)) {
-                    return;
+                    continue;
                 }
                 // The service count comes only from the first BASE_VARIANT_PATTERN, or 0 if there
                 // are none. A missing LONGNAME becomes an empty string.
