@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
@@ -33,10 +34,10 @@ namespace NormeRen
                  (ASrcConstr.UPPER_LIMIT != null) )
             {
                 // An empty limit text becomes 0 rather than failing. Any other text goes through
-                // Double.Parse, which uses the current culture and throws on text it cannot parse.
+                // Double.Parse in the invariant culture, which throws on text it cannot parse.
                 if (ASrcConstr.LOWER_LIMIT.VALUE != "")
                 {
-                    ADstConstr.FLowerLimit = Double.Parse(ASrcConstr.LOWER_LIMIT.VALUE);
+                    ADstConstr.FLowerLimit = Double.Parse(ASrcConstr.LOWER_LIMIT.VALUE, CultureInfo.InvariantCulture);
                 }
                 else
                 {
@@ -45,7 +46,7 @@ namespace NormeRen
 
                 if (ASrcConstr.UPPER_LIMIT.VALUE != "")
                 {
-                    ADstConstr.FUpperLimit = Double.Parse(ASrcConstr.UPPER_LIMIT.VALUE);
+                    ADstConstr.FUpperLimit = Double.Parse(ASrcConstr.UPPER_LIMIT.VALUE, CultureInfo.InvariantCulture);
                 }
                 else
                 {
@@ -118,7 +119,7 @@ namespace NormeRen
                             // instead of stopping the load.
                             try
                             {
-                                iScale.FLowerLimit = Double.Parse(oScale.LOWER_LIMIT.VALUE);
+                                iScale.FLowerLimit = Double.Parse(oScale.LOWER_LIMIT.VALUE, CultureInfo.InvariantCulture);
                             }
                             catch
                             {
@@ -129,7 +130,7 @@ namespace NormeRen
                             {
                                 try
                                 {
-                                    iScale.FUpperLimit = Double.Parse(oScale.UPPER_LIMIT.VALUE);
+                                    iScale.FUpperLimit = Double.Parse(oScale.UPPER_LIMIT.VALUE, CultureInfo.InvariantCulture);
                                 }
                                 catch
                                 {
@@ -164,20 +165,16 @@ namespace NormeRen
                         oCoeffs = (odxLib.COMPU_RATIONAL_COEFFS)oScale.COMPU_RATIONAL_COEFFS;
 
                         // Offset of the linear function
-                        tScale.FOffset = Double.Parse(oCoeffs.COMPU_NUMERATOR.V[0]);
+                        tScale.FOffset = Double.Parse(oCoeffs.COMPU_NUMERATOR.V[0], CultureInfo.InvariantCulture);
                         // Slope of the linear function
-                        if (oCoeffs.COMPU_DENOMINATOR == null)
+                        if (oCoeffs.COMPU_NUMERATOR.V.Count <= 1)
                         {
-                            tScale.FFactor = 1.0;
-                        }
-                        else if (oCoeffs.COMPU_DENOMINATOR.V.Count <= 1)
-                        {
-                            // If no denominator for slope, the value is 1.0.
+                            // If no numerator value for slope, the value is 1.0.
                             tScale.FFactor = 1.0;
                         }
                         else
                         {
-                            tScale.FFactor = Double.Parse(oCoeffs.COMPU_NUMERATOR.V[1]);
+                            tScale.FFactor = Double.Parse(oCoeffs.COMPU_NUMERATOR.V[1], CultureInfo.InvariantCulture);
                         }
 
                         // A missing denominator means a divisor of 1.0. Otherwise the first
@@ -188,7 +185,7 @@ namespace NormeRen
                         }
                         else
                         {
-                            tScale.FDenominator = Double.Parse(oCoeffs.COMPU_DENOMINATOR.V[0]);
+                            tScale.FDenominator = Double.Parse(oCoeffs.COMPU_DENOMINATOR.V[0], CultureInfo.InvariantCulture);
                         }
                     }
 
@@ -221,10 +218,10 @@ namespace NormeRen
                         {
                             // Unlike the text-table case, limits that will not parse are not
                             // caught here, so one bad scale stops the whole load.
-                            tScale.FLowerLimit = Double.Parse(oScale.LOWER_LIMIT.VALUE);
+                            tScale.FLowerLimit = Double.Parse(oScale.LOWER_LIMIT.VALUE, CultureInfo.InvariantCulture);
                             if (oScale.UPPER_LIMIT != null)
                             {
-                                tScale.FUpperLimit = Double.Parse(oScale.UPPER_LIMIT.VALUE);
+                                tScale.FUpperLimit = Double.Parse(oScale.UPPER_LIMIT.VALUE, CultureInfo.InvariantCulture);
                             }
                         }
 
@@ -236,17 +233,17 @@ namespace NormeRen
                         //
                         // Coefficient a
                         //
-                        tScale.FFactor = Double.Parse(oCoeffs.COMPU_NUMERATOR.V[0]);
+                        tScale.FFactor = Double.Parse(oCoeffs.COMPU_NUMERATOR.V[0], CultureInfo.InvariantCulture);
                         //
                         // Coefficient b
                         //
-                        tScale.FOffset = Double.Parse(oCoeffs.COMPU_NUMERATOR.V[1]);
+                        tScale.FOffset = Double.Parse(oCoeffs.COMPU_NUMERATOR.V[1], CultureInfo.InvariantCulture);
                         //
                         // Denominator for phys. value must be exists or set it to 1.0
                         //
                         if (oCoeffs.COMPU_DENOMINATOR != null)
                         {
-                            tScale.FDenominator = Double.Parse(oCoeffs.COMPU_DENOMINATOR.V[0]);
+                            tScale.FDenominator = Double.Parse(oCoeffs.COMPU_DENOMINATOR.V[0], CultureInfo.InvariantCulture);
                         }
                         else
                         {
