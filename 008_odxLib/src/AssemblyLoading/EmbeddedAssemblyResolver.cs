@@ -41,9 +41,9 @@ try {assembly = (System.Reflection.Assembly)LoadFromBytes(data);} catch (System.
 // The path is the temp folder, then a folder named after the resource, then the simple name plus a
 // suffix. The per-resource folder keeps different embedded assemblies apart.
 if (loadFailed){String directory=(String)CombinePath(GetTempPath(),resourceName);String path=(String)CombinePath(directory,Concat(simpleName,Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(33714)));
-// An existing file is reused as is and never rewritten, so whatever a previous run left at that
-// path is what gets loaded.
-if(!FileExists(path)){CreateDirectory(GetDirectoryName(path));System.IO.FileStream file=new System.IO.FileStream(path,System.IO.FileMode.@Create,System.IO.FileAccess.@Write);WriteBytes(file,data,0,data.Length);CloseStream(file);}
+// An existing file is reused only if its bytes equal the embedded data; otherwise it is rewritten
+// from the embedded data before it is loaded.
+if(!FileExists(path)||!FileMatches(path,data)){CreateDirectory(GetDirectoryName(path));System.IO.FileStream file=new System.IO.FileStream(path,System.IO.FileMode.@Create,System.IO.FileAccess.@Write);WriteBytes(file,data,0,data.Length);CloseStream(file);}
 // Both load paths cache under the requested name. Hashtable.Add throws on a duplicate key, which
 // the lock and the earlier cache check rule out.
 assembly = (System.Reflection.Assembly)LoadFromFile(path);AddToCache(loadedAssemblies,requestedName,assembly);}
@@ -90,6 +90,7 @@ return (System.Reflection.Assembly)cached;
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]internal static object GetTempPath() {return System.IO.Path.GetTempPath();}
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]internal static object CombinePath(object o,object s) {return System.IO.Path.Combine((String) o,(String) s);}
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]internal static bool FileExists(object o) {return System.IO.File.Exists((String) o);}
+[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]private static bool FileMatches(object o,object s) {Byte[] existing=System.IO.File.ReadAllBytes((String) o);Byte[] expected=(Byte[]) s;if(existing.Length!=expected.Length)return false;for(int i=0;i<existing.Length;i++){if(existing[i]!=expected[i])return false;}return true;}
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]internal static object GetDirectoryName(object o) {return System.IO.Path.GetDirectoryName((String) o);}
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]internal static object CreateDirectory(object o) {return System.IO.Directory.CreateDirectory((String) o);}
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]internal static void WriteBytes(object o,object s,int u,int v) => ((System.IO.Stream)o).Write((System.Byte[])s,u,v);
