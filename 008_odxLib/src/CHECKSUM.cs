@@ -38,7 +38,7 @@ namespace odxLib
 			// Both mandatory children are created up front, so their getters return a usable
 			// object on a fresh instance.
 			m_CHECKSUM_ChoiceA = new CHECKSUM_ChoiceA("CHECKSUM_ChoiceA");
-			m_CHECKSUM_RESULT = new CHECKSUM_RESULT("CHECKSUM_RESULT");
+			m_CHECKSUM_RESULT = new CHECKSUM_RESULT("CHECKSUM-RESULT");
 		}
 		public override object Clone()
 		{
@@ -199,7 +199,7 @@ namespace odxLib
 				{
 					// The assigned object is renamed to this slot's element name, so an object
 					// taken from another property serialises here under the correct tag.
-					SetElementName(value, "LONG_NAME");
+					SetElementName(value, "LONG-NAME");
 					m_LONG_NAME = value;
 				}
 				else
@@ -349,7 +349,7 @@ namespace odxLib
 				Throw_IfPropertyIsNull(value, "CHECKSUM_RESULT");
 				if (value != null)
 				{
-					SetElementName(value, "CHECKSUM_RESULT");
+					SetElementName(value, "CHECKSUM-RESULT");
 				}
 				m_CHECKSUM_RESULT = value;
 			}
