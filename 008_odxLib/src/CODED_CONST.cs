@@ -193,7 +193,7 @@ namespace odxLib
 				}
 				// The child is renamed to match the element it fills. After this, an object taken
 				// from elsewhere is written out as LONG-NAME here.
-				this.SetElementName(value, "LONG_NAME");
+				this.SetElementName(value, "LONG-NAME");
 				this.m_LONG_NAME = value;
 			}
 		}
@@ -332,7 +332,7 @@ namespace odxLib
 				{
 					// The element name is set on the base object behind the interface, because the
 					// concrete class chosen by the class factory is not known here.
-					this.SetElementName(value.GetBase(), "DIAG_CODED_TYPE");
+					this.SetElementName(value.GetBase(), "DIAG-CODED-TYPE");
 				}
 				this.m_DIAG_CODED_TYPE = value;
 			}
