@@ -70,7 +70,7 @@ namespace odxLib
         }
         else
         {
-          ClearChoice("");
+          ClearChoice("DIAG-COMM-REF");
           // The element name is stamped before storing, so the value is written out as
           // DIAG-COMM-REF whatever name it carried before.
           SetElementName(value, "DIAG-COMM-REF");
@@ -92,7 +92,7 @@ namespace odxLib
         }
         else
         {
-          ClearChoice("");
+          ClearChoice("DIAG-COMM-SNREF");
           SetElementName(value, "DIAG-COMM-SNREF");
           m_DIAG_COMM_SNREF = value;
         }
