@@ -73,9 +73,8 @@ namespace odxLib
         }
         else
         {
-          // Unlike the element options in COMM_RELATION_Choice, no element name is stamped here,
-          // because these groups are anonymous in the XML.
-          ClearChoice("");
+          // These groups are anonymous in the XML, so the group name is recorded as the selection.
+          ClearChoice("COMM-RELATION_ChoiceA_Choice");
           m_COMM_RELATION_ChoiceA_Choice = value;
         }
       }
@@ -94,7 +93,7 @@ namespace odxLib
         }
         else
         {
-          ClearChoice("");
+          ClearChoice("COMM-RELATION_ChoiceA_ChoiceA");
           m_COMM_RELATION_ChoiceA_ChoiceA = value;
         }
       }
