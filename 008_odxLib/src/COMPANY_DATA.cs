@@ -176,7 +176,7 @@ namespace odxLib
 				// optional element.
 				if (value != null)
 				{
-					SetElementName((XmlObjectBase)value, TargetNamespace);
+					SetElementName((XmlObjectBase)value, "LONG-NAME");
 					m_LONG_NAME = value;
 					return;
 				}
@@ -199,7 +199,7 @@ namespace odxLib
 			{
 				if (value != null)
 				{
-					SetElementName((XmlObjectBase)value, TargetNamespace);
+					SetElementName((XmlObjectBase)value, "DESC");
 					m_DESC = value;
 					return;
 				}
@@ -222,7 +222,7 @@ namespace odxLib
 			{
 				if (value != null)
 				{
-					SetElementName((XmlObjectBase)value, TargetNamespace);
+					SetElementName((XmlObjectBase)value, "ROLES");
 					m_ROLES = value;
 					return;
 				}
@@ -245,7 +245,7 @@ namespace odxLib
 			{
 				if (value != null)
 				{
-					SetElementName((XmlObjectBase)value, TargetNamespace);
+					SetElementName((XmlObjectBase)value, "TEAM-MEMBERS");
 					m_TEAM_MEMBERS = value;
 					return;
 				}
@@ -268,7 +268,7 @@ namespace odxLib
 			{
 				if (value != null)
 				{
-					SetElementName((XmlObjectBase)value, TargetNamespace);
+					SetElementName((XmlObjectBase)value, "COMPANY-SPECIFIC-INFO");
 					m_COMPANY_SPECIFIC_INFO = value;
 					return;
 				}
