@@ -79,6 +79,7 @@ public override object Clone()
 			{
 				if (value == null) 
 				{
+					if (m_VT == null) _validElement = "";
 					m_V = null;
 				}
 				else

@@ -61,14 +61,16 @@ return m_V;
 }
 set {
 	if ((object)value == null) {
+		if (m_VT == null) _validElement = "";
 		m_V = null;
 	}
 	else {
 		value = (string)(LiquidTechnologies.Runtime.WhitespaceUtils.Preserve((string) value ));
 		ClearChoice("V");
 	}
-	// Reached from both branches: null only clears V and leaves VT and the selected choice as they
-	// were, while a non-null value first clears VT through ClearChoice and marks V as selected.
+	// Reached from both branches: null only clears V and leaves VT as it was (the selected choice
+	// is emptied when VT is null too), while a non-null value first clears VT through ClearChoice
+	// and marks V as selected.
 	m_V = value;
 }
 }
