@@ -108,7 +108,7 @@ namespace odxLib
             if ((null != value))
             {
                SetElementName(value,
-                              "COMPU_DEFAULT_VALUE");
+                              "COMPU-DEFAULT-VALUE");
             }
             else
             {
