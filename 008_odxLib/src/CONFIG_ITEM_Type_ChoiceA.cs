@@ -76,9 +76,9 @@ namespace odxLib
 				}
 				else
 				{
-					// The name passed is the property name with underscores, while the choice
-					// records the hyphenated XML element name.
-					this.SetElementName(value, "DATA_OBJECT_PROP_REF");
+					// The name passed is the hyphenated XML element name, matching what the choice
+					// records.
+					this.SetElementName(value, "DATA-OBJECT-PROP-REF");
 					this.m_DATA_OBJECT_PROP_REF = value;
 				}
 			}
@@ -103,7 +103,7 @@ namespace odxLib
 				}
 				else
 				{
-					this.SetElementName(value, "DATA_OBJECT_PROP_SNREF");
+					this.SetElementName(value, "DATA-OBJECT-PROP-SNREF");
 					this.m_DATA_OBJECT_PROP_SNREF = value;
 				}
 			}
