@@ -211,9 +211,9 @@ namespace odxLib
 					m_SDGS = null;
 				else
 				{
-					// The registered name carries the parent path "DIAG-VARIABLE/SDGS", unlike the
-					// bare names used for the other children; keep it in this form when editing.
-					SetElementName(value, "DIAG-VARIABLE/SDGS");
+					// The registered name is the bare element name "SDGS", like the names used
+					// for the other children.
+					SetElementName(value, "SDGS");
 					m_SDGS = value;
 				}
 			}
