@@ -175,7 +175,7 @@ namespace odxLib
             m_LONG_NAME = null;
             }
             else
-            {SetElementName(value,"LONG_NAME");
+            {SetElementName(value,"LONG-NAME");
                 m_LONG_NAME = value;
             }
             }
@@ -215,7 +215,7 @@ namespace odxLib
             m_ADMIN_DATA = null;
             }
             else
-            {SetElementName(value,"ADMIN_DATA");
+            {SetElementName(value,"ADMIN-DATA");
                 m_ADMIN_DATA = value;
             }
             }
