@@ -19,7 +19,7 @@ namespace odxLib
     {
       // The list starts empty even though at least 1 entry is required and there is no upper bound
       // (-1); the minimum is a schema rule, not enforced on creation.
-      m_EXTERNAL_DOC = new XmlObjectCollection<EXTERNAL_DOC>("EXTERNAL_DOC", "", 1, -1, false);
+      m_EXTERNAL_DOC = new XmlObjectCollection<EXTERNAL_DOC>("EXTERNAL-DOC", "", 1, -1, false);
     }
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
