@@ -156,10 +156,10 @@ namespace odxLib
 							m_LONG_NAME =  null;
 							return;
 						}
-						// Optional child setters pass the property name with underscores, while
-						// PHYSICAL_VEHICLE_LINK_REF passes the hyphenated XML name used in its
-						// attribute; the child's element name decides the tag it is written under.
-						SetElementName(value, "LONG_NAME");						
+						// Child setters pass the hyphenated XML name used in their attribute, as
+						// PHYSICAL_VEHICLE_LINK_REF does; the child's element name decides the tag it
+						// is written under.
+						SetElementName(value, "LONG-NAME");						
 						m_LONG_NAME = value; 
 					}
 				}
@@ -199,7 +199,7 @@ namespace odxLib
 							m_GATEWAY_LOGICAL_LINK_REFS =  null;
 							return;
 						}
-						SetElementName(value, "GATEWAY_LOGICAL_LINK_REFS");						
+						SetElementName(value, "GATEWAY-LOGICAL-LINK-REFS");						
 						m_GATEWAY_LOGICAL_LINK_REFS = value; 
 					}
 				}
@@ -238,7 +238,7 @@ namespace odxLib
 							m_PROTOCOL_REF =  null;
 							return;
 						}
-						SetElementName(value, "PROTOCOL_REF");						
+						SetElementName(value, "PROTOCOL-REF");						
 						m_PROTOCOL_REF = value; 
 					}
 				}
@@ -262,7 +262,7 @@ namespace odxLib
 							m_FUNCTIONAL_GROUP_REF =  null;
 							return;
 						}
-						SetElementName(value, "FUNCTIONAL_GROUP_REF");						
+						SetElementName(value, "FUNCTIONAL-GROUP-REF");						
 						m_FUNCTIONAL_GROUP_REF = value; 
 					}
 				}
@@ -282,7 +282,7 @@ namespace odxLib
 							m_BASE_VARIANT_REF =  null;
 							return;
 						}
-						SetElementName(value, "BASE_VARIANT_REF");						
+						SetElementName(value, "BASE-VARIANT-REF");						
 						m_BASE_VARIANT_REF = value; 
 					}
 				}
@@ -302,7 +302,7 @@ namespace odxLib
 							m_ECU_PROXY_REFS =  null;
 							return;
 						}
-						SetElementName(value, "ECU_PROXY_REFS");						
+						SetElementName(value, "ECU-PROXY-REFS");						
 						m_ECU_PROXY_REFS = value; 
 					}
 				}
@@ -322,7 +322,7 @@ namespace odxLib
 							m_LINK_COMPARAM_REFS =  null;
 							return;
 						}
-						SetElementName(value, "LINK_COMPARAM_REFS");						
+						SetElementName(value, "LINK-COMPARAM-REFS");						
 						m_LINK_COMPARAM_REFS = value; 
 					}
 				}
@@ -342,7 +342,7 @@ namespace odxLib
 							m_PROT_STACK_SNREF =  null;
 							return;
 						}
-						SetElementName(value, "PROT_STACK_SNREF");						
+						SetElementName(value, "PROT-STACK-SNREF");						
 						m_PROT_STACK_SNREF = value; 
 					}
 				}
