@@ -76,6 +76,7 @@ namespace odxLib
                 bool bIsNull = (value == null);
                 if (bIsNull) {
                     m_SIMPLE_VALUE = null;
+                    if (m_COMPLEX_VALUE == null) _validElement = "";
                 } else {
                     // Whitespace is kept exactly as given.
                     value = WhitespaceUtils.Preserve(value);

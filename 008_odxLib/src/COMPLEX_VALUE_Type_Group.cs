@@ -89,10 +89,11 @@ public COMPLEX_VALUE_Type_Group(string elementName) : base(elementName) { }
             set
             {
                 // A null here clears only the stored text. ClearChoice is not called, so the other
-                // option and the recorded choice stay as they were.
+                // option stays; the recorded choice is emptied only when that option is null too.
                 if (value == null)
                 {
                     m_SIMPLE_VALUE = null;
+                    if (m_COMPLEX_VALUE == null) _validElement = "";
                     return;
                 }
                     

@@ -59,8 +59,8 @@ namespace odxLib
 			get { return m_SIMPLE_VALUE; }
 			set
 			{
-				// A null here clears only this branch and leaves _validElement as it was, unlike
-				// the COMPLEX_VALUE setter.
+				// A null here clears only this branch, and empties _validElement only when
+				// COMPLEX_VALUE is also null, unlike the COMPLEX_VALUE setter.
 				bool bNull = ( value == null );
 				if( !bNull )
 				{
@@ -73,6 +73,7 @@ namespace odxLib
 				else
 				{
 					m_SIMPLE_VALUE = null;
+					if( m_COMPLEX_VALUE == null ) _validElement = "";
 				}
 			}
 		}
