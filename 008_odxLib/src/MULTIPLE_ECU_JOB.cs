@@ -29,10 +29,9 @@ namespace odxLib {
 			m_ID = "";
 			m_OID = null;
 			m_SEMANTIC = null;
-			// IS-EXECUTABLE starts as false, while the attribute metadata declares a default of
-			// "true"; the field only records what was set or read, so an unset value here does not
-			// mean the schema default applies.
-			m_IS_EXECUTABLE = false;
+			// IS-EXECUTABLE starts as true, the default the attribute metadata declares, so a job
+			// read without the attribute is executable.
+			m_IS_EXECUTABLE = true;
 			m_SHORT_NAME = "";
 			m_LONG_NAME = null;
 			m_DESC = null;
