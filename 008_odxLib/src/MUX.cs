@@ -64,10 +64,10 @@ namespace odxLib
 
             m_SDGS = null;
 
-            // A new object starts with IS_VISIBLE holding true, parsed from the literal "true"
-            // under the collapse rule, not left without a value. The getter therefore returns true
+            // A new object starts with IS_VISIBLE holding false, parsed from the literal "false"
+            // under the collapse rule, not left without a value. The getter therefore returns false
             // until a caller sets it otherwise or clears it.
-            m_IS_VISIBLE = new System.Nullable<bool>(LiquidTechnologies.Runtime.Conversions.booleanFromString("true", LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse));
+            m_IS_VISIBLE = new System.Nullable<bool>(LiquidTechnologies.Runtime.Conversions.booleanFromString("false", LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse));
 
             // BYTE-POSITION is a mandatory unsigned element, so it is always written out. Zero is
             // the starting value, and negative positions cannot be represented.
