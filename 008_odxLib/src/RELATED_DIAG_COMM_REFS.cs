@@ -19,7 +19,7 @@ namespace odxLib
 		protected override void Init()
 		{
 
-			this.m_RELATED_DIAG_COMM_REF = new XmlObjectCollection<RELATED_DIAG_COMM_REF>("RELATED_DIAG_COMM_REF", "", 1, -1, false);
+			this.m_RELATED_DIAG_COMM_REF = new XmlObjectCollection<RELATED_DIAG_COMM_REF>("RELATED-DIAG-COMM-REF", "", 1, -1, false);
 		}
 
 		
