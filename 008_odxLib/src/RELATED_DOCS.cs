@@ -17,7 +17,7 @@ namespace odxLib
 
 			// Holds every RELATED-DOC child in document order; the property exposes it read-only,
 			// so callers change its contents rather than replace it.
-			this.m_RELATED_DOC = new XmlObjectCollection<RELATED_DOC>("RELATED_DOC", "", 1, -1, false);
+			this.m_RELATED_DOC = new XmlObjectCollection<RELATED_DOC>("RELATED-DOC", "", 1, -1, false);
 		}
 
 		
