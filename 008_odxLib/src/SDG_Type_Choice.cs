@@ -93,7 +93,7 @@ namespace odxLib{
 				// Only a non-null child gets an element name; the field is set after ClearChoice,
 				// because ClearChoice would null it.
 				if((object)value != null)
-					SetElementName (value, "SDG_CAPTION_REF");
+					SetElementName (value, "SDG-CAPTION-REF");
 				m_SDG_CAPTION_REF = value;
 			}
 		}
@@ -111,7 +111,7 @@ namespace odxLib{
 				// Setting a caption discards any SDG_CAPTION_REF, and assigning null clears both.
 				ClearChoice((object)value == null?"":"SDG_CAPTION");
 				if((object)value != null)
-					SetElementName (value, "SDG_CAPTION");
+					SetElementName (value, "SDG-CAPTION");
 				m_SDG_CAPTION = value;
 			}
 		}
