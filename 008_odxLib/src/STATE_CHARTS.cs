@@ -28,7 +28,7 @@ namespace odxLib
         {
             // A minimum of 1 and a maximum of -1 mean at least one chart is expected and there is
             // no upper limit.
-            m_STATE_CHART = new XmlObjectCollection<STATE_CHART>("STATE_CHART", "", 1, -1, false);
+            m_STATE_CHART = new XmlObjectCollection<STATE_CHART>("STATE-CHART", "", 1, -1, false);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
