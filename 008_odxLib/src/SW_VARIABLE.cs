@@ -133,7 +133,7 @@ namespace odxLib
 				{
 					// The assigned object gets this member's element name before it is stored, so
 					// the same instance written here carries this name. Null skips the renaming.
-					this.SetElementName(value, "LONG_NAME");
+					this.SetElementName(value, "LONG-NAME");
 					this.m_LONG_NAME = value;
 				}
 			}
