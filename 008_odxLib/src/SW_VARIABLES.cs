@@ -17,7 +17,7 @@ namespace odxLib
 		{
 			// The collection is created once here and never replaced, because the property below
 			// has no setter. The 1 and -1 passed in are bounds kept by XmlObjectCollection.
-			this.m_SW_VARIABLE = new XmlObjectCollection<SW_VARIABLE>("SW_VARIABLE", "", 1, -1, false);
+			this.m_SW_VARIABLE = new XmlObjectCollection<SW_VARIABLE>("SW-VARIABLE", "", 1, -1, false);
 		}
 
 		protected override string TargetNamespace
