@@ -17,7 +17,7 @@ namespace odxLib
     {
       // The bounds 1 and -1 mean at least one SYSTEM-ITEM is required and there is no upper limit.
       // An empty list therefore does not meet the schema, even though a new instance starts empty.
-      m_SYSTEM_ITEM = new XmlObjectCollection<SYSTEM_ITEM>("SYSTEM_ITEMS_Type_Sequence", "", 1, -1, false);
+      m_SYSTEM_ITEM = new XmlObjectCollection<SYSTEM_ITEM>("SYSTEM-ITEM", "", 1, -1, false);
     }
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
