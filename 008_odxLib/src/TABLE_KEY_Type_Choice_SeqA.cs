@@ -20,7 +20,7 @@ namespace odxLib
 			// 
 			// init all members to default values
 			// 
-			m_TABLE_SNREF = new SNREF("TABLE_SNREF");
+			m_TABLE_SNREF = new SNREF("TABLE-SNREF");
 			m_TABLE_ROW_SNREF = null;
 		}
 
@@ -91,7 +91,7 @@ namespace odxLib
 				{
 					// Renames the assigned object so it writes as this property's element,
 					// whatever name it carried before.
-					this.SetElementName(value, "TABLE_SNREF");
+					this.SetElementName(value, "TABLE-SNREF");
 				}
 
 				this.m_TABLE_SNREF = value;
@@ -121,7 +121,7 @@ namespace odxLib
 
 				else
 				{
-					SetElementName(value, "TABLE_ROW_SNREF");
+					SetElementName(value, "TABLE-ROW-SNREF");
 					this.m_TABLE_ROW_SNREF = value;
 				}
 
