@@ -264,7 +264,7 @@ namespace odxLib
         else
         {
           m_LONG_NAME = value;
-          SetElementName(value, @"LNAME");
+          SetElementName(value, @"LONG-NAME");
         }
       }
     }
@@ -286,7 +286,7 @@ namespace odxLib
         if (notNull)
         {
           m_DESC = value;
-          SetElementName(value, @"LNAME");
+          SetElementName(value, @"DESC");
         }
 
         else
