@@ -129,7 +129,7 @@ public partial class VEHICLE_CONNECTOR_PIN : XmlCommonBase {
 			if (value != null) {
 				// Renames the assigned object's element so it serializes under this slot whatever
 				// name it came in with.
-				base.SetElementName(value, "LONG_NAME");
+				base.SetElementName(value, "LONG-NAME");
 				m_LONG_NAME = value;
 			}
 			else {
