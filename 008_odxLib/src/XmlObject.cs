@@ -93,7 +93,7 @@ namespace odxLib
                 // is renamed to this element's name, so an object taken from elsewhere writes
                 // under this tag.
                 if ( value != null)
-                    base.SetElementName(value, "SECURITY_METHOD");
+                    base.SetElementName(value, "SECURITY-METHOD");
                 m_SECURITY_METHOD = value;
             }
         }
@@ -105,7 +105,7 @@ namespace odxLib
             set
             {
                 if ( value != null)
-                    base.SetElementName(value, "FW_SIGNATURE");
+                    base.SetElementName(value, "FW-SIGNATURE");
                 m_FW_SIGNATURE = value;
             }
         }
@@ -117,7 +117,7 @@ namespace odxLib
             set
             {
                 if ( value != null)
-                    base.SetElementName(value, "FW_CHECKSUM");
+                    base.SetElementName(value, "FW-CHECKSUM");
                 m_FW_CHECKSUM = value;
             }
         }
@@ -129,7 +129,7 @@ namespace odxLib
             set
             {
                 if ( value != null)
-                    base.SetElementName(value, "VALIDITY_FOR");
+                    base.SetElementName(value, "VALIDITY-FOR");
                 m_VALIDITY_FOR = value;
             }
         }
