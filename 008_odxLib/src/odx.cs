@@ -161,10 +161,9 @@ namespace odxLib
 		{
 			m_BASE_TYPE_ENCODING = null;
 			m_BASE_DATA_TYPE = Enumerations.DATA_TYPE.A_INT32;
-			// Parses an empty string, so the stored default comes from how the runtime reads "" as
-			// a boolean, not from the "true" default named on the attribute; set the property
-			// after Init to force a known byte order.
-			m_IS_HIGHLOW_BYTE_ORDER = Conversions.booleanFromString("", WhitespaceUtils.WhitespaceRule.Collapse);
+			// Parses the "true" default named on the attribute, so a new instance starts with
+			// high-low byte order; set the property after Init to choose another byte order.
+			m_IS_HIGHLOW_BYTE_ORDER = Conversions.booleanFromString("true", WhitespaceUtils.WhitespaceRule.Collapse);
 			// Defaults stand in for values not yet read: a 32-bit integer base type and
 			// termination at the end of the unit.
 			m_TERMINATION = Enumerations.TERMINATION.ENDMinusOFMinusPDU;
