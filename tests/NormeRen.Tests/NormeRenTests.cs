@@ -175,6 +175,23 @@ namespace NormeRen.Tests
         }
 
         [Fact]
+        public void ExportOfAFolderWithoutOdxFilesPrintsNothingLoaded()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "NormeRen_noodx_" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Path.Combine(folder, "sub"));
+            File.WriteAllText(Path.Combine(folder, "readme.txt"), "no ODX here");
+            try
+            {
+                Assert.Equal("4402", RunMain(folder, folder + ".json", "false"));   // the "not loaded" message
+                Assert.False(File.Exists(folder + ".json"));
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
+            }
+        }
+
+        [Fact]
         public void WindowShowsItsMenusAndTabsAndTheLoadedDatabase()
         {
             Exception failure = null;
