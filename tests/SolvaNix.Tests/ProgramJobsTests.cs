@@ -120,6 +120,29 @@ namespace SolvaNix.Tests
         }
 
         [Fact]
+        public void JsonExport_OfALooseControllerWithAHyphenatedStartupSync_KeepsItsKeySlot()
+        {
+            string fibex = File.ReadAllText(DataFile).Replace(
+                "<fx:CONTROLLER ID=\"CTRL_DCU\" xsi:type=\"flexray:CONTROLLER-TYPE\">",
+                "<fx:CONTROLLER ID=\"CTRL_DCU\"><key_slot_usage><startup-sync>5</startup-sync></key_slot_usage>");
+            string inFile = Path.Combine(Path.GetTempPath(), "SolvaNix-" + Guid.NewGuid().ToString("N") + ".xml");
+            File.WriteAllText(inFile, fibex);
+            try
+            {
+                RunMain(inFile, inFile + ".json", "false");
+
+                JToken dcu = JObject.Parse(File.ReadAllText(inFile + ".json"))["ecuTable"][1]["controllerconfiguration"];
+                Assert.Equal("startup_sync", (string)dcu["key_slot_usage"]);
+                Assert.Equal(5, (int)dcu["key_slot_id"]);
+            }
+            finally
+            {
+                File.Delete(inFile);
+                File.Delete(inFile + ".json");
+            }
+        }
+
+        [Fact]
         public void JsonExport_OfAMissingFile_PrintsTheErrorAndWritesNothing()
         {
             string missing = Path.Combine(Path.GetTempPath(), "SolvaNix-missing-" + Guid.NewGuid().ToString("N") + ".xml");
@@ -130,6 +153,27 @@ namespace SolvaNix.Tests
             Assert.StartsWith("Error:", message);
             Assert.Contains(Path.GetFileName(missing), message);
             Assert.False(File.Exists(outFile));
+        }
+
+        [Fact]
+        public void ChannelDatabase_OfAFrameWithAnUnknownPdu_ListsTheFrameWithoutIt()
+        {
+            string inFile = Path.Combine(Path.GetTempPath(), "SolvaNix-" + Guid.NewGuid().ToString("N") + ".xml");
+            File.WriteAllText(inFile, File.ReadAllText(DataFile).Replace("\"PI_NM\">\n            <fx:PDU-REF ID-REF=\"PDU_NM\"", "\"PI_NM\">\n            <fx:PDU-REF ID-REF=\"PDU_GONE\""));
+            try
+            {
+                fx.FIBEX source = null;
+                uCommunicationMatrix matrix = new uCommunicationMatrix(fibexFactory.LoadFibexFile(inFile, ref source));
+                matrix.LoadChannelDatabase(1);
+
+                TreeView database = (TreeView)matrix.Controls.Find("TreeViewDataDB", true).Single();
+                TreeNode frames = database.Nodes[0].Nodes.Cast<TreeNode>().Single(n => n.Text == "Frame (3)");
+                Assert.Equal(new[] { 1, 1, 0 }, frames.Nodes.Cast<TreeNode>().Select(n => n.Nodes.Count));
+            }
+            finally
+            {
+                File.Delete(inFile);
+            }
         }
 
         [Fact]
