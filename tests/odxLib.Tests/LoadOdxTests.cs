@@ -69,5 +69,21 @@ namespace odxLib.Tests
             Assert.Equal("ISO_15765_2_Subset", subset.DOCREF);
             Assert.Equal(Enumerations.DOCTYPE.COMPARAMMinusSUBSET, subset.DOCTYPE);
         }
+
+        [Fact]
+        public void FromXml_AbsentFlagsTakeTheirDeclaredDefaults()
+        {
+            // NormeRen reads IS-HIGHLOW-BYTE-ORDER as the byte order (FIsMotorola); both attributes default to "true".
+            ODX dlc = (ODX)ClassFactory.FromXml("<ODX MODEL-VERSION=\"2.2.0\" xmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\"><DIAG-LAYER-CONTAINER ID=\"d\"><SHORT-NAME>d</SHORT-NAME>"
+                + "<BASE-VARIANTS><BASE-VARIANT ID=\"b\"><SHORT-NAME>b</SHORT-NAME><DIAG-DATA-DICTIONARY-SPEC><DATA-OBJECT-PROPS><DATA-OBJECT-PROP ID=\"p\"><SHORT-NAME>p</SHORT-NAME>"
+                + "<DIAG-CODED-TYPE xsi:type=\"MIN-MAX-LENGTH-TYPE\" BASE-DATA-TYPE=\"A_BYTEFIELD\" TERMINATION=\"END-OF-PDU\"><MIN-LENGTH>1</MIN-LENGTH></DIAG-CODED-TYPE>"
+                + "</DATA-OBJECT-PROP></DATA-OBJECT-PROPS></DIAG-DATA-DICTIONARY-SPEC></BASE-VARIANT></BASE-VARIANTS></DIAG-LAYER-CONTAINER></ODX>");
+            ODX jobs = (ODX)ClassFactory.FromXml("<ODX MODEL-VERSION=\"2.2.0\"><MULTIPLE-ECU-JOB-SPEC ID=\"s\"><SHORT-NAME>s</SHORT-NAME><MULTIPLE-ECU-JOBS>"
+                + "<MULTIPLE-ECU-JOB ID=\"j\"><SHORT-NAME>j</SHORT-NAME></MULTIPLE-ECU-JOB></MULTIPLE-ECU-JOBS></MULTIPLE-ECU-JOB-SPEC></ODX>");
+
+            DATA_OBJECT_PROP dop = dlc.DIAG_LAYER_CONTAINER.BASE_VARIANTS.BASE_VARIANT[0].DIAG_DATA_DICTIONARY_SPEC.DATA_OBJECT_PROPS.DATA_OBJECT_PROP[0];
+            Assert.Equal(true, Assert.IsType<MIN_MAX_LENGTH_TYPE>(dop.DIAG_CODED_TYPE).IS_HIGHLOW_BYTE_ORDER);
+            Assert.Equal(true, jobs.MULTIPLE_ECU_JOB_SPEC.MULTIPLE_ECU_JOBS.MULTIPLE_ECU_JOB[0].IS_EXECUTABLE);
+        }
     }
 }
