@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Text.RegularExpressions;
 using Newtonsoft.Json.Linq;
 using SOLBEVEX.Arxml;
 using SOLBEVEX.Arxml.AP;
@@ -84,6 +85,54 @@ namespace SOLBEVEX.Arxml.Tests
         }
 
         [Fact]
+        public void AdaptivePlatform_LoadsWithoutTheOptionalThresholdInstanceIdAndEventRefs()
+        {
+            string file = Variant("SomeipAdaptive.arxml", "Demo", "DemoOpt",
+                "<MULTICAST-THRESHOLD>2</MULTICAST-THRESHOLD>", "",
+                "<REQUIRED-SERVICE-INSTANCE-ID>1</REQUIRED-SERVICE-INSTANCE-ID>", "",
+                @"<EVENT-REFS>\s*<EVENT-REF DEST=""SOMEIP-EVENT-DEPLOYMENT"">[^<]*</EVENT-REF>\s*</EVENT-REFS>", "");
+            var ap = new ArApSomeIp(new Dictionary<string, string> { { "SomeIP", Path.GetDirectoryName(file) } });
+
+            Assert.True(ap.Init());
+            Assert.True(ap.Load(file));
+            Assert.True(ap.DoStruct());
+            Assert.True(ArObjectPool.GetInstance().GetArObject(out ArObject consumer, Mark("/DemoOpt/Instances/SpeedConsumer")));
+            Assert.Equal(0u, ((RequiredSomeipServiceInstanceType)consumer).ReqiredServiceInstanceId);
+        }
+
+        [Theory]
+        // a numeric boolean flag, a socket address without an application endpoint, a cluster conditional without
+        // channels and an I-PDU without signal mappings
+        [InlineData("CpFlag", "false</CLIENT-IP-ADDR", "0</CLIENT-IP-ADDR", "<SOCKET-ADDRESSS>",
+            "<SOCKET-ADDRESSS><SOCKET-ADDRESS><SHORT-NAME>Ecu1_Spare</SHORT-NAME></SOCKET-ADDRESS>",
+            "<ETHERNET-CLUSTER-VARIANTS>", "<ETHERNET-CLUSTER-VARIANTS><ETHERNET-CLUSTER-CONDITIONAL/>",
+            "<GENERAL-PURPOSE-PDU>", "<I-SIGNAL-I-PDU><SHORT-NAME>SparePdu</SHORT-NAME></I-SIGNAL-I-PDU><GENERAL-PURPOSE-PDU>")]
+        // a SoAd config without connection bundles
+        [InlineData("CpNoBundles", "<CONNECTION-BUNDLES>", "<!--", "</CONNECTION-BUNDLES>", "-->")]
+        public void ClassicPlatform_ReadsSchemaValidVariantsOfTheChannel(string package, params string[] swaps)
+        {
+            var cp = new ArCpSomeIp();
+
+            Assert.True(cp.Init());
+            Assert.True(cp.Load(Variant("SomeipClassic.arxml", "Cp", package, swaps)));
+            Assert.True(cp.DoStruct());
+            Assert.Equal(new[] { "Ecu1_SpeedServerEp", "Ecu2_SpeedClientEp" }, cp.ToJson().Keys.OrderBy(k => k).ToArray());
+        }
+
+        [Fact]
+        public void VsomeipApplicationIds_AreTheSeedPortInHexadecimal()
+        {
+            var nodes = new Dictionary<string, VSomeIpNodeJson>();
+            var listener = new VSomeIpArApListener("Node", ref nodes);
+            listener.OnEthernetCommunicationConnector("Conn", null);
+            listener.OnProvidedSomeipServiceInstance("Conn", new ProvidedSomeipServiceInstanceType("/P") { ShortName = "Svc" },
+                new List<SomeipServiceInterfaceDeploymentType.SomeipEventGroupType>(), 4660, 1, 40501, 0, null, null);
+
+            // 40501 and the next id, as vsomeip reads a "0x" id
+            Assert.Equal(new[] { "0x9E35", "0x9E36" }, nodes["Conn"].Applications.Take(2).Select(a => a.Id).ToArray());
+        }
+
+        [Fact]
         public void Load_OfAFileThatIsNotArxml_Throws()
         {
             var ap = new ArApSomeIp(new Dictionary<string, string> { { "SomeIP", Path.GetTempPath() } });
@@ -91,6 +140,21 @@ namespace SOLBEVEX.Arxml.Tests
 
             // The AUTOSAR class factory has no class for another root element.
             Assert.Throws<LiquidTechnologies.Runtime.LtException>(() => ap.Load(Data("not-arxml.xml")));
+        }
+
+        /// <summary>
+        /// Writes a copy of a data file with its package renamed, so that its paths don't meet those other tests put in
+        /// the shared pool, and each pair of swaps (pattern, replacement) applied; returns its path.
+        /// </summary>
+        static string Variant(string name, string package, string renamed, params string[] swaps)
+        {
+            string text = File.ReadAllText(Data(name)).Replace(package, renamed);
+            for (int i = 0; i < swaps.Length; i += 2)
+                text = Regex.Replace(text, swaps[i], swaps[i + 1]);
+            string dir = Path.Combine(Path.GetTempPath(), "solbevex-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            File.WriteAllText(Path.Combine(dir, name), text);
+            return Path.Combine(dir, name);
         }
 
         static ArObjRefMark Mark(string path) => new ArObjRefMark(path.Replace("/AUTOSAR", ""), path);
