@@ -47,11 +47,11 @@ namespace FibexConverterApp
 					new FileStream(outputPath, FileMode.Create, FileAccess.ReadWrite).Close();
 				}
 				File.WriteAllText(outputPath, text);
-				Console.WriteLine(global::StringTable.StringLookup.IeT5qFBCUJ(2092));
+				Console.WriteLine(global::StringTable.StringLookup.GetString(2092));
 			}
 			catch (Exception ex)
 			{
-				Console.WriteLine(global::StringTable.StringLookup.IeT5qFBCUJ(2110) + ex.Message.ToString());
+				Console.WriteLine(global::StringTable.StringLookup.GetString(2110) + ex.Message.ToString());
 			}
 		}
 	}

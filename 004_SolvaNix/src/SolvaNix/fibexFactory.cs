@@ -74,13 +74,13 @@ namespace SolvaNix
             for (int i = 0; i < rootNode.ChildNodes.Count; i++)
             {
                 XmlNode ChildNode = rootNode.ChildNodes[i];
-                if (ChildNode.Name != StringLookup.StringTable.IeT5qFBCUJ(4502))
+                if (ChildNode.Name != StringTable.StringLookup.GetString(4502))
                     continue;
 
                 for (int j = 0; j < ChildNode.ChildNodes.Count; j++)
                 {
                     XmlNode subChildNode = ChildNode.ChildNodes[j];
-                    if (subChildNode.Name == StringLookup.StringTable.IeT5qFBCUJ(4528))
+                    if (subChildNode.Name == StringTable.StringLookup.GetString(4528))
                     {
                         for (int k = 0; k < subChildNode.ChildNodes.Count; k++)
                         {
@@ -88,14 +88,14 @@ namespace SolvaNix
                             for (int m = 0; m < itemNode.ChildNodes.Count; m++)
                             {
                                 XmlNode listNode = itemNode.ChildNodes[m];
-                                if (listNode.Name == StringLookup.StringTable.IeT5qFBCUJ(4578))
+                                if (listNode.Name == StringTable.StringLookup.GetString(4578))
                                 {
                                     // Walks backwards so that RemoveChild does not shift the
                                     // indexes of nodes still to be visited; a forward loop would
                                     // skip the node after each removal.
                                     for (int n = listNode.ChildNodes.Count - 1; n >= 0; n--)
                                     {
-                                        if (listNode.ChildNodes[n].Name == StringLookup.StringTable.IeT5qFBCUJ(4632))
+                                        if (listNode.ChildNodes[n].Name == StringTable.StringLookup.GetString(4632))
                                             listNode.RemoveChild(listNode.ChildNodes[n]);
                                     }
                                     // Only the first matching list under each item is cleaned; any
@@ -113,7 +113,7 @@ namespace SolvaNix
                 for (int j = 0; j < ChildNode.ChildNodes.Count; j++)
                 {
                     XmlNode subChildNode = ChildNode.ChildNodes[j];
-                    if (subChildNode.Name == StringLookup.StringTable.IeT5qFBCUJ(4658))
+                    if (subChildNode.Name == StringTable.StringLookup.GetString(4658))
                     {
                         for (int k = 0; k < subChildNode.ChildNodes.Count; k++)
                         {
@@ -121,7 +121,7 @@ namespace SolvaNix
                             for (int m = 0; m < itemNode.ChildNodes.Count; m++)
                             {
                                 XmlNode listNode = itemNode.ChildNodes[m];
-                                if (listNode.Name == StringLookup.StringTable.IeT5qFBCUJ(4676))
+                                if (listNode.Name == StringTable.StringLookup.GetString(4676))
                                 {
                                     for (int n = listNode.ChildNodes.Count - 1; n >= 0; n--)
                                     {
@@ -134,8 +134,8 @@ namespace SolvaNix
                                             // Only leaves with no child nodes at all are dropped;
                                             // one holding text or elements is kept, and a
                                             // whitespace-only text child also counts as a child.
-                                            if ((leafNode.Name == StringLookup.StringTable.IeT5qFBCUJ(4706)
-                                                || leafNode.Name == StringLookup.StringTable.IeT5qFBCUJ(4728))
+                                            if ((leafNode.Name == StringTable.StringLookup.GetString(4706)
+                                                || leafNode.Name == StringTable.StringLookup.GetString(4728))
                                                 && leafNode.ChildNodes.Count == 0)
                                                 entryNode.RemoveChild(leafNode);
                                         }

@@ -47,7 +47,7 @@ namespace SolvaNix
             // Existing columns are cleared, but existing rows are not. A second call would
             // therefore append another full set of rows.
             listViewControllers.Columns.Clear();
-            listViewControllers.Columns.Add(StringLookup.StringTable.IeT5qFBCUJ(7574), 180, HorizontalAlignment.Left);
+            listViewControllers.Columns.Add(StringTable.StringLookup.GetString(7574), 180, HorizontalAlignment.Left);
             // The columns follow the order of ECUs.ECU, one per unit after the caption column.
             // Every value list filled below must use the same order, or cells land under the wrong
             // unit.
@@ -124,11 +124,11 @@ namespace SolvaNix
                 keySlotUsage.Add(keySlotChoice);
                 // The selected choice element name decides which member holds the slot number.
                 // Only the two matched choices carry a value that is read here.
-                if (keySlotChoice == StringLookup.StringTable.IeT5qFBCUJ(6262))
+                if (keySlotChoice == StringTable.StringLookup.GetString(6262))
                 {
                     keySlotValue.Add(controller.KEY_SLOT_USAGE.STARTUP_SYNC.IntValue().ToString());
                 }
-                else if (keySlotChoice == StringLookup.StringTable.IeT5qFBCUJ(6290))
+                else if (keySlotChoice == StringTable.StringLookup.GetString(6290))
                 {
                     keySlotValue.Add(controller.KEY_SLOT_USAGE.SYNC.IntValue().ToString());
                 }
@@ -157,49 +157,49 @@ namespace SolvaNix
             // groupValues is always empty at these calls, so its rows act as caption-only group
             // headers. The same list is passed again for later headers, and the Clear calls leave
             // it empty.
-            AddParameterRow(StringLookup.StringTable.IeT5qFBCUJ(7630), groupValues);
-            AddParameterRow(StringLookup.StringTable.IeT5qFBCUJ(7668), controllerNames);
+            AddParameterRow(StringTable.StringLookup.GetString(7630), groupValues);
+            AddParameterRow(StringTable.StringLookup.GetString(7668), controllerNames);
             // emptyValues and emptyWakeUpValues are never filled, so these rows show only their
             // caption.
-            AddParameterRow(StringLookup.StringTable.IeT5qFBCUJ(7692), emptyValues);
-            AddParameterRow(StringLookup.StringTable.IeT5qFBCUJ(7732), groupValues);
-            AddParameterRow(StringLookup.StringTable.IeT5qFBCUJ(7768), microPerCycle);
-            AddParameterRow(StringLookup.StringTable.IeT5qFBCUJ(7806), microPerMacroNom);
-            AddParameterRow(StringLookup.StringTable.IeT5qFBCUJ(7850), microTick);
-            AddParameterRow(StringLookup.StringTable.IeT5qFBCUJ(7880), samplesPerMicroTick);
+            AddParameterRow(StringTable.StringLookup.GetString(7692), emptyValues);
+            AddParameterRow(StringTable.StringLookup.GetString(7732), groupValues);
+            AddParameterRow(StringTable.StringLookup.GetString(7768), microPerCycle);
+            AddParameterRow(StringTable.StringLookup.GetString(7806), microPerMacroNom);
+            AddParameterRow(StringTable.StringLookup.GetString(7850), microTick);
+            AddParameterRow(StringTable.StringLookup.GetString(7880), samplesPerMicroTick);
             // Each Clear call marks the start of the next group of rows. It keeps the shared
             // header list empty before it is passed again.
             groupValues.Clear();
-            AddParameterRow(StringLookup.StringTable.IeT5qFBCUJ(7930), groupValues);
-            AddParameterRow(StringLookup.StringTable.IeT5qFBCUJ(7988), wakeUpChannel);
-            AddParameterRow(StringLookup.StringTable.IeT5qFBCUJ(8020), emptyWakeUpValues);
-            AddParameterRow(StringLookup.StringTable.IeT5qFBCUJ(8052), maxDrift);
-            AddParameterRow(StringLookup.StringTable.IeT5qFBCUJ(8080), wakeUpPattern);
-            AddParameterRow(StringLookup.StringTable.IeT5qFBCUJ(8110), listenTimeout);
-            AddParameterRow(StringLookup.StringTable.IeT5qFBCUJ(8148), acceptedStartupRange);
-            AddParameterRow(StringLookup.StringTable.IeT5qFBCUJ(8200), macroInitialOffsetA);
-            AddParameterRow(StringLookup.StringTable.IeT5qFBCUJ(8250), macroInitialOffsetB);
-            AddParameterRow(StringLookup.StringTable.IeT5qFBCUJ(8300), microInitialOffsetA);
-            AddParameterRow(StringLookup.StringTable.IeT5qFBCUJ(8350), microInitialOffsetB);
+            AddParameterRow(StringTable.StringLookup.GetString(7930), groupValues);
+            AddParameterRow(StringTable.StringLookup.GetString(7988), wakeUpChannel);
+            AddParameterRow(StringTable.StringLookup.GetString(8020), emptyWakeUpValues);
+            AddParameterRow(StringTable.StringLookup.GetString(8052), maxDrift);
+            AddParameterRow(StringTable.StringLookup.GetString(8080), wakeUpPattern);
+            AddParameterRow(StringTable.StringLookup.GetString(8110), listenTimeout);
+            AddParameterRow(StringTable.StringLookup.GetString(8148), acceptedStartupRange);
+            AddParameterRow(StringTable.StringLookup.GetString(8200), macroInitialOffsetA);
+            AddParameterRow(StringTable.StringLookup.GetString(8250), macroInitialOffsetB);
+            AddParameterRow(StringTable.StringLookup.GetString(8300), microInitialOffsetA);
+            AddParameterRow(StringTable.StringLookup.GetString(8350), microInitialOffsetB);
             groupValues.Clear();
-            AddParameterRow(StringLookup.StringTable.IeT5qFBCUJ(8400), groupValues);
-            AddParameterRow(StringLookup.StringTable.IeT5qFBCUJ(8458), keySlotUsage);
-            AddParameterRow(StringLookup.StringTable.IeT5qFBCUJ(8486), keySlotValue);
-            AddParameterRow(StringLookup.StringTable.IeT5qFBCUJ(8508), singleSlotEnabled);
-            AddParameterRow(StringLookup.StringTable.IeT5qFBCUJ(8546), clusterDriftDamping);
-            AddParameterRow(StringLookup.StringTable.IeT5qFBCUJ(8596), decodingCorrection);
-            AddParameterRow(StringLookup.StringTable.IeT5qFBCUJ(8644), delayCompensationA);
-            AddParameterRow(StringLookup.StringTable.IeT5qFBCUJ(8692), delayCompensationB);
-            AddParameterRow(StringLookup.StringTable.IeT5qFBCUJ(8740), offsetCorrectionOut);
-            AddParameterRow(StringLookup.StringTable.IeT5qFBCUJ(8784), externRateCorrection);
-            AddParameterRow(StringLookup.StringTable.IeT5qFBCUJ(8836), rateCorrectionOut);
-            AddParameterRow(StringLookup.StringTable.IeT5qFBCUJ(8882), externOffsetCorrection);
-            AddParameterRow(StringLookup.StringTable.IeT5qFBCUJ(8938), allowHaltDueToClock);
-            AddParameterRow(StringLookup.StringTable.IeT5qFBCUJ(8988), allowPassiveToActive);
+            AddParameterRow(StringTable.StringLookup.GetString(8400), groupValues);
+            AddParameterRow(StringTable.StringLookup.GetString(8458), keySlotUsage);
+            AddParameterRow(StringTable.StringLookup.GetString(8486), keySlotValue);
+            AddParameterRow(StringTable.StringLookup.GetString(8508), singleSlotEnabled);
+            AddParameterRow(StringTable.StringLookup.GetString(8546), clusterDriftDamping);
+            AddParameterRow(StringTable.StringLookup.GetString(8596), decodingCorrection);
+            AddParameterRow(StringTable.StringLookup.GetString(8644), delayCompensationA);
+            AddParameterRow(StringTable.StringLookup.GetString(8692), delayCompensationB);
+            AddParameterRow(StringTable.StringLookup.GetString(8740), offsetCorrectionOut);
+            AddParameterRow(StringTable.StringLookup.GetString(8784), externRateCorrection);
+            AddParameterRow(StringTable.StringLookup.GetString(8836), rateCorrectionOut);
+            AddParameterRow(StringTable.StringLookup.GetString(8882), externOffsetCorrection);
+            AddParameterRow(StringTable.StringLookup.GetString(8938), allowHaltDueToClock);
+            AddParameterRow(StringTable.StringLookup.GetString(8988), allowPassiveToActive);
             // The last two rows follow without a header row of their own.
             groupValues.Clear();
-            AddParameterRow(StringLookup.StringTable.IeT5qFBCUJ(9040), latestTx);
-            AddParameterRow(StringLookup.StringTable.IeT5qFBCUJ(9060), maxDynamicPayloadLength);
+            AddParameterRow(StringTable.StringLookup.GetString(9040), latestTx);
+            AddParameterRow(StringTable.StringLookup.GetString(9060), maxDynamicPayloadLength);
         }
 
         /// <summary>
@@ -238,31 +238,31 @@ namespace SolvaNix
             // Only the first cluster is shown, even when the source lists more than one.
             cluster = (flexray.CLUSTER_TYPE)(clusters.CLUSTER[0]);
             // The header label shows the name of the same cluster that the tree describes.
-            labelCluster.Text = StringLookup.StringTable.IeT5qFBCUJ(9150) + cluster.SHORT_NAME;
+            labelCluster.Text = StringTable.StringLookup.GetString(9150) + cluster.SHORT_NAME;
             node.Nodes.Add((string)("簇名称:" + cluster.SHORT_NAME));
             node.Nodes.Add((string)("节点说明:" + cluster.LONG_NAME.ToString()));
             node.Nodes.Add((string)("节点名称:" + cluster.DESC.ToString()));
             // Speed and medium captions come from the string table, while the neighbouring
             // captions are written inline.
-            node.Nodes.Add(StringLookup.StringTable.IeT5qFBCUJ(9356) + cluster.SPEED.ToString());
+            node.Nodes.Add(StringTable.StringLookup.GetString(9356) + cluster.SPEED.ToString());
             node.Nodes.Add((string)("位顺序为低位或高位" + cluster.IS_HIGH_LOW_BIT_ORDER.ToString()));
             node.Nodes.Add((string)("位计数策略:POLICY_" + cluster.BIT_COUNTING_POLICY.ToString()));
             node.Nodes.Add((string)("广播时钟校正重新集成值:" + cluster.PROTOCOL.ToString()));
             node.Nodes.Add((string)("协议版本号" + cluster.PROTOCOL_VERSION.ToString()));
             node.Nodes.Add((string)("Frame最大长度:" + cluster.MAX_FRAME_LENGTH.ToString()));
             // The medium is shown through uFibexEnumDef.GetMedium, not as the raw value.
-            node.Nodes.Add(StringLookup.StringTable.IeT5qFBCUJ(9728) + uFibexEnumDef.GetMedium(cluster.MEDIUM).ToString());
+            node.Nodes.Add(StringTable.StringLookup.GetString(9728) + uFibexEnumDef.GetMedium(cluster.MEDIUM).ToString());
             node.Nodes.Add((string)("每圈周期数:" + cluster.NUMBER_OF_CYCLES.ToString()));
 
             // This root node reuses the same caption lookup as the matching group header row in
             // the table. This keeps the tree and the table labelled alike.
-            node = treeViewCluster.Nodes.Add(StringLookup.StringTable.IeT5qFBCUJ(7732));
-            node.Nodes.Add(StringLookup.StringTable.IeT5qFBCUJ(9852) + cluster.CYCLE.ToString());
+            node = treeViewCluster.Nodes.Add(StringTable.StringLookup.GetString(7732));
+            node.Nodes.Add(StringTable.StringLookup.GetString(9852) + cluster.CYCLE.ToString());
             // The BIT and SAMPLE_CLOCK_PERIOD enumerations are mapped to display values through
             // uFibexEnumDef, not shown as raw enum names.
             node.Nodes.Add((string)("最小位率:" + uFibexEnumDef.GetBit(cluster.BIT.Value).ToString()));
             node.Nodes.Add((string)("采样时钟周期:" + uFibexEnumDef.GetSampleClockPeriod(cluster.SAMPLE_CLOCK_PERIOD.Value).ToString()));
-            node.Nodes.Add(StringLookup.StringTable.IeT5qFBCUJ(10038) + cluster.MACROTICK.ToString());
+            node.Nodes.Add(StringTable.StringLookup.GetString(10038) + cluster.MACROTICK.ToString());
             node.Nodes.Add((string)("时钟校正限制" + cluster.MACRO_PER_CYCLE.ToString()));
             node.Nodes.Add((string)("DSP动作点偏移" + cluster.NUMBER_OF_STATIC_SLOTS.ToString()));
             node.Nodes.Add((string)("时延最大漂移:" + cluster.STATIC_SLOT.ToString()));
@@ -270,7 +270,7 @@ namespace SolvaNix
             node.Nodes.Add((string)("T_S_S_TRANSMITTER:" + cluster.T_S_S_TRANSMITTER.ToString()));
             node.Nodes.Add((string)("FES Payload长度" + cluster.PAYLOAD_LENGTH_STATIC.ToString()));
             node.Nodes.Add((string)("选中帧加权:" + cluster.NUMBER_OF_MINISLOTS.ToString()));
-            node.Nodes.Add(StringLookup.StringTable.IeT5qFBCUJ(10534) + cluster.MINISLOT.ToString());
+            node.Nodes.Add(StringTable.StringLookup.GetString(10534) + cluster.MINISLOT.ToString());
             node.Nodes.Add((string)("迷你时隙操作点偏移" + cluster.MINISLOT_ACTION_POINT_OFFSET.ToString()));
             node.Nodes.Add((string)("DYNAMIC SLOT IDLE PHASE" + cluster.DYNAMIC_SLOT_IDLE_PHASE.ToString()));
             node.Nodes.Add((string)("同步帧ID掩码" + cluster.SYMBOL_WINDOW.ToString()));
@@ -278,7 +278,7 @@ namespace SolvaNix
             node.Nodes.Add((string)("S Node Max:" + cluster.SYNC_NODE_MAX.ToString()));
             node.Nodes.Add((string)("网络管理向量" + cluster.NETWORK_MANAGEMENT_VECTOR_LENGTH.ToString()));
 
-            node = treeViewCluster.Nodes.Add(StringLookup.StringTable.IeT5qFBCUJ(7930));
+            node = treeViewCluster.Nodes.Add(StringTable.StringLookup.GetString(7930));
             node.Nodes.Add((string)("监听噪音" + cluster.LISTEN_NOISE.ToString()));
             node.Nodes.Add(("冷启动尝试次数" + cluster.COLD_START_ATTEMPTS.ToString()));
             node.Nodes.Add((string)("链路状态低电平低于最大偏差" + cluster.CAS_RX_LOW_MAX.ToString()));
@@ -304,7 +304,7 @@ namespace SolvaNix
             }
             node.Nodes.Add((string)("最大初始化错误数:" + cluster.MAX_INITIALIZATION_ERROR.ToString()));
 
-            node = treeViewCluster.Nodes.Add(StringLookup.StringTable.IeT5qFBCUJ(8400));
+            node = treeViewCluster.Nodes.Add(StringTable.StringLookup.GetString(8400));
             node.Nodes.Add((string)("rateCorrectionScale" + cluster.CLUSTER_DRIFT_DAMPING.ToString()));
             node.Nodes.Add((string)("蜂鸣器开启状态（指针偏移）" + cluster.OFFSET_CORRECTION_START.ToString()));
             node.Nodes.Add((string)("最大时钟校正失败(致命):" + cluster.MAX_WITHOUT_CLOCK_CORRECTION_FATAL.ToString()));
@@ -349,7 +349,7 @@ namespace SolvaNix
             // splitterVertical
             // 
             this.splitterVertical.Location = new System.Drawing.Point(300, 0);
-            this.splitterVertical.Name = StringLookup.StringTable.IeT5qFBCUJ(4090);
+            this.splitterVertical.Name = StringTable.StringLookup.GetString(4090);
             this.splitterVertical.Size = new System.Drawing.Size(3, 611);
             this.splitterVertical.TabIndex = 1;
             this.splitterVertical.TabStop = false;
@@ -358,7 +358,7 @@ namespace SolvaNix
             // 
             this.panelTop.Dock = System.Windows.Forms.DockStyle.Top;
             this.panelTop.Location = new System.Drawing.Point(303, 0);
-            this.panelTop.Name = StringLookup.StringTable.IeT5qFBCUJ(11830);
+            this.panelTop.Name = StringTable.StringLookup.GetString(11830);
             this.panelTop.Size = new System.Drawing.Size(948, 196);
             this.panelTop.TabIndex = 2;
             // 
@@ -366,7 +366,7 @@ namespace SolvaNix
             // 
             this.splitterHorizontal.Dock = System.Windows.Forms.DockStyle.Top;
             this.splitterHorizontal.Location = new System.Drawing.Point(303, 196);
-            this.splitterHorizontal.Name = StringLookup.StringTable.IeT5qFBCUJ(4276);
+            this.splitterHorizontal.Name = StringTable.StringLookup.GetString(4276);
             this.splitterHorizontal.Size = new System.Drawing.Size(948, 3);
             this.splitterHorizontal.TabIndex = 3;
             this.splitterHorizontal.TabStop = false;
@@ -376,7 +376,7 @@ namespace SolvaNix
             this.listViewControllers.Dock = System.Windows.Forms.DockStyle.Fill;
             this.listViewControllers.HideSelection = false;
             this.listViewControllers.Location = new System.Drawing.Point(303, 199);
-            this.listViewControllers.Name = StringLookup.StringTable.IeT5qFBCUJ(11846);
+            this.listViewControllers.Name = StringTable.StringLookup.GetString(11846);
             this.listViewControllers.Size = new System.Drawing.Size(948, 412);
             this.listViewControllers.TabIndex = 5;
             this.listViewControllers.UseCompatibleStateImageBehavior = false;
@@ -388,7 +388,7 @@ namespace SolvaNix
             this.panelLeft.Controls.Add(this.panelHeader);
             this.panelLeft.Dock = System.Windows.Forms.DockStyle.Left;
             this.panelLeft.Location = new System.Drawing.Point(0, 0);
-            this.panelLeft.Name = StringLookup.StringTable.IeT5qFBCUJ(11894);
+            this.panelLeft.Name = StringTable.StringLookup.GetString(11894);
             this.panelLeft.Size = new System.Drawing.Size(300, 611);
             this.panelLeft.TabIndex = 8;
             // 
@@ -398,28 +398,28 @@ namespace SolvaNix
             this.treeViewCluster.ImageIndex = 0;
             this.treeViewCluster.ImageList = this.imageListIcons;
             this.treeViewCluster.Location = new System.Drawing.Point(0, 28);
-            this.treeViewCluster.Name = StringLookup.StringTable.IeT5qFBCUJ(11912);
+            this.treeViewCluster.Name = StringTable.StringLookup.GetString(11912);
             this.treeViewCluster.SelectedImageIndex = 0;
             this.treeViewCluster.Size = new System.Drawing.Size(300, 583);
             this.treeViewCluster.TabIndex = 2;
             // 
             // imageListIcons
             // 
-            this.imageListIcons.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject(StringLookup.StringTable.IeT5qFBCUJ(3090))));
+            this.imageListIcons.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject(StringTable.StringLookup.GetString(3090))));
             this.imageListIcons.TransparentColor = System.Drawing.Color.Transparent;
-            this.imageListIcons.Images.SetKeyName(0, StringLookup.StringTable.IeT5qFBCUJ(3138));
-            this.imageListIcons.Images.SetKeyName(1, StringLookup.StringTable.IeT5qFBCUJ(3196));
-            this.imageListIcons.Images.SetKeyName(2, StringLookup.StringTable.IeT5qFBCUJ(3260));
-            this.imageListIcons.Images.SetKeyName(3, StringLookup.StringTable.IeT5qFBCUJ(3290));
-            this.imageListIcons.Images.SetKeyName(4, StringLookup.StringTable.IeT5qFBCUJ(3336));
-            this.imageListIcons.Images.SetKeyName(5, StringLookup.StringTable.IeT5qFBCUJ(3434));
-            this.imageListIcons.Images.SetKeyName(6, StringLookup.StringTable.IeT5qFBCUJ(3460));
-            this.imageListIcons.Images.SetKeyName(7, StringLookup.StringTable.IeT5qFBCUJ(3484));
-            this.imageListIcons.Images.SetKeyName(8, StringLookup.StringTable.IeT5qFBCUJ(3544));
-            this.imageListIcons.Images.SetKeyName(9, StringLookup.StringTable.IeT5qFBCUJ(3686));
-            this.imageListIcons.Images.SetKeyName(10, StringLookup.StringTable.IeT5qFBCUJ(3752));
-            this.imageListIcons.Images.SetKeyName(11, StringLookup.StringTable.IeT5qFBCUJ(3818));
-            this.imageListIcons.Images.SetKeyName(12, StringLookup.StringTable.IeT5qFBCUJ(3874));
+            this.imageListIcons.Images.SetKeyName(0, StringTable.StringLookup.GetString(3138));
+            this.imageListIcons.Images.SetKeyName(1, StringTable.StringLookup.GetString(3196));
+            this.imageListIcons.Images.SetKeyName(2, StringTable.StringLookup.GetString(3260));
+            this.imageListIcons.Images.SetKeyName(3, StringTable.StringLookup.GetString(3290));
+            this.imageListIcons.Images.SetKeyName(4, StringTable.StringLookup.GetString(3336));
+            this.imageListIcons.Images.SetKeyName(5, StringTable.StringLookup.GetString(3434));
+            this.imageListIcons.Images.SetKeyName(6, StringTable.StringLookup.GetString(3460));
+            this.imageListIcons.Images.SetKeyName(7, StringTable.StringLookup.GetString(3484));
+            this.imageListIcons.Images.SetKeyName(8, StringTable.StringLookup.GetString(3544));
+            this.imageListIcons.Images.SetKeyName(9, StringTable.StringLookup.GetString(3686));
+            this.imageListIcons.Images.SetKeyName(10, StringTable.StringLookup.GetString(3752));
+            this.imageListIcons.Images.SetKeyName(11, StringTable.StringLookup.GetString(3818));
+            this.imageListIcons.Images.SetKeyName(12, StringTable.StringLookup.GetString(3874));
             // 
             // panelHeader
             // 
@@ -427,7 +427,7 @@ namespace SolvaNix
             this.panelHeader.Controls.Add(this.pictureBoxIcon);
             this.panelHeader.Dock = System.Windows.Forms.DockStyle.Top;
             this.panelHeader.Location = new System.Drawing.Point(0, 0);
-            this.panelHeader.Name = StringLookup.StringTable.IeT5qFBCUJ(11952);
+            this.panelHeader.Name = StringTable.StringLookup.GetString(11952);
             this.panelHeader.Size = new System.Drawing.Size(300, 28);
             this.panelHeader.TabIndex = 1;
             // 
@@ -435,16 +435,16 @@ namespace SolvaNix
             // 
             this.labelCluster.AutoSize = true;
             this.labelCluster.Location = new System.Drawing.Point(25, 10);
-            this.labelCluster.Name = StringLookup.StringTable.IeT5qFBCUJ(11982);
+            this.labelCluster.Name = StringTable.StringLookup.GetString(11982);
             this.labelCluster.Size = new System.Drawing.Size(41, 12);
             this.labelCluster.TabIndex = 1;
-            this.labelCluster.Text = StringLookup.StringTable.IeT5qFBCUJ(12014);
+            this.labelCluster.Text = StringTable.StringLookup.GetString(12014);
             // 
             // pictureBoxIcon
             // 
-            this.pictureBoxIcon.Image = ((System.Drawing.Image)(resources.GetObject(StringLookup.StringTable.IeT5qFBCUJ(12030))));
+            this.pictureBoxIcon.Image = ((System.Drawing.Image)(resources.GetObject(StringTable.StringLookup.GetString(12030))));
             this.pictureBoxIcon.Location = new System.Drawing.Point(3, 6);
-            this.pictureBoxIcon.Name = StringLookup.StringTable.IeT5qFBCUJ(12068);
+            this.pictureBoxIcon.Name = StringTable.StringLookup.GetString(12068);
             this.pictureBoxIcon.Size = new System.Drawing.Size(16, 16);
             this.pictureBoxIcon.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
             this.pictureBoxIcon.TabIndex = 0;
@@ -459,7 +459,7 @@ namespace SolvaNix
             this.Controls.Add(this.panelTop);
             this.Controls.Add(this.splitterVertical);
             this.Controls.Add(this.panelLeft);
-            this.Name = StringLookup.StringTable.IeT5qFBCUJ(12094);
+            this.Name = StringTable.StringLookup.GetString(12094);
             this.Size = new System.Drawing.Size(1251, 611);
             this.panelLeft.ResumeLayout(false);
             this.panelHeader.ResumeLayout(false);

@@ -73,7 +73,7 @@ namespace SolvaNix
         public bool ShouldSerializets_attributes() {
             // An empty function type, or the one LoadParameter assigns for types other than
             // physical and logical, suppresses the attributes block.
-            List<string> ignoredFuncTypes = new List<string> {"", ConfigStrings.StringLookup.skPVAl3OIU(5242)};
+            List<string> ignoredFuncTypes = new List<string> {"", ConfigStrings.StringLookup.GetString(5242)};
             if (ts_attributes == null) {
                 return false;
             }
@@ -131,14 +131,14 @@ namespace SolvaNix
                 // more throws.
                 signaltype = SignalTypeNames[(int)ASignalObject.SIGNAL_TYPEA.TYPE];
                 if (ASignalObject.SIGNAL_TYPEA.TYPE == fx.Enumerations.TYPE_TYPE.PHYSICAL) {
-                    ts_attributes.GenSigFuncType = ConfigStrings.StringLookup.skPVAl3OIU(5232);
+                    ts_attributes.GenSigFuncType = ConfigStrings.StringLookup.GetString(5232);
                 }
                 else {
                     if (ASignalObject.SIGNAL_TYPEA.TYPE == fx.Enumerations.TYPE_TYPE.LOGICAL) {
-                        ts_attributes.GenSigFuncType = ConfigStrings.StringLookup.skPVAl3OIU(5266);
+                        ts_attributes.GenSigFuncType = ConfigStrings.StringLookup.GetString(5266);
                     }
                     else {
-                        ts_attributes.GenSigFuncType = ConfigStrings.StringLookup.skPVAl3OIU(5242);
+                        ts_attributes.GenSigFuncType = ConfigStrings.StringLookup.GetString(5242);
                     }
                 }
 
@@ -160,7 +160,7 @@ namespace SolvaNix
                                 ts_attributes.GenSigDataId = attribute.PrimitiveValue;
                             }
 
-                            if (attribute.PrimitiveValue.StartsWith(ConfigStrings.StringLookup.skPVAl3OIU(5278)) || attribute.PrimitiveValue.StartsWith(ConfigStrings.StringLookup.skPVAl3OIU(5286))) {
+                            if (attribute.PrimitiveValue.StartsWith(ConfigStrings.StringLookup.GetString(5278)) || attribute.PrimitiveValue.StartsWith(ConfigStrings.StringLookup.GetString(5286))) {
                                 ts_attributes.GenSigDataId = attribute.PrimitiveValue;
                             }
                         }
@@ -172,9 +172,9 @@ namespace SolvaNix
             // denominator 1 give an identity scaling.
             bit_length = 0u;
             coded_type = CodedTypeNames[0];
-            encoding = ConfigStrings.StringLookup.skPVAl3OIU(5294);
+            encoding = ConfigStrings.StringLookup.GetString(5294);
             category = "";
-            compu_category = ConfigStrings.StringLookup.skPVAl3OIU(5314);
+            compu_category = ConfigStrings.StringLookup.GetString(5314);
             compu_category2 = "";
             factor = 1.0;
             offset = 0.0;
@@ -197,87 +197,87 @@ namespace SolvaNix
                     // also the default set above.
                     switch (codeT.ENCODING.Value) {
                     case AA.Enumerations.ENCODING.NONE: {
-                                        encoding = ConfigStrings.StringLookup.skPVAl3OIU(5336);
+                                        encoding = ConfigStrings.StringLookup.GetString(5336);
                                         break;
                                     }
 
                     case AA.Enumerations.ENCODING.SIGN_MAGNITUDE: {
-                                        encoding = ConfigStrings.StringLookup.skPVAl3OIU(5294);
+                                        encoding = ConfigStrings.StringLookup.GetString(5294);
                                         break;
                                     }
 
                     case AA.Enumerations.ENCODING.ONES_COMPLEMENT: {
-                                        encoding = ConfigStrings.StringLookup.skPVAl3OIU(5352);
+                                        encoding = ConfigStrings.StringLookup.GetString(5352);
                                         break;
                                     }
 
                     case AA.Enumerations.ENCODING.TWOS_COMPLEMENT: {
-                                        encoding = ConfigStrings.StringLookup.skPVAl3OIU(5362);
+                                        encoding = ConfigStrings.StringLookup.GetString(5362);
                                         break;
                                     }
 
                     case AA.Enumerations.ENCODING.BCD_P: {
-                                        encoding = ConfigStrings.StringLookup.skPVAl3OIU(5402);
+                                        encoding = ConfigStrings.StringLookup.GetString(5402);
                                         break;
                                     }
 
                     case AA.Enumerations.ENCODING.BCD_UP: {
-                                        encoding = ConfigStrings.StringLookup.skPVAl3OIU(5412);
+                                        encoding = ConfigStrings.StringLookup.GetString(5412);
                                         break;
                                     }
 
                     case AA.Enumerations.ENCODING.SM: {
-                                        encoding = ConfigStrings.StringLookup.skPVAl3OIU(5444);
+                                        encoding = ConfigStrings.StringLookup.GetString(5444);
                                         break;
                                     }
 
                     case AA.Enumerations.ENCODING.OC: {
-                                        encoding = ConfigStrings.StringLookup.skPVAl3OIU(5452);
+                                        encoding = ConfigStrings.StringLookup.GetString(5452);
                                         break;
                                     }
 
                     case AA.Enumerations.ENCODING.TC: {
-                                        encoding = ConfigStrings.StringLookup.skPVAl3OIU(5466);
+                                        encoding = ConfigStrings.StringLookup.GetString(5466);
                                         break;
                                     }
 
                     case AA.Enumerations.ENCODING.BCD_P_S4: {
-                                        encoding = ConfigStrings.StringLookup.skPVAl3OIU(5482);
+                                        encoding = ConfigStrings.StringLookup.GetString(5482);
                                         break;
                                     }
 
                     case AA.Enumerations.ENCODING.BCD_P_LOW_S4: {
-                                        encoding = ConfigStrings.StringLookup.skPVAl3OIU(5492);
+                                        encoding = ConfigStrings.StringLookup.GetString(5492);
                                         break;
                                     }
 
                     case AA.Enumerations.ENCODING.BCD_P_S8: {
-                                        encoding = ConfigStrings.StringLookup.skPVAl3OIU(5502);
+                                        encoding = ConfigStrings.StringLookup.GetString(5502);
                                         break;
                                     }
 
                     case AA.Enumerations.ENCODING.UNICODE_2: {
-                                        encoding = ConfigStrings.StringLookup.skPVAl3OIU(5516);
+                                        encoding = ConfigStrings.StringLookup.GetString(5516);
                                         break;
                                     }
 
                     case AA.Enumerations.ENCODING.ISO_8859_1: {
-                                        encoding = ConfigStrings.StringLookup.skPVAl3OIU(5530);
+                                        encoding = ConfigStrings.StringLookup.GetString(5530);
                                         break;
                                     }
 
                     case AA.Enumerations.ENCODING.A_UINT64: {
-                                        encoding = ConfigStrings.StringLookup.skPVAl3OIU(5554);
+                                        encoding = ConfigStrings.StringLookup.GetString(5554);
                                         break;
                                     }
 
                     case AA.Enumerations.ENCODING.A_INT64: {
-                                        encoding = ConfigStrings.StringLookup.skPVAl3OIU(5578);
+                                        encoding = ConfigStrings.StringLookup.GetString(5578);
                                         break;
                                     }
 
                     default: {
-                                        encoding = ConfigStrings.StringLookup.skPVAl3OIU(5294);
+                                        encoding = ConfigStrings.StringLookup.GetString(5294);
                                         break;
                                     }
                     }
@@ -286,22 +286,22 @@ namespace SolvaNix
 
                 switch (codeT.CATEGORY) {
                 case AA.Enumerations.CODED_TYPE_CATEGORY.STANDARD_LENGTH_TYPE: {
-                                        category = ConfigStrings.StringLookup.skPVAl3OIU(5606);
+                                        category = ConfigStrings.StringLookup.GetString(5606);
                                         break;
                                     }
 
                 case AA.Enumerations.CODED_TYPE_CATEGORY.LEADING_LENGTH_INFO_TYPE: {
-                                        category = ConfigStrings.StringLookup.skPVAl3OIU(5658);
+                                        category = ConfigStrings.StringLookup.GetString(5658);
                                         break;
                                     }
 
                 case AA.Enumerations.CODED_TYPE_CATEGORY.PARAM_LENGTH_TYPE: {
-                                        category = ConfigStrings.StringLookup.skPVAl3OIU(5682);
+                                        category = ConfigStrings.StringLookup.GetString(5682);
                                         break;
                                     }
 
                 case AA.Enumerations.CODED_TYPE_CATEGORY.MIN_MAX_LENGTH_TYPE: {
-                                        category = ConfigStrings.StringLookup.skPVAl3OIU(5724);
+                                        category = ConfigStrings.StringLookup.GetString(5724);
                                         break;
                                     }
 
@@ -321,43 +321,43 @@ namespace SolvaNix
                         switch (cMethod.CATEGORY) {
                         case AA.Enumerations.COMPU_CATEGORY.IDENTICAL:
                         {
-                            compuC = ConfigStrings.StringLookup.skPVAl3OIU(5314);
+                            compuC = ConfigStrings.StringLookup.GetString(5314);
                             break;
                         }
 
                         case AA.Enumerations.COMPU_CATEGORY.LINEAR:
                         {
-                            compuC = ConfigStrings.StringLookup.skPVAl3OIU(5768);
+                            compuC = ConfigStrings.StringLookup.GetString(5768);
                             break;
                         }
 
                         case AA.Enumerations.COMPU_CATEGORY.SCALE_LINEAR:
                         {
-                            compuC = ConfigStrings.StringLookup.skPVAl3OIU(5784);
+                            compuC = ConfigStrings.StringLookup.GetString(5784);
                             break;
                         }
 
                         case AA.Enumerations.COMPU_CATEGORY.TEXT_TABLE:
                         {
-                            compuC = ConfigStrings.StringLookup.skPVAl3OIU(2770);
+                            compuC = ConfigStrings.StringLookup.GetString(2770);
                             break;
                         }
 
                         case AA.Enumerations.COMPU_CATEGORY.SCALE_RATIONAL:
                         {
-                            compuC = ConfigStrings.StringLookup.skPVAl3OIU(5812);
+                            compuC = ConfigStrings.StringLookup.GetString(5812);
                             break;
                         }
 
                         case AA.Enumerations.COMPU_CATEGORY.RAT_FUNC:
                         {
-                            compuC = ConfigStrings.StringLookup.skPVAl3OIU(5836);
+                            compuC = ConfigStrings.StringLookup.GetString(5836);
                             break;
                         }
 
                         default:
                         {
-                            compuC = ConfigStrings.StringLookup.skPVAl3OIU(5314);
+                            compuC = ConfigStrings.StringLookup.GetString(5314);
                             break;
                         }
                         }
@@ -476,8 +476,8 @@ namespace SolvaNix
         /// LoadParameter call.
         /// </summary>
         static TSignal() {
-            SignalTypeNames = new[] {ConfigStrings.StringLookup.skPVAl3OIU(5854), ConfigStrings.StringLookup.skPVAl3OIU(5886), ConfigStrings.StringLookup.skPVAl3OIU(5904), ConfigStrings.StringLookup.skPVAl3OIU(5934), ConfigStrings.StringLookup.skPVAl3OIU(4828)};
-            CodedTypeNames = new[] {ConfigStrings.StringLookup.skPVAl3OIU(5954), ConfigStrings.StringLookup.skPVAl3OIU(5972), ConfigStrings.StringLookup.skPVAl3OIU(5988), ConfigStrings.StringLookup.skPVAl3OIU(6008), ConfigStrings.StringLookup.skPVAl3OIU(6026), ConfigStrings.StringLookup.skPVAl3OIU(6046), ConfigStrings.StringLookup.skPVAl3OIU(6064), ConfigStrings.StringLookup.skPVAl3OIU(6084), ConfigStrings.StringLookup.skPVAl3OIU(6102), ConfigStrings.StringLookup.skPVAl3OIU(6124), ConfigStrings.StringLookup.skPVAl3OIU(6146), ConfigStrings.StringLookup.skPVAl3OIU(6176), ConfigStrings.StringLookup.skPVAl3OIU(6212), ConfigStrings.StringLookup.skPVAl3OIU(6238), ConfigStrings.StringLookup.skPVAl3OIU(4828), ConfigStrings.StringLookup.skPVAl3OIU(6046)};
+            SignalTypeNames = new[] {ConfigStrings.StringLookup.GetString(5854), ConfigStrings.StringLookup.GetString(5886), ConfigStrings.StringLookup.GetString(5904), ConfigStrings.StringLookup.GetString(5934), ConfigStrings.StringLookup.GetString(4828)};
+            CodedTypeNames = new[] {ConfigStrings.StringLookup.GetString(5954), ConfigStrings.StringLookup.GetString(5972), ConfigStrings.StringLookup.GetString(5988), ConfigStrings.StringLookup.GetString(6008), ConfigStrings.StringLookup.GetString(6026), ConfigStrings.StringLookup.GetString(6046), ConfigStrings.StringLookup.GetString(6064), ConfigStrings.StringLookup.GetString(6084), ConfigStrings.StringLookup.GetString(6102), ConfigStrings.StringLookup.GetString(6124), ConfigStrings.StringLookup.GetString(6146), ConfigStrings.StringLookup.GetString(6176), ConfigStrings.StringLookup.GetString(6212), ConfigStrings.StringLookup.GetString(6238), ConfigStrings.StringLookup.GetString(4828), ConfigStrings.StringLookup.GetString(6046)};
         }
     }
 }

@@ -75,19 +75,19 @@ namespace SolvaNix
             for (int i = 0; i < lTopNodes.Count; i++)
             {
                 XmlNode lTop = lTopNodes[i];
-                if (lTop.Name != ConfigStrings.StringLookup.skPVAl3OIU(4446))
+                if (lTop.Name != ConfigStrings.StringLookup.GetString(4446))
                 {
                     continue;
                 }
 
                 // 删除嵌套的指定子元素
-                XmlNode lSection = FindChildByName(lTop, ConfigStrings.StringLookup.skPVAl3OIU(4472));
+                XmlNode lSection = FindChildByName(lTop, ConfigStrings.StringLookup.GetString(4472));
                 if (lSection != null)
                 {
                     for (int w = 0; w < lSection.ChildNodes.Count; w++)
                     {
                         XmlNode lItem = lSection.ChildNodes[w];
-                        XmlNode lTarget = FindChildByName(lItem, ConfigStrings.StringLookup.skPVAl3OIU(4522));
+                        XmlNode lTarget = FindChildByName(lItem, ConfigStrings.StringLookup.GetString(4522));
                         if (lTarget == null)
                         {
                             continue;
@@ -97,7 +97,7 @@ namespace SolvaNix
                         // removal.
                         for (int k = lTarget.ChildNodes.Count - 1; k >= 0; k--)
                         {
-                            if (lTarget.ChildNodes[k].Name == ConfigStrings.StringLookup.skPVAl3OIU(4576))
+                            if (lTarget.ChildNodes[k].Name == ConfigStrings.StringLookup.GetString(4576))
                             {
                                 lTarget.RemoveChild(lTarget.ChildNodes[k]);
                             }
@@ -106,13 +106,13 @@ namespace SolvaNix
                 }
 
                 // 删除空的指定子元素
-                XmlNode lGroup = FindChildByName(lTop, ConfigStrings.StringLookup.skPVAl3OIU(4602));
+                XmlNode lGroup = FindChildByName(lTop, ConfigStrings.StringLookup.GetString(4602));
                 if (lGroup != null)
                 {
                     for (int d = 0; d < lGroup.ChildNodes.Count; d++)
                     {
                         XmlNode lEntry = lGroup.ChildNodes[d];
-                        XmlNode lList = FindChildByName(lEntry, ConfigStrings.StringLookup.skPVAl3OIU(4620));
+                        XmlNode lList = FindChildByName(lEntry, ConfigStrings.StringLookup.GetString(4620));
                         if (lList == null)
                         {
                             continue;
@@ -126,8 +126,8 @@ namespace SolvaNix
                             for (int j = lElem.ChildNodes.Count - 1; j >= 0; j--)
                             {
                                 XmlNode lChild = lElem.ChildNodes[j];
-                                bool lMatch = lChild.Name == ConfigStrings.StringLookup.skPVAl3OIU(4650)
-                                    || lChild.Name == ConfigStrings.StringLookup.skPVAl3OIU(4672);
+                                bool lMatch = lChild.Name == ConfigStrings.StringLookup.GetString(4650)
+                                    || lChild.Name == ConfigStrings.StringLookup.GetString(4672);
                                 if (lMatch && lChild.ChildNodes.Count == 0)
                                 {
                                     lElem.RemoveChild(lChild);

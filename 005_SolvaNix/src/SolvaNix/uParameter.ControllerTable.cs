@@ -24,7 +24,7 @@ namespace SolvaNix
             this.listView1.Columns.Clear();
             // The fixed label column comes before the per-unit columns, which matches AddItem
             // putting the label in the row's own text and the values in the following cells.
-            this.listView1.Columns.Add(StringLookup.skPVAl3OIU(7574), 180, HorizontalAlignment.Left);
+            this.listView1.Columns.Add(StringLookup.GetString(7574), 180, HorizontalAlignment.Left);
 
             lEcuIndex = 0;
             // The columns are added in the same order as the collection loop below, so header i
@@ -105,9 +105,9 @@ namespace SolvaNix
 
                 // An empty string is added when neither known choice is selected, so this row
                 // still has one entry per unit and later cells stay under the right column.
-                if (lSelected == StringLookup.skPVAl3OIU(6262))
+                if (lSelected == StringLookup.GetString(6262))
                     lPKeySlotId.Add(lKeySlot.STARTUP_SYNC.IntValue().ToString());
-                else if (lSelected == StringLookup.skPVAl3OIU(6290))
+                else if (lSelected == StringLookup.GetString(6290))
                     lPKeySlotId.Add(lKeySlot.SYNC.IntValue().ToString());
                 else
                     lPKeySlotId.Add("");
@@ -132,50 +132,50 @@ namespace SolvaNix
             // The order of rows is fixed here and does not follow the order in which the lists
             // were filled. The heading rows reuse label keys that LoadGeneralParameter also uses
             // for its tree groups.
-            AddItem(StringLookup.skPVAl3OIU(7630), lEmpty);
-            AddItem(StringLookup.skPVAl3OIU(7668), lControllerName);
-            AddItem(StringLookup.skPVAl3OIU(7692), lNoValues1);
-            AddItem(StringLookup.skPVAl3OIU(7732), lEmpty);
-            AddItem(StringLookup.skPVAl3OIU(7768), lGdCycle);
-            AddItem(StringLookup.skPVAl3OIU(7806), lMicroPerMacros);
-            AddItem(StringLookup.skPVAl3OIU(7850), lMicrotick);
-            AddItem(StringLookup.skPVAl3OIU(7880), lSamplesPerMicrotick);
+            AddItem(StringLookup.GetString(7630), lEmpty);
+            AddItem(StringLookup.GetString(7668), lControllerName);
+            AddItem(StringLookup.GetString(7692), lNoValues1);
+            AddItem(StringLookup.GetString(7732), lEmpty);
+            AddItem(StringLookup.GetString(7768), lGdCycle);
+            AddItem(StringLookup.GetString(7806), lMicroPerMacros);
+            AddItem(StringLookup.GetString(7850), lMicrotick);
+            AddItem(StringLookup.GetString(7880), lSamplesPerMicrotick);
 
             // Clearing has no effect because lEmpty is never filled; heading rows stay label-only
             // either way.
             lEmpty.Clear();
-            AddItem(StringLookup.skPVAl3OIU(7930), lEmpty);
-            AddItem(StringLookup.skPVAl3OIU(7988), lConnector);
-            AddItem(StringLookup.skPVAl3OIU(8020), lNoValues2);
-            AddItem(StringLookup.skPVAl3OIU(8052), lGdMaxDrift);
-            AddItem(StringLookup.skPVAl3OIU(8080), lWakeUpPattern);
-            AddItem(StringLookup.skPVAl3OIU(8110), lGdListenTimeout);
-            AddItem(StringLookup.skPVAl3OIU(8148), lAcceptedStartupRange);
-            AddItem(StringLookup.skPVAl3OIU(8200), lMacroInitialOffsetA);
-            AddItem(StringLookup.skPVAl3OIU(8250), lMacroInitialOffsetB);
-            AddItem(StringLookup.skPVAl3OIU(8300), lMicroInitialOffsetA);
-            AddItem(StringLookup.skPVAl3OIU(8350), lMicroInitialOffsetB);
+            AddItem(StringLookup.GetString(7930), lEmpty);
+            AddItem(StringLookup.GetString(7988), lConnector);
+            AddItem(StringLookup.GetString(8020), lNoValues2);
+            AddItem(StringLookup.GetString(8052), lGdMaxDrift);
+            AddItem(StringLookup.GetString(8080), lWakeUpPattern);
+            AddItem(StringLookup.GetString(8110), lGdListenTimeout);
+            AddItem(StringLookup.GetString(8148), lAcceptedStartupRange);
+            AddItem(StringLookup.GetString(8200), lMacroInitialOffsetA);
+            AddItem(StringLookup.GetString(8250), lMacroInitialOffsetB);
+            AddItem(StringLookup.GetString(8300), lMicroInitialOffsetA);
+            AddItem(StringLookup.GetString(8350), lMicroInitialOffsetB);
 
             lEmpty.Clear();
-            AddItem(StringLookup.skPVAl3OIU(8400), lEmpty);
-            AddItem(StringLookup.skPVAl3OIU(8458), lKeySlotUsage);
-            AddItem(StringLookup.skPVAl3OIU(8486), lPKeySlotId);
-            AddItem(StringLookup.skPVAl3OIU(8508), lSingleSlotEnabled);
-            AddItem(StringLookup.skPVAl3OIU(8546), lClusterDriftDamping);
-            AddItem(StringLookup.skPVAl3OIU(8596), lDecodingCorrection);
-            AddItem(StringLookup.skPVAl3OIU(8644), lDelayCompensationA);
-            AddItem(StringLookup.skPVAl3OIU(8692), lDelayCompensationB);
-            AddItem(StringLookup.skPVAl3OIU(8740), lOffsetCorrectionOut);
-            AddItem(StringLookup.skPVAl3OIU(8784), lExternalRateCorrection);
-            AddItem(StringLookup.skPVAl3OIU(8836), lRateCorrectionOut);
-            AddItem(StringLookup.skPVAl3OIU(8882), lExternalOffsetCorrection);
-            AddItem(StringLookup.skPVAl3OIU(8938), lAllowHaltDueToClock);
-            AddItem(StringLookup.skPVAl3OIU(8988), lAllowPassiveToActive);
+            AddItem(StringLookup.GetString(8400), lEmpty);
+            AddItem(StringLookup.GetString(8458), lKeySlotUsage);
+            AddItem(StringLookup.GetString(8486), lPKeySlotId);
+            AddItem(StringLookup.GetString(8508), lSingleSlotEnabled);
+            AddItem(StringLookup.GetString(8546), lClusterDriftDamping);
+            AddItem(StringLookup.GetString(8596), lDecodingCorrection);
+            AddItem(StringLookup.GetString(8644), lDelayCompensationA);
+            AddItem(StringLookup.GetString(8692), lDelayCompensationB);
+            AddItem(StringLookup.GetString(8740), lOffsetCorrectionOut);
+            AddItem(StringLookup.GetString(8784), lExternalRateCorrection);
+            AddItem(StringLookup.GetString(8836), lRateCorrectionOut);
+            AddItem(StringLookup.GetString(8882), lExternalOffsetCorrection);
+            AddItem(StringLookup.GetString(8938), lAllowHaltDueToClock);
+            AddItem(StringLookup.GetString(8988), lAllowPassiveToActive);
 
             lEmpty.Clear();
             // These last two rows follow the previous group with no heading row of their own.
-            AddItem(StringLookup.skPVAl3OIU(9040), lLatestTx);
-            AddItem(StringLookup.skPVAl3OIU(9060), lMaxDynamicPayloadLength);
+            AddItem(StringLookup.GetString(9040), lLatestTx);
+            AddItem(StringLookup.GetString(9060), lMaxDynamicPayloadLength);
         }
     }
 }

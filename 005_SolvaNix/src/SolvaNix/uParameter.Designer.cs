@@ -157,7 +157,7 @@ namespace SolvaNix
             this.lblProtocol.Name = "lblProtocol";
             this.lblProtocol.Size = new System.Drawing.Size(41, 12);
             this.lblProtocol.TabIndex = 1;
-            this.lblProtocol.Text = StringLookup.skPVAl3OIU(12014);
+            this.lblProtocol.Text = StringLookup.GetString(12014);
 
             // 
             // uPicture

@@ -4,7 +4,7 @@ namespace ConfigStrings
 {
     public static class StringLookup
     {
-        public static string skPVAl3OIU(int id)
+        public static string GetString(int id)
         {
             return id.ToString(System.Globalization.CultureInfo.InvariantCulture);
         }

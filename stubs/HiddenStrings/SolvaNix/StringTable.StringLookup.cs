@@ -4,7 +4,7 @@ namespace StringTable
 {
     public static class StringLookup
     {
-        public static string IeT5qFBCUJ(int id)
+        public static string GetString(int id)
         {
             return id.ToString(System.Globalization.CultureInfo.InvariantCulture);
         }
