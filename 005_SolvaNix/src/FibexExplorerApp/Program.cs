@@ -10,18 +10,18 @@ namespace FibexExplorerApp
     {
         // Any run with fewer than three arguments opens the viewer; only an explicit "false" third
         // argument exports JSON.
-        bool TSingleJSON = true;
-        string TPath = "";
+        bool showWindow = true;
+        string outputPath = "";
 
         if (System.Linq.Enumerable.Count(args) >= 3)
         {
         utilGlobal.StartupFibexFilePath = args[0];
-        TPath = args[1];
+        outputPath = args[1];
         // Throws FormatException for anything other than true or false, before the try block.
-        TSingleJSON = System.Convert.ToBoolean(args[2]);
+        showWindow = System.Convert.ToBoolean(args[2]);
         }
 
-        if (TSingleJSON == true)
+        if (showWindow == true)
         {
         Application.EnableVisualStyles();
         Application.SetCompatibleTextRenderingDefault(false);
@@ -31,19 +31,18 @@ namespace FibexExplorerApp
 
 try
         {
-        FibexModel.FIBEX fe = null;
-        var f = fibexFactory.LoadFibexFile(utilGlobal.StartupFibexFilePath, ref fe);
-        f.LoadFibexSourceData();
-        string flexrayJson = f.FFlexrayNetObject.ToJason(false);
+        FibexModel.FIBEX fibex = null;
+        var ufibex = fibexFactory.LoadFibexFile(utilGlobal.StartupFibexFilePath, ref fibex);
+        ufibex.LoadFibexSourceData();
+        string flexrayJson = ufibex.FFlexrayNetObject.ToJason(false);
 
         // The file is created first when missing; WriteAllText then overwrites any existing
         // content.
-        if (!File.Exists(TPath))
+        if (!File.Exists(outputPath))
         {
-        FileStream fc = new FileStream(TPath, FileMode.Create, FileAccess.ReadWrite);
-        fc.Close();
+        new FileStream(outputPath, FileMode.Create, FileAccess.ReadWrite).Close();
         }
-System.IO.File.WriteAllText(TPath, flexrayJson); 
+System.IO.File.WriteAllText(outputPath, flexrayJson); 
 System.Console.WriteLine("Arguments: <FilePath> [<OutputPath> <ExtractToSingleJson>]"); 
 }
 catch (Exception err)
