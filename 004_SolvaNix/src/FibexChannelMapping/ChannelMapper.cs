@@ -17,7 +17,7 @@ namespace FibexChannelMapping {
 			FChannelList.Clear();
 			for (int i = 0; i < GetCount(fibex.ELEMENTS.CHANNELS.CHANNEL); i++)
 			{
-				global::flexray.CHANNEL_TYPE channel = (global::flexray.CHANNEL_TYPE)(object)fibex.ELEMENTS.CHANNELS.CHANNEL[i];
+				global::flexray.CHANNEL_TYPE channel = (global::flexray.CHANNEL_TYPE)fibex.ELEMENTS.CHANNELS.CHANNEL[i];
 				global::SolvaNix.CHANNEL_User user = new global::SolvaNix.CHANNEL_User();
 				user.id = channel.ID;
 				user.FChannelName = channel.SHORT_NAME;

@@ -20,7 +20,7 @@ namespace FibexCodingMapping {
 				return;
 			}
 			global::fx.CODINGS codings = fibex.PROCESSING_INFORMATION.CODINGS;
-			for (int i = 0; i < ((global::LiquidTechnologies.Runtime.XmlCollectionBase)codings.CODING).Count; i++)
+			for (int i = 0; i < codings.CODING.Count; i++)
 			{
 				global::fx.CODING_TYPE coding = codings.CODING[i];
 				ACodingList.Add(coding.ID, coding);
@@ -30,7 +30,7 @@ namespace FibexCodingMapping {
 			if (fibex.PROCESSING_INFORMATION.UNIT_SPEC != null)
 			{
 				global::AA.UNITS units = fibex.PROCESSING_INFORMATION.UNIT_SPEC.UNITS;
-				for (int i = 0; i < ((global::LiquidTechnologies.Runtime.XmlCollectionBase)units.UNIT).Count; i++)
+				for (int i = 0; i < units.UNIT.Count; i++)
 				{
 					global::AA.UNIT unit = units.UNIT[i];
 					FUnitRefList.Add(unit.ID, unit);

@@ -118,9 +118,8 @@ namespace SolvaNix
             }
             else
             {
-                // Only the first DESC entry is kept, and any further entries are dropped. The cast
-                // assumes its primitive value is a string and throws if it is some other type.
-                description = (string)AClusterObj.DESC[0].PrimitiveValue;
+                // Only the first DESC entry is kept, and any further entries are dropped.
+                description = AClusterObj.DESC[0].PrimitiveValue;
             }
             speed = AClusterObj.SPEED;
             if (AClusterObj.IS_HIGH_LOW_BIT_ORDER == true)

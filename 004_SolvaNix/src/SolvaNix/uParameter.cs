@@ -53,7 +53,7 @@ namespace SolvaNix
             // unit.
             for (int i = 0; i < ECUs.ECU.Count; i++)
             {
-                listViewControllers.Columns.Add((string)ECUs.ECU[i].SHORT_NAME, 100, HorizontalAlignment.Left);
+                listViewControllers.Columns.Add(ECUs.ECU[i].SHORT_NAME, 100, HorizontalAlignment.Left);
             }
 
             List<string> groupValues = new List<string>();
@@ -103,7 +103,7 @@ namespace SolvaNix
                 microPerCycle.Add(controller.MICRO_PER_CYCLE.ToString());
                 // Controller short names fill their own row, separate from the unit names used as
                 // column headers.
-                controllerNames.Add((string)controller.SHORT_NAME);
+                controllerNames.Add(controller.SHORT_NAME);
                 microPerMacroNom.Add(controller.CONTROLLER_TYPE_Type_Seq_Choice.MICRO_PER_MACRO_NOM.ToString());
                 // Microtick and samples per microtick go through uFibexEnumDef lookups. This means
                 // .Value must be present on both.
@@ -120,7 +120,7 @@ namespace SolvaNix
                 macroInitialOffsetB.Add(controller.MACRO_INITIAL_OFFSET_B.ToString());
                 microInitialOffsetA.Add(controller.MICRO_INITIAL_OFFSET_A.ToString());
                 microInitialOffsetB.Add(controller.MICRO_INITIAL_OFFSET_B.ToString());
-                string keySlotChoice = (string)controller.KEY_SLOT_USAGE.ChoiceSelectedElement;
+                string keySlotChoice = controller.KEY_SLOT_USAGE.ChoiceSelectedElement;
                 keySlotUsage.Add(keySlotChoice);
                 // The selected choice element name decides which member holds the slot number.
                 // Only the two matched choices carry a value that is read here.
@@ -233,26 +233,26 @@ namespace SolvaNix
             CLUSTERS clusters = default(CLUSTERS);
             flexray.CLUSTER_TYPE cluster;
             treeViewCluster.Nodes.Clear();
-            node = treeViewCluster.Nodes.Add((string)"FlexRay时间特性");
+            node = treeViewCluster.Nodes.Add("FlexRay时间特性");
             clusters = (CLUSTERS)(ASrc.ELEMENTS.CLUSTERS);
             // Only the first cluster is shown, even when the source lists more than one.
             cluster = (flexray.CLUSTER_TYPE)(clusters.CLUSTER[0]);
             // The header label shows the name of the same cluster that the tree describes.
             labelCluster.Text = StringTable.StringLookup.GetString(9150) + cluster.SHORT_NAME;
-            node.Nodes.Add((string)("簇名称:" + cluster.SHORT_NAME));
-            node.Nodes.Add((string)("节点说明:" + cluster.LONG_NAME.ToString()));
-            node.Nodes.Add((string)("节点名称:" + cluster.DESC.ToString()));
+            node.Nodes.Add("簇名称:" + cluster.SHORT_NAME);
+            node.Nodes.Add("节点说明:" + cluster.LONG_NAME.ToString());
+            node.Nodes.Add("节点名称:" + cluster.DESC.ToString());
             // Speed and medium captions come from the string table, while the neighbouring
             // captions are written inline.
             node.Nodes.Add(StringTable.StringLookup.GetString(9356) + cluster.SPEED.ToString());
-            node.Nodes.Add((string)("位顺序为低位或高位" + cluster.IS_HIGH_LOW_BIT_ORDER.ToString()));
-            node.Nodes.Add((string)("位计数策略:POLICY_" + cluster.BIT_COUNTING_POLICY.ToString()));
-            node.Nodes.Add((string)("广播时钟校正重新集成值:" + cluster.PROTOCOL.ToString()));
-            node.Nodes.Add((string)("协议版本号" + cluster.PROTOCOL_VERSION.ToString()));
-            node.Nodes.Add((string)("Frame最大长度:" + cluster.MAX_FRAME_LENGTH.ToString()));
+            node.Nodes.Add("位顺序为低位或高位" + cluster.IS_HIGH_LOW_BIT_ORDER.ToString());
+            node.Nodes.Add("位计数策略:POLICY_" + cluster.BIT_COUNTING_POLICY.ToString());
+            node.Nodes.Add("广播时钟校正重新集成值:" + cluster.PROTOCOL.ToString());
+            node.Nodes.Add("协议版本号" + cluster.PROTOCOL_VERSION.ToString());
+            node.Nodes.Add("Frame最大长度:" + cluster.MAX_FRAME_LENGTH.ToString());
             // The medium is shown through uFibexEnumDef.GetMedium, not as the raw value.
             node.Nodes.Add(StringTable.StringLookup.GetString(9728) + uFibexEnumDef.GetMedium(cluster.MEDIUM).ToString());
-            node.Nodes.Add((string)("每圈周期数:" + cluster.NUMBER_OF_CYCLES.ToString()));
+            node.Nodes.Add("每圈周期数:" + cluster.NUMBER_OF_CYCLES.ToString());
 
             // This root node reuses the same caption lookup as the matching group header row in
             // the table. This keeps the tree and the table labelled alike.
@@ -260,55 +260,55 @@ namespace SolvaNix
             node.Nodes.Add(StringTable.StringLookup.GetString(9852) + cluster.CYCLE.ToString());
             // The BIT and SAMPLE_CLOCK_PERIOD enumerations are mapped to display values through
             // uFibexEnumDef, not shown as raw enum names.
-            node.Nodes.Add((string)("最小位率:" + uFibexEnumDef.GetBit(cluster.BIT.Value).ToString()));
-            node.Nodes.Add((string)("采样时钟周期:" + uFibexEnumDef.GetSampleClockPeriod(cluster.SAMPLE_CLOCK_PERIOD.Value).ToString()));
+            node.Nodes.Add("最小位率:" + uFibexEnumDef.GetBit(cluster.BIT.Value).ToString());
+            node.Nodes.Add("采样时钟周期:" + uFibexEnumDef.GetSampleClockPeriod(cluster.SAMPLE_CLOCK_PERIOD.Value).ToString());
             node.Nodes.Add(StringTable.StringLookup.GetString(10038) + cluster.MACROTICK.ToString());
-            node.Nodes.Add((string)("时钟校正限制" + cluster.MACRO_PER_CYCLE.ToString()));
-            node.Nodes.Add((string)("DSP动作点偏移" + cluster.NUMBER_OF_STATIC_SLOTS.ToString()));
-            node.Nodes.Add((string)("时延最大漂移:" + cluster.STATIC_SLOT.ToString()));
-            node.Nodes.Add((string)("ACTION_POINT_OFFSET:" + cluster.ACTION_POINT_OFFSET.ToString()));
-            node.Nodes.Add((string)("T_S_S_TRANSMITTER:" + cluster.T_S_S_TRANSMITTER.ToString()));
-            node.Nodes.Add((string)("FES Payload长度" + cluster.PAYLOAD_LENGTH_STATIC.ToString()));
-            node.Nodes.Add((string)("选中帧加权:" + cluster.NUMBER_OF_MINISLOTS.ToString()));
+            node.Nodes.Add("时钟校正限制" + cluster.MACRO_PER_CYCLE.ToString());
+            node.Nodes.Add("DSP动作点偏移" + cluster.NUMBER_OF_STATIC_SLOTS.ToString());
+            node.Nodes.Add("时延最大漂移:" + cluster.STATIC_SLOT.ToString());
+            node.Nodes.Add("ACTION_POINT_OFFSET:" + cluster.ACTION_POINT_OFFSET.ToString());
+            node.Nodes.Add("T_S_S_TRANSMITTER:" + cluster.T_S_S_TRANSMITTER.ToString());
+            node.Nodes.Add("FES Payload长度" + cluster.PAYLOAD_LENGTH_STATIC.ToString());
+            node.Nodes.Add("选中帧加权:" + cluster.NUMBER_OF_MINISLOTS.ToString());
             node.Nodes.Add(StringTable.StringLookup.GetString(10534) + cluster.MINISLOT.ToString());
-            node.Nodes.Add((string)("迷你时隙操作点偏移" + cluster.MINISLOT_ACTION_POINT_OFFSET.ToString()));
-            node.Nodes.Add((string)("DYNAMIC SLOT IDLE PHASE" + cluster.DYNAMIC_SLOT_IDLE_PHASE.ToString()));
-            node.Nodes.Add((string)("同步帧ID掩码" + cluster.SYMBOL_WINDOW.ToString()));
-            node.Nodes.Add((string)("NIT" + cluster.N_I_T.ToString()));
-            node.Nodes.Add((string)("S Node Max:" + cluster.SYNC_NODE_MAX.ToString()));
-            node.Nodes.Add((string)("网络管理向量" + cluster.NETWORK_MANAGEMENT_VECTOR_LENGTH.ToString()));
+            node.Nodes.Add("迷你时隙操作点偏移" + cluster.MINISLOT_ACTION_POINT_OFFSET.ToString());
+            node.Nodes.Add("DYNAMIC SLOT IDLE PHASE" + cluster.DYNAMIC_SLOT_IDLE_PHASE.ToString());
+            node.Nodes.Add("同步帧ID掩码" + cluster.SYMBOL_WINDOW.ToString());
+            node.Nodes.Add("NIT" + cluster.N_I_T.ToString());
+            node.Nodes.Add("S Node Max:" + cluster.SYNC_NODE_MAX.ToString());
+            node.Nodes.Add("网络管理向量" + cluster.NETWORK_MANAGEMENT_VECTOR_LENGTH.ToString());
 
             node = treeViewCluster.Nodes.Add(StringTable.StringLookup.GetString(7930));
-            node.Nodes.Add((string)("监听噪音" + cluster.LISTEN_NOISE.ToString()));
+            node.Nodes.Add("监听噪音" + cluster.LISTEN_NOISE.ToString());
             node.Nodes.Add(("冷启动尝试次数" + cluster.COLD_START_ATTEMPTS.ToString()));
-            node.Nodes.Add((string)("链路状态低电平低于最大偏差" + cluster.CAS_RX_LOW_MAX.ToString()));
+            node.Nodes.Add("链路状态低电平低于最大偏差" + cluster.CAS_RX_LOW_MAX.ToString());
             // The wake-up block is optional in the cluster. When it is absent, the same five
             // captions are still added without values, so the group keeps the same number and
             // order of nodes either way.
             if (cluster.WAKE_UP != null)
             {
                 flexray.WAKE_UP wakeUp = (flexray.WAKE_UP)cluster.WAKE_UP;
-                node.Nodes.Add((string)("唤醒符号拉低时间:" + wakeUp.WAKE_UP_SYMBOL_RX_IDLE.ToString()));
-                node.Nodes.Add((string)("LOW RX:" + wakeUp.WAKE_UP_SYMBOL_RX_LOW.ToString()));
-                node.Nodes.Add((string)("RX Window:" + wakeUp.WAKE_UP_SYMBOL_RX_WINDOW.ToString()));
-                node.Nodes.Add((string)("Symbol tx idle(Master)" + wakeUp.WAKE_UP_SYMBOL_TX_IDLE.ToString()));
-                node.Nodes.Add((string)("Symbol tx low(Master)" + wakeUp.WAKE_UP_SYMBOL_TX_LOW.ToString()));
+                node.Nodes.Add("唤醒符号拉低时间:" + wakeUp.WAKE_UP_SYMBOL_RX_IDLE.ToString());
+                node.Nodes.Add("LOW RX:" + wakeUp.WAKE_UP_SYMBOL_RX_LOW.ToString());
+                node.Nodes.Add("RX Window:" + wakeUp.WAKE_UP_SYMBOL_RX_WINDOW.ToString());
+                node.Nodes.Add("Symbol tx idle(Master)" + wakeUp.WAKE_UP_SYMBOL_TX_IDLE.ToString());
+                node.Nodes.Add("Symbol tx low(Master)" + wakeUp.WAKE_UP_SYMBOL_TX_LOW.ToString());
             }
             else
             {
-                node.Nodes.Add((string)"唤醒符号拉低时间:");
-                node.Nodes.Add((string)"LOW RX:");
-                node.Nodes.Add((string)"RX Window:");
-                node.Nodes.Add((string)"Symbol tx idle(Master)");
-                node.Nodes.Add((string)"Symbol tx low(Master)");
+                node.Nodes.Add("唤醒符号拉低时间:");
+                node.Nodes.Add("LOW RX:");
+                node.Nodes.Add("RX Window:");
+                node.Nodes.Add("Symbol tx idle(Master)");
+                node.Nodes.Add("Symbol tx low(Master)");
             }
-            node.Nodes.Add((string)("最大初始化错误数:" + cluster.MAX_INITIALIZATION_ERROR.ToString()));
+            node.Nodes.Add("最大初始化错误数:" + cluster.MAX_INITIALIZATION_ERROR.ToString());
 
             node = treeViewCluster.Nodes.Add(StringTable.StringLookup.GetString(8400));
-            node.Nodes.Add((string)("rateCorrectionScale" + cluster.CLUSTER_DRIFT_DAMPING.ToString()));
-            node.Nodes.Add((string)("蜂鸣器开启状态（指针偏移）" + cluster.OFFSET_CORRECTION_START.ToString()));
-            node.Nodes.Add((string)("最大时钟校正失败(致命):" + cluster.MAX_WITHOUT_CLOCK_CORRECTION_FATAL.ToString()));
-            node.Nodes.Add((string)("最大时钟校正失败(被动):" + cluster.MAX_WITHOUT_CLOCK_CORRECTION_PASSIVE.ToString()));
+            node.Nodes.Add("rateCorrectionScale" + cluster.CLUSTER_DRIFT_DAMPING.ToString());
+            node.Nodes.Add("蜂鸣器开启状态（指针偏移）" + cluster.OFFSET_CORRECTION_START.ToString());
+            node.Nodes.Add("最大时钟校正失败(致命):" + cluster.MAX_WITHOUT_CLOCK_CORRECTION_FATAL.ToString());
+            node.Nodes.Add("最大时钟校正失败(被动):" + cluster.MAX_WITHOUT_CLOCK_CORRECTION_PASSIVE.ToString());
             // All nodes are expanded after building, so every value is visible without clicking.
             treeViewCluster.ExpandAll();
         }

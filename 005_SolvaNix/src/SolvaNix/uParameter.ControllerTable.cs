@@ -100,7 +100,7 @@ namespace SolvaNix
 
                 // The name of whichever element was chosen inside the key-slot choice decides
                 // which slot id is shown in the next row.
-                lSelected = (string)lKeySlot.ChoiceSelectedElement;
+                lSelected = lKeySlot.ChoiceSelectedElement;
                 lKeySlotUsage.Add(lSelected);
 
                 // An empty string is added when neither known choice is selected, so this row
