@@ -179,12 +179,10 @@ namespace SolvaNix
                 this.number_of_cycles = number_Of_Cycles.Value;
             }
             cycle = AClusterObj.CYCLE;
-            flexray.Enumerations.CLUSTER_TYPE_BIT? aBit = AClusterObj.BIT;
             // The enumeration value is turned into a number by the lookup helper. The field is
             // double so that it can hold fractional values.
-            bit = uFibexEnumDef.GetBit(aBit.Value);
-            flexray.Enumerations.CLUSTER_TYPE_SAMPLE_CLOCK_PERIOD? sample_Clock_Period = AClusterObj.SAMPLE_CLOCK_PERIOD;
-            sample_clock_period = uFibexEnumDef.GetSampleClockPeriod(sample_Clock_Period.Value);
+            bit = uFibexEnumDef.GetBit(AClusterObj.BIT.Value);
+            sample_clock_period = uFibexEnumDef.GetSampleClockPeriod(AClusterObj.SAMPLE_CLOCK_PERIOD.Value);
             macro_tick = AClusterObj.MACROTICK;
             macro_per_cycle = AClusterObj.MACRO_PER_CYCLE;
             number_of_static_slots = AClusterObj.NUMBER_OF_STATIC_SLOTS;
@@ -204,8 +202,7 @@ namespace SolvaNix
             cold_start_attempts = AClusterObj.COLD_START_ATTEMPTS;
 
             // Wake Up
-            byte? cas_Rx_Low_Max = AClusterObj.CAS_RX_LOW_MAX;
-            cas_rx_low_max = cas_Rx_Low_Max.Value;
+            cas_rx_low_max = AClusterObj.CAS_RX_LOW_MAX.Value;
             flexray.WAKE_UP wake_Up = AClusterObj.WAKE_UP;
             if (wake_Up == null)
             {
@@ -225,17 +222,14 @@ namespace SolvaNix
                 // The two TX values are nullable, unlike the three RX values. Inside a present
                 // WAKE_UP block, a missing TX idle or TX low therefore throws instead of falling
                 // back to -1.
-                short? wake_Up_Symbol_Tx_Idle = wake_Up.WAKE_UP_SYMBOL_TX_IDLE;
-                wake_up_symbol_tx_idle = wake_Up_Symbol_Tx_Idle.Value;
-                short? wake_Up_Symbol_Tx_Low = wake_Up.WAKE_UP_SYMBOL_TX_LOW;
-                wake_up_symbol_tx_low = wake_Up_Symbol_Tx_Low.Value;
+                wake_up_symbol_tx_idle = wake_Up.WAKE_UP_SYMBOL_TX_IDLE.Value;
+                wake_up_symbol_tx_low = wake_Up.WAKE_UP_SYMBOL_TX_LOW.Value;
             }
 
             // The value is narrowed to float, so it may lose precision compared with the source
             // value.
             max_initialization_error = (float)AClusterObj.MAX_INITIALIZATION_ERROR.Value;
-            byte? cluster_Drift_Damping = AClusterObj.CLUSTER_DRIFT_DAMPING;
-            cluster_drift_damping = cluster_Drift_Damping.Value;
+            cluster_drift_damping = AClusterObj.CLUSTER_DRIFT_DAMPING.Value;
             offset_correction_start = AClusterObj.OFFSET_CORRECTION_START;
             max_without_clock_correction_fatal = AClusterObj.MAX_WITHOUT_CLOCK_CORRECTION_FATAL;
             max_without_clock_correction_passive = AClusterObj.MAX_WITHOUT_CLOCK_CORRECTION_PASSIVE;

@@ -374,8 +374,7 @@ namespace SolvaNix
                         // read.
                         if ((cMethod.COMPU_INTERNAL_TO_PHYS != null) && (cMethod.COMPU_INTERNAL_TO_PHYS.COMPU_SCALES != null)) {
                             int len;
-                            var eachCategory = cMethod.CATEGORY;
-                            switch (eachCategory) {
+                            switch (cMethod.CATEGORY) {
                             case AA.Enumerations.COMPU_CATEGORY.SCALE_RATIONAL:
                             case AA.Enumerations.COMPU_CATEGORY.RAT_FUNC:
                             {
