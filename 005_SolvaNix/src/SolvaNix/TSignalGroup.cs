@@ -36,12 +36,12 @@ namespace SolvaNix
                     //严格按照sequence顺序遍历
                     foreach (ORDERED_SIGNAL fibexOrderedSignal in OrderedSignals.ORDERED_SIGNAL)
                     {
-                        TOrderedSignal OnlyOneTOrderedSignal = new TOrderedSignal();
+                        TOrderedSignal orderedSignal = new TOrderedSignal();
                         // Each signal is loaded into its own new object, so list entries never
                         // share state.
-                        OnlyOneTOrderedSignal.LoadParameter(fibexOrderedSignal);
+                        orderedSignal.LoadParameter(fibexOrderedSignal);
 
-                        ordered_signals.Add(OnlyOneTOrderedSignal);     //添加到列表中
+                        ordered_signals.Add(orderedSignal);     //添加到列表中
                     }
                 }
 
@@ -86,10 +86,10 @@ namespace SolvaNix
                 {
                     if (AOrderedSignal.SIGNAL_REF != null && AOrderedSignal.SIGNAL_REF.ID_REF != null)
                         signal_ref_id = AOrderedSignal.SIGNAL_REF.ID_REF;
-                    ORDERED_SIGNAL_Choice OrederSignalChoice = AOrderedSignal.ORDERED_SIGNAL_Choice;
-                    if (OrederSignalChoice != null)
+                    ORDERED_SIGNAL_Choice orderedSignalChoice = AOrderedSignal.ORDERED_SIGNAL_Choice;
+                    if (orderedSignalChoice != null)
                     {
-                        SIGNAL_INSTANCE_TYPE_Choice_Seq SignalInstance = OrederSignalChoice.SIGNAL_INSTANCE_TYPE_Choice_Seq;
+                        SIGNAL_INSTANCE_TYPE_Choice_Seq SignalInstance = orderedSignalChoice.SIGNAL_INSTANCE_TYPE_Choice_Seq;
                         // Byte order and bit position are read only from the signal instance
                         // branch of the choice; any other branch leaves both unset.
                         if (SignalInstance != null)

@@ -16,7 +16,7 @@ namespace SolvaNix
             int lEcuIndex;
             fx.ECU_TYPE lEcu;
             flexray.CONTROLLER_TYPE lController;
-            flexray.CONNECTOR_TYPE lConnector_Type;
+            flexray.CONNECTOR_TYPE lConnector;
             flexray.CONTROLLER_TYPE_Type_Seq_Choice lChoice;
             flexray.KEY_SLOT_USAGE lKeySlot;
             string lSelected;
@@ -36,16 +36,16 @@ namespace SolvaNix
             }
 
             // Each list gains exactly one entry per unit in the loop below. The label-only rows
-            // use lEmpty, lNoValues1 and lNoValues2, which never get entries.
+            // use lEmpty, lEmptyValues and lEmptyWakeUpValues, which never get entries.
             List<string> lEmpty = new List<string>();
             List<string> lControllerName = new List<string>();
-            List<string> lNoValues1 = new List<string>();
-            List<string> lGdCycle = new List<string>();
+            List<string> lEmptyValues = new List<string>();
+            List<string> lMicroPerCycle = new List<string>();
             List<string> lMicroPerMacros = new List<string>();
             List<string> lMicrotick = new List<string>();
             List<string> lSamplesPerMicrotick = new List<string>();
-            List<string> lConnector = new List<string>();
-            List<string> lNoValues2 = new List<string>();
+            List<string> lWakeUpChannel = new List<string>();
+            List<string> lEmptyWakeUpValues = new List<string>();
             List<string> lGdMaxDrift = new List<string>();
             List<string> lWakeUpPattern = new List<string>();
             List<string> lGdListenTimeout = new List<string>();
@@ -77,18 +77,18 @@ namespace SolvaNix
                 // Only the first controller and the first connector of each unit are shown. A unit
                 // without either throws, and the table is left unfilled.
                 lController = (flexray.CONTROLLER_TYPE)((fx.CONTROLLERS)lEcu.CONTROLLERS).CONTROLLER[0];
-                lConnector_Type = (flexray.CONNECTOR_TYPE)((fx.CONNECTORS)lEcu.CONNECTORS).CONNECTOR[0];
+                lConnector = (flexray.CONNECTOR_TYPE)((fx.CONNECTORS)lEcu.CONNECTORS).CONNECTOR[0];
                 lChoice = (flexray.CONTROLLER_TYPE_Type_Seq_Choice)lController.CONTROLLER_TYPE_Type_Seq_Choice;
                 lKeySlot = (flexray.KEY_SLOT_USAGE)lController.KEY_SLOT_USAGE;
 
-                lGdCycle.Add(lController.MICRO_PER_CYCLE.ToString());
+                lMicroPerCycle.Add(lController.MICRO_PER_CYCLE.ToString());
                 lControllerName.Add(lController.SHORT_NAME);
                 lMicroPerMacros.Add(lChoice.MICRO_PER_MACRO_NOM.ToString());
                 // Goes through Value, so a unit that omits the microtick or samples-per-microtick
                 // element throws here.
                 lMicrotick.Add(uFibexEnumDef.GetMicroTick(lChoice.MICROTICK.Value).ToString());
                 lSamplesPerMicrotick.Add(uFibexEnumDef.GetSamplesPerMicroTick(lController.SAMPLES_PER_MICROTICK.Value).ToString());
-                lConnector.Add(lConnector_Type.WAKE_UP_CHANNEL.ToString());
+                lWakeUpChannel.Add(lConnector.WAKE_UP_CHANNEL.ToString());
                 lGdMaxDrift.Add(lController.MAX_DRIFT.ToString());
                 lWakeUpPattern.Add(lController.WAKE_UP_PATTERN.ToString());
                 lGdListenTimeout.Add(lController.LISTEN_TIMEOUT.ToString());
@@ -134,9 +134,9 @@ namespace SolvaNix
             // for its tree groups.
             AddItem(StringLookup.GetString(7630), lEmpty);
             AddItem(StringLookup.GetString(7668), lControllerName);
-            AddItem(StringLookup.GetString(7692), lNoValues1);
+            AddItem(StringLookup.GetString(7692), lEmptyValues);
             AddItem(StringLookup.GetString(7732), lEmpty);
-            AddItem(StringLookup.GetString(7768), lGdCycle);
+            AddItem(StringLookup.GetString(7768), lMicroPerCycle);
             AddItem(StringLookup.GetString(7806), lMicroPerMacros);
             AddItem(StringLookup.GetString(7850), lMicrotick);
             AddItem(StringLookup.GetString(7880), lSamplesPerMicrotick);
@@ -145,8 +145,8 @@ namespace SolvaNix
             // either way.
             lEmpty.Clear();
             AddItem(StringLookup.GetString(7930), lEmpty);
-            AddItem(StringLookup.GetString(7988), lConnector);
-            AddItem(StringLookup.GetString(8020), lNoValues2);
+            AddItem(StringLookup.GetString(7988), lWakeUpChannel);
+            AddItem(StringLookup.GetString(8020), lEmptyWakeUpValues);
             AddItem(StringLookup.GetString(8052), lGdMaxDrift);
             AddItem(StringLookup.GetString(8080), lWakeUpPattern);
             AddItem(StringLookup.GetString(8110), lGdListenTimeout);
