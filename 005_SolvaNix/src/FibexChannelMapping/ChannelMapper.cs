@@ -37,10 +37,10 @@ if(chan.FRAME_TRIGGERINGS!=null)
 for (int i1 = 0; i1 < chan.FRAME_TRIGGERINGS.FRAME_TRIGGERING.Count; i1++)
 {
 string FTriggerID = chan.FRAME_TRIGGERINGS.FRAME_TRIGGERING[i1].ID;
-string fid = chan.FRAME_TRIGGERINGS.FRAME_TRIGGERING[i1].FRAME_REF.ID_REF;
+string frameId = chan.FRAME_TRIGGERINGS.FRAME_TRIGGERING[i1].FRAME_REF.ID_REF;
 SolvaNix.FRAME_TRIGGER_TYPE FTriggerValue = new SolvaNix.FRAME_TRIGGER_TYPE();
 // Stored as null when no frame has this ID; the triggering is still added.
-FTriggerValue.FFrame = FindFrame(fibex, fid);
+FTriggerValue.FFrame = FindFrame(fibex, frameId);
 var frameTimings = chan.FRAME_TRIGGERINGS.FRAME_TRIGGERING[i1].TIMINGS;
 FTriggerValue.FrameTimes.Clear();
 for (int k = 0; k < frameTimings.FRAME_TIMINGS_Group.Count; k++)
@@ -48,13 +48,13 @@ for (int k = 0; k < frameTimings.FRAME_TIMINGS_Group.Count; k++)
 // Only absolutely scheduled timings are kept; other timing kinds in the group are ignored.
 if(frameTimings.FRAME_TIMINGS_Group[k].ABSOLUTELY_SCHEDULED_TIMING!=null)
 {
-var t1 = new SolvaNix.FrameTiming1();
+var timing = new SolvaNix.FrameTiming1();
 // Example: slot 5, base cycle 1, repetition 4 places the frame in slot 5 of cycles 1, 5, 9 and so
 // on.
-t1.slot = (int)frameTimings.FRAME_TIMINGS_Group[k].ABSOLUTELY_SCHEDULED_TIMING.SLOT_ID.IntValue();
-t1.basecycle = frameTimings.FRAME_TIMINGS_Group[k].ABSOLUTELY_SCHEDULED_TIMING.ABSOLUTELY_SCHEDULED_TIMING_TYPE_Choice.ABSOLUTELY_SCHEDULED_TIMING_TYPE_Choice_Seq.BASE_CYCLE;
-t1.repetition_cycle = frameTimings.FRAME_TIMINGS_Group[k].ABSOLUTELY_SCHEDULED_TIMING.ABSOLUTELY_SCHEDULED_TIMING_TYPE_Choice.ABSOLUTELY_SCHEDULED_TIMING_TYPE_Choice_Seq.CYCLE_REPETITION;
-FTriggerValue.FrameTimes.Add(t1);
+timing.slot = frameTimings.FRAME_TIMINGS_Group[k].ABSOLUTELY_SCHEDULED_TIMING.SLOT_ID.IntValue();
+timing.basecycle = frameTimings.FRAME_TIMINGS_Group[k].ABSOLUTELY_SCHEDULED_TIMING.ABSOLUTELY_SCHEDULED_TIMING_TYPE_Choice.ABSOLUTELY_SCHEDULED_TIMING_TYPE_Choice_Seq.BASE_CYCLE;
+timing.repetition_cycle = frameTimings.FRAME_TIMINGS_Group[k].ABSOLUTELY_SCHEDULED_TIMING.ABSOLUTELY_SCHEDULED_TIMING_TYPE_Choice.ABSOLUTELY_SCHEDULED_TIMING_TYPE_Choice_Seq.CYCLE_REPETITION;
+FTriggerValue.FrameTimes.Add(timing);
 }
 }
 

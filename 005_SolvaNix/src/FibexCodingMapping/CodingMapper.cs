@@ -8,12 +8,12 @@ namespace FibexCodingMapping
 // Leaves the unit list untouched when there is no processing information, since this return comes
 // before it is cleared.
 if (((FibexModel.FIBEX)fibex).PROCESSING_INFORMATION == null) { return; }
-FibexModel.CODINGS cds = ((FibexModel.FIBEX)fibex).PROCESSING_INFORMATION.CODINGS;
-for (int i = 0; i < cds.CODING.Count; i++)
+FibexModel.CODINGS codings = ((FibexModel.FIBEX)fibex).PROCESSING_INFORMATION.CODINGS;
+for (int i = 0; i < codings.CODING.Count; i++)
 {
-var cd = cds.CODING[i];
+var coding = codings.CODING[i];
 // A repeated coding ID throws, as does one for units below.
-ACodingList.Add(cd.ID, cd);
+ACodingList.Add(coding.ID, coding);
 }
 FUnitRefList.Clear();
 if (((FibexModel.FIBEX)fibex).PROCESSING_INFORMATION.UNIT_SPEC != null)
