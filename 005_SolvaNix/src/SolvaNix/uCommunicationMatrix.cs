@@ -74,7 +74,7 @@ namespace SolvaNix
         private System.Windows.Forms.ListView lvProperty;
 
         /// <summary>
-        /// The two list view columns are added here rather than in the designer; Memo1_Write fills
+        /// The two list view columns are added here rather than in the designer; AddProperty fills
         /// them as name/value pairs.
         /// </summary>
         public uCommunicationMatrix(uFibex AFibexObject)
@@ -360,9 +360,9 @@ namespace SolvaNix
             lvProperty.BeginUpdate();
             lvProperty.Items.Clear();
 
-            Memo1_Write("帧名:", AFRAME_TYPE.SHORT_NAME);
-            Memo1_Write("长度:", AFRAME_TYPE.BYTE_LENGTH.ToString());
-            Memo1_Write("帧类型:", AFRAME_TYPE.FRAME_TYPEA.ToString());
+            AddProperty("帧名:", AFRAME_TYPE.SHORT_NAME);
+            AddProperty("长度:", AFRAME_TYPE.BYTE_LENGTH.ToString());
+            AddProperty("帧类型:", AFRAME_TYPE.FRAME_TYPEA.ToString());
 
             lvProperty.EndUpdate();
         }
@@ -372,9 +372,9 @@ namespace SolvaNix
             lvProperty.BeginUpdate();
             lvProperty.Items.Clear();
 
-            Memo1_Write("帧名:", APdu.short_name);
-            Memo1_Write("长度:", APdu.byte_length.ToString());
-            Memo1_Write("类型:", APdu.pdu_type.ToString());
+            AddProperty("帧名:", APdu.short_name);
+            AddProperty("长度:", APdu.byte_length.ToString());
+            AddProperty("类型:", APdu.pdu_type.ToString());
 
             lvProperty.EndUpdate();
         }
@@ -401,19 +401,19 @@ namespace SolvaNix
             lvProperty.BeginUpdate();
             lvProperty.Items.Clear();
 
-            Memo1_Write("帧名:", AFRAME_TRIGGER_TYPE.FFrame.SHORT_NAME);
+            AddProperty("帧名:", AFRAME_TRIGGER_TYPE.FFrame.SHORT_NAME);
 
             // The index is appended to each label, e.g. "SlotID0" and "SlotID1", so the rows for
             // each timing stay apart.
             for (LIndex = 0; LIndex < AFRAME_TRIGGER_TYPE.FrameTimes.Count; LIndex++)
             {
-                Memo1_Write("SlotID" + LIndex, AFRAME_TRIGGER_TYPE.FrameTimes[LIndex].slot.ToString());
-                Memo1_Write("basecycle" + LIndex, AFRAME_TRIGGER_TYPE.FrameTimes[LIndex].basecycle.ToString());
-                Memo1_Write("Repcycle" + LIndex, AFRAME_TRIGGER_TYPE.FrameTimes[LIndex].repetition_cycle.ToString());
+                AddProperty("SlotID" + LIndex, AFRAME_TRIGGER_TYPE.FrameTimes[LIndex].slot.ToString());
+                AddProperty("basecycle" + LIndex, AFRAME_TRIGGER_TYPE.FrameTimes[LIndex].basecycle.ToString());
+                AddProperty("Repcycle" + LIndex, AFRAME_TRIGGER_TYPE.FrameTimes[LIndex].repetition_cycle.ToString());
             }
 
-            Memo1_Write("发送ECUS:", Show_ReceiverNodesList(FFibexObject.GetTransmitterNodesName(FCurrChanelIndex, AFRAME_TRIGGER_TYPE)));
-            Memo1_Write("接收ECUS:", Show_ReceiverNodesList(FFibexObject.GetReceiverNodesName(FCurrChanelIndex, AFRAME_TRIGGER_TYPE)));
+            AddProperty("发送ECUS:", Show_ReceiverNodesList(FFibexObject.GetTransmitterNodesName(FCurrChanelIndex, AFRAME_TRIGGER_TYPE)));
+            AddProperty("接收ECUS:", Show_ReceiverNodesList(FFibexObject.GetReceiverNodesName(FCurrChanelIndex, AFRAME_TRIGGER_TYPE)));
 
             lvProperty.EndUpdate();
         }
@@ -422,7 +422,7 @@ namespace SolvaNix
         /// Adds one row: AName fills the first column and AValue, as the sub-item, fills the
         /// second. Every row uses image 3.
         /// </summary>
-        private void Memo1_Write(string AName, string AValue)
+        private void AddProperty(string AName, string AValue)
         {
             ListViewItem LItem;
 
@@ -438,8 +438,8 @@ namespace SolvaNix
             lvProperty.BeginUpdate();
             lvProperty.Items.Clear();
 
-            Memo1_Write("帧名:", ASignalGroupDef.short_name);
-            Memo1_Write("长度:", ASignalGroupDef.bit_length.ToString());
+            AddProperty("帧名:", ASignalGroupDef.short_name);
+            AddProperty("长度:", ASignalGroupDef.bit_length.ToString());
 
             lvProperty.EndUpdate();
         }
@@ -453,29 +453,29 @@ namespace SolvaNix
             lvProperty.BeginUpdate();
             lvProperty.Items.Clear();
 
-            Memo1_Write("帧名:", ASignalDef.short_name);
+            AddProperty("帧名:", ASignalDef.short_name);
 
             // Method and attributes are shown only when a signal type is present.
             if (ASignalDef.signaltype != null)
             {
-                Memo1_Write("类型:", ASignalDef.signaltype.ToString());
+                AddProperty("类型:", ASignalDef.signaltype.ToString());
 
                 if (ASignalDef.method != null)
                 {
-                    Memo1_Write("转换类型:", ASignalDef.method.ToString());
+                    AddProperty("转换类型:", ASignalDef.method.ToString());
                 }
 
                 if (ASignalDef.attributes != null)
                 {
-                    Memo1_Write("属性:", ASignalDef.attributes);
+                    AddProperty("属性:", ASignalDef.attributes);
                 }
             }
 
-            Memo1_Write("参数长度:", ASignalDef.bit_length.ToString());
-            Memo1_Write("压缩内部表达:", ASignalDef.coded_type.ToString());
-            Memo1_Write("编码:", ASignalDef.encoding.ToString());
-            Memo1_Write("模式:", ASignalDef.category.ToString());
-            Memo1_Write("压缩类型:", ASignalDef.compu_category.ToString());
+            AddProperty("参数长度:", ASignalDef.bit_length.ToString());
+            AddProperty("压缩内部表达:", ASignalDef.coded_type.ToString());
+            AddProperty("编码:", ASignalDef.encoding.ToString());
+            AddProperty("模式:", ASignalDef.category.ToString());
+            AddProperty("压缩类型:", ASignalDef.compu_category.ToString());
 
             LCat = ASignalDef.compu_category;
 
@@ -483,21 +483,21 @@ namespace SolvaNix
             // coefficients offset 0 and factor 1.
             if (LCat == "IDENTICAL")
             {
-                Memo1_Write("物理值下限:", ASignalDef.lowerlimit.ToString());
-                Memo1_Write("物理值上限:", ASignalDef.upperlimit.ToString());
-                Memo1_Write("转换系数:", "偏移量=0, 倍率=1");
+                AddProperty("物理值下限:", ASignalDef.lowerlimit.ToString());
+                AddProperty("物理值上限:", ASignalDef.upperlimit.ToString());
+                AddProperty("转换系数:", "偏移量=0, 倍率=1");
             }
             else if (LCat == "LINEAR")
             {
-                Memo1_Write("物理值下限:", ASignalDef.lowerlimit.ToString());
-                Memo1_Write("物理值上限:", ASignalDef.upperlimit.ToString());
+                AddProperty("物理值下限:", ASignalDef.lowerlimit.ToString());
+                AddProperty("物理值上限:", ASignalDef.upperlimit.ToString());
 
                 LFactor = ASignalDef.factor;
                 LOffset = ASignalDef.offset;
                 LDivisor = ASignalDef.denominator;
                 // The factor, offset and denominator are shown as stored; no physical value is
                 // computed here.
-                Memo1_Write("转换系数:", "倍率=" + LFactor + ", 偏移量=" + LOffset + ", 分母=" + LDivisor);
+                AddProperty("转换系数:", "倍率=" + LFactor + ", 偏移量=" + LOffset + ", 分母=" + LDivisor);
             }
             else if (LCat == "TEXTTABLE")
             {
@@ -505,13 +505,13 @@ namespace SolvaNix
                 // must be read in order.
                 for (LIndex = 0; LIndex < ASignalDef.texttable.Count; LIndex++)
                 {
-                    Memo1_Write("离散值下限:", ASignalDef.texttable[LIndex].value_lower.ToString());
-                    Memo1_Write("离散值:", ASignalDef.texttable[LIndex].textvalue);
+                    AddProperty("离散值下限:", ASignalDef.texttable[LIndex].value_lower.ToString());
+                    AddProperty("离散值:", ASignalDef.texttable[LIndex].textvalue);
                 }
             }
 
-            Memo1_Write("单位:", ASignalDef.unit);
-            Memo1_Write("默认值:", ASignalDef.defaultvalue);
+            AddProperty("单位:", ASignalDef.unit);
+            AddProperty("默认值:", ASignalDef.defaultvalue);
 
             lvProperty.EndUpdate();
         }

@@ -17,9 +17,7 @@ namespace SolvaNix
         public static double GetMicroTick(flexray.Enumerations.MICROTICK AMicroTick )
         {
             double MicroTick=0.0125;
-            int Controller_MicroTick = (int)AMicroTick;
-
-            switch (Controller_MicroTick)
+            switch ((int)AMicroTick)
             {
                 case 0:
                     MicroTick = 0.0125; break;
