@@ -300,7 +300,7 @@ namespace odxLib
           // The child is renamed before it is stored, so it reads and writes under the element
           // name this parent expects for the slot. The name comes from a runtime lookup, not a
           // literal.
-          SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(8418));
+          SetElementName(value, OdxHiddenStrings.GetString(8418));
           m_LONG_NAME = value;
         }
       }
@@ -323,7 +323,7 @@ namespace odxLib
         }
         else
         {
-          SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(21694));
+          SetElementName(value, OdxHiddenStrings.GetString(21694));
           m_DESC = value;
         }
       }
@@ -346,7 +346,7 @@ namespace odxLib
         }
         else
         {
-          SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(162));
+          SetElementName(value, OdxHiddenStrings.GetString(162));
           m_ADMIN_DATA = value;
         }
       }
@@ -369,7 +369,7 @@ namespace odxLib
         }
         else
         {
-          SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(956));
+          SetElementName(value, OdxHiddenStrings.GetString(956));
           m_COMPANY_DATAS = value;
         }
       }
@@ -392,7 +392,7 @@ namespace odxLib
         }
         else
         {
-          SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(6400));
+          SetElementName(value, OdxHiddenStrings.GetString(6400));
           m_FUNCT_CLASSS = value;
         }
       }
@@ -415,7 +415,7 @@ namespace odxLib
         }
         else
         {
-          SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(3622));
+          SetElementName(value, OdxHiddenStrings.GetString(3622));
           m_DIAG_DATA_DICTIONARY_SPEC = value;
         }
       }
@@ -439,7 +439,7 @@ namespace odxLib
         }
         else
         {
-          SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(3508));
+          SetElementName(value, OdxHiddenStrings.GetString(3508));
           m_DIAG_COMMS = value;
         }
       }
@@ -462,7 +462,7 @@ namespace odxLib
         }
         else
         {
-          SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(12328));
+          SetElementName(value, OdxHiddenStrings.GetString(12328));
           m_REQUESTS = value;
         }
       }
@@ -485,7 +485,7 @@ namespace odxLib
         }
         else
         {
-          SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(11000));
+          SetElementName(value, OdxHiddenStrings.GetString(11000));
           m_POS_RESPONSES = value;
         }
       }
@@ -508,7 +508,7 @@ namespace odxLib
         }
         else
         {
-          SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(9558));
+          SetElementName(value, OdxHiddenStrings.GetString(9558));
           m_NEG_RESPONSES = value;
         }
       }
@@ -532,7 +532,7 @@ namespace odxLib
         }
         else
         {
-          SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(7252));
+          SetElementName(value, OdxHiddenStrings.GetString(7252));
           m_GLOBAL_NEG_RESPONSES = value;
         }
       }
@@ -555,7 +555,7 @@ namespace odxLib
         }
         else
         {
-          SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(7520));
+          SetElementName(value, OdxHiddenStrings.GetString(7520));
           m_IMPORT_REFS = value;
         }
       }
@@ -578,7 +578,7 @@ namespace odxLib
         }
         else
         {
-          SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(13176));
+          SetElementName(value, OdxHiddenStrings.GetString(13176));
           m_STATE_CHARTS = value;
         }
       }
@@ -601,7 +601,7 @@ namespace odxLib
         }
         else
         {
-          SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(42));
+          SetElementName(value, OdxHiddenStrings.GetString(42));
           m_ADDITIONAL_AUDIENCES = value;
         }
       }
@@ -624,7 +624,7 @@ namespace odxLib
         }
         else
         {
-          SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(13828));
+          SetElementName(value, OdxHiddenStrings.GetString(13828));
           m_SUB_COMPONENTS = value;
         }
       }
@@ -647,7 +647,7 @@ namespace odxLib
         }
         else
         {
-          SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(8158));
+          SetElementName(value, OdxHiddenStrings.GetString(8158));
           m_LIBRARYS = value;
         }
       }
@@ -670,7 +670,7 @@ namespace odxLib
         }
         else
         {
-          SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(12554));
+          SetElementName(value, OdxHiddenStrings.GetString(12554));
           m_SDGS = value;
         }
       }
@@ -693,7 +693,7 @@ namespace odxLib
         }
         else
         {
-          SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(1290));
+          SetElementName(value, OdxHiddenStrings.GetString(1290));
           m_COMPARAM_REFS = value;
         }
       }
@@ -716,7 +716,7 @@ namespace odxLib
         }
         else
         {
-          SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(3904));
+          SetElementName(value, OdxHiddenStrings.GetString(3904));
           m_DIAG_VARIABLES = value;
         }
       }
@@ -739,7 +739,7 @@ namespace odxLib
         }
         else
         {
-          SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(15430));
+          SetElementName(value, OdxHiddenStrings.GetString(15430));
           m_VARIABLE_GROUPS = value;
         }
       }
@@ -762,7 +762,7 @@ namespace odxLib
         }
         else
         {
-          SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(4470));
+          SetElementName(value, OdxHiddenStrings.GetString(4470));
           m_DYN_DEFINED_SPEC = value;
         }
       }
@@ -785,7 +785,7 @@ namespace odxLib
         }
         else
         {
-          SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(316));
+          SetElementName(value, OdxHiddenStrings.GetString(316));
           m_BASE_VARIANT_PATTERN = value;
         }
       }
@@ -808,7 +808,7 @@ namespace odxLib
         }
         else
         {
-          SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(10548));
+          SetElementName(value, OdxHiddenStrings.GetString(10548));
           m_PARENT_REFS = value;
         }
       }

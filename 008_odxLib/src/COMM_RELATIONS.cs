@@ -21,7 +21,7 @@ namespace odxLib {
             OyXK1jq8mkWEaxrEWv.NRehkZH9qfQXPpZwef.Supr7W4Op = 0;
             // The arguments 1 and -1 are passed as bounds, which reads as at least one item and no
             // upper limit; an empty list may then fail validation when written.
-            m_COMM_RELATION = new XmlObjectCollection<odxLib.COMM_RELATION>(Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(654), "", 1, -1, false);
+            m_COMM_RELATION = new XmlObjectCollection<odxLib.COMM_RELATION>(OdxHiddenStrings.GetString(654), "", 1, -1, false);
         }
         /// <summary>
         /// Clone

@@ -76,14 +76,14 @@ namespace odxLib {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {
                 // Assigning null also clears the other option and leaves the selection empty, so
                 // null unselects the whole group.
-                ClearChoice((object)value == null ? "" : Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(22646));
+                ClearChoice((object)value == null ? "" : OdxHiddenStrings.GetString(22646));
                 if ((object)value == null) {
                     m_IN_PARAM_IF_SNREF = null;
                     return;
                 }
                 // The owner sets the child's element name before the value is stored, so the child
                 // serialises under this option's element.
-                AssignElementName(this, value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(22684));
+                AssignElementName(this, value, OdxHiddenStrings.GetString(22684));
                 m_IN_PARAM_IF_SNREF = value;
             }
         }
@@ -98,13 +98,13 @@ namespace odxLib {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {
                 // Setting this option also nulls the SNREF option, so the two options exclude each
                 // other.
-                ClearChoice((object)value == null ? "" : Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(22722));
+                ClearChoice((object)value == null ? "" : OdxHiddenStrings.GetString(22722));
                 if ((object)value == null) {
                     m_IN_PARAM_IF_SNPATHREF = null;
                     return;
                 }
                 // The element name is applied before storing, the same order as the SNREF setter.
-                AssignElementName(this, value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(22768));
+                AssignElementName(this, value, OdxHiddenStrings.GetString(22768));
                 m_IN_PARAM_IF_SNPATHREF = value;
             }
         }/// <summary>

@@ -71,14 +71,14 @@ namespace odxLib {
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {
                 // A null value clears both options and empties the selection, not just this one.
-                ClearChoice((object)value == null ? "" : Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(22814));
+                ClearChoice((object)value == null ? "" : OdxHiddenStrings.GetString(22814));
                 if ((object)value == null) {
                     m_OUT_PARAM_IF_SNREF = null;
                     return;
                 }
                 // The owner names the child before the field is stored, so the child is written
                 // under the output SNREF element.
-                AssignElementName(this, value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(22854));
+                AssignElementName(this, value, OdxHiddenStrings.GetString(22854));
                 m_OUT_PARAM_IF_SNREF = value;
             }
         }
@@ -92,14 +92,14 @@ namespace odxLib {
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {
                 // Assigning here drops any SNREF option already set.
-                ClearChoice((object)value == null ? "" : Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(22894));
+                ClearChoice((object)value == null ? "" : OdxHiddenStrings.GetString(22894));
                 if ((object)value == null) {
                     m_OUT_PARAM_IF_SNPATHREF = null;
                     return;
                 }
                 // The element name is applied before the value is stored, the same order as the
                 // sibling setter.
-                AssignElementName(this, value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(22942));
+                AssignElementName(this, value, OdxHiddenStrings.GetString(22942));
                 m_OUT_PARAM_IF_SNPATHREF = value;
             }
         }/// <summary>

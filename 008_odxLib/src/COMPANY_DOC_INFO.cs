@@ -27,7 +27,7 @@ namespace odxLib
             OyXK1jq8mkWEaxrEWv.NRehkZH9qfQXPpZwef.Supr7W4Op = 0;
             // Built with the element name this property's setter also uses, so the default link
             // and an assigned one serialise under the same tag.
-            m_COMPANY_DATA_REF = new global::odxLib.ODXLINK(Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(22990));
+            m_COMPANY_DATA_REF = new global::odxLib.ODXLINK(OdxHiddenStrings.GetString(22990));
             m_TEAM_MEMBER_REF = null;
             m_DOC_LABEL = null;
             m_SDGS = null;
@@ -107,13 +107,13 @@ namespace odxLib
             {
                 // Null is rejected before the branch below, so for this mandatory property the
                 // null path at the end of the setter is not reached through normal use.
-                Throw_IfPropertyIsNull(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(23026));
+                Throw_IfPropertyIsNull(value, OdxHiddenStrings.GetString(23026));
                 if (value != null)
                 {
                     // The element name is set on the assigned link so it serialises under this
                     // property's tag whatever name the object carried before; the same object
                     // given to another property is renamed again.
-                    SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(22990));
+                    SetElementName(value, OdxHiddenStrings.GetString(22990));
                     m_COMPANY_DATA_REF = value;
                     return;
                 }
@@ -139,7 +139,7 @@ namespace odxLib
                 {
                     // Renames the assigned link to this property's tag, as the mandatory reference
                     // does; null simply clears the optional element.
-                    SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(23062));
+                    SetElementName(value, OdxHiddenStrings.GetString(23062));
                     m_TEAM_MEMBER_REF = value;
                     return;
                 }
@@ -190,7 +190,7 @@ namespace odxLib
                 if (value != null)
                 {
                     // Assigned groups take this property's tag before being stored.
-                    SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(12554));
+                    SetElementName(value, OdxHiddenStrings.GetString(12554));
                     m_SDGS = value;
                     return;
                 }

@@ -20,7 +20,7 @@ namespace odxLib
             OyXK1jq8mkWEaxrEWv.NRehkZH9qfQXPpZwef.Supr7W4Op = 0;
             // Bounds 1 and -1 give a minimum of one entry and no upper limit, so an empty
             // collection does not satisfy the schema.
-            m_COMPANY_DOC_INFO = new global::odxLib.XmlObjectCollection<COMPANY_DOC_INFO>(Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(986), "", 1, -1, false);
+            m_COMPANY_DOC_INFO = new global::odxLib.XmlObjectCollection<COMPANY_DOC_INFO>(OdxHiddenStrings.GetString(986), "", 1, -1, false);
         }
 
         #endregion

@@ -29,7 +29,7 @@ public COMPANY_REVISION_INFO(string elementName) : base(elementName) { }
 			m_REVISION_LABEL = null;
 			m_STATE = null;
 
-			m_COMPANY_DATA_REF = new ODXLINK(Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(22990));
+			m_COMPANY_DATA_REF = new ODXLINK(OdxHiddenStrings.GetString(22990));
 		}
 
 
@@ -73,10 +73,10 @@ public COMPANY_REVISION_INFO(string elementName) : base(elementName) { }
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set
 			{
-				Throw_IfPropertyIsNull(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(23026));
+				Throw_IfPropertyIsNull(value, OdxHiddenStrings.GetString(23026));
 				if (value != null)
 				{
-					SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(22990));
+					SetElementName(value, OdxHiddenStrings.GetString(22990));
 				}
 				m_COMPANY_DATA_REF = value;
 

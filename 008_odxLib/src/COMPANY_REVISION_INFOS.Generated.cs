@@ -24,7 +24,7 @@ public COMPANY_REVISION_INFOS(string elementName) : base(elementName) { }
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		protected override void Init()
 		{
-			m_COMPANY_REVISION_INFO = new XmlObjectCollection<COMPANY_REVISION_INFO>(Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(1060), "", 1, -1, false);
+			m_COMPANY_REVISION_INFO = new XmlObjectCollection<COMPANY_REVISION_INFO>(OdxHiddenStrings.GetString(1060), "", 1, -1, false);
 		}
 
 

@@ -74,7 +74,7 @@ public COMPANY_SPECIFIC_INFO(string elementName) : base(elementName) { }
 			{
 				if (value != null)
 				{
-					SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(12282));
+					SetElementName(value, OdxHiddenStrings.GetString(12282));
 					m_RELATED_DOCS = value;
 				}else
 					m_RELATED_DOCS = null;
@@ -95,7 +95,7 @@ public COMPANY_SPECIFIC_INFO(string elementName) : base(elementName) { }
 			{
 				if (value != null)
 				{
-					SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(12554));
+					SetElementName(value, OdxHiddenStrings.GetString(12554));
 					m_SDGS = value;
 				}else
 					m_SDGS = null;

@@ -214,7 +214,7 @@ namespace odxLib
                     // written out under this member's element. Clearing the member with null skips
                     // the naming step and removes the element entirely. The same pattern applies
                     // to every optional child setter below.
-                    SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(8418));
+                    SetElementName(value, OdxHiddenStrings.GetString(8418));
                     m_LONG_NAME = value;
                 }
             }
@@ -238,7 +238,7 @@ namespace odxLib
                 }
                 else
                 {
-                    SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(21694));
+                    SetElementName(value, OdxHiddenStrings.GetString(21694));
                     m_DESC = value;
                 }
             }
@@ -262,7 +262,7 @@ namespace odxLib
                 }
                 else
                 {
-                    SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(162));
+                    SetElementName(value, OdxHiddenStrings.GetString(162));
                     m_ADMIN_DATA = value;
                 }
             }
@@ -286,7 +286,7 @@ namespace odxLib
                 }
                 else
                 {
-                    SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(956));
+                    SetElementName(value, OdxHiddenStrings.GetString(956));
                     m_COMPANY_DATAS = value;
                 }
             }
@@ -310,7 +310,7 @@ namespace odxLib
                 }
                 else
                 {
-                    SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(12554));
+                    SetElementName(value, OdxHiddenStrings.GetString(12554));
                     m_SDGS = value;
                 }
             }
@@ -353,7 +353,7 @@ namespace odxLib
                 }
                 else
                 {
-                    SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(1320));
+                    SetElementName(value, OdxHiddenStrings.GetString(1320));
                     m_COMPARAMS = value;
                 }
             }
@@ -377,7 +377,7 @@ namespace odxLib
                 }
                 else
                 {
-                    SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(1554));
+                    SetElementName(value, OdxHiddenStrings.GetString(1554));
                     m_COMPLEX_COMPARAMS = value;
                 }
             }
@@ -401,7 +401,7 @@ namespace odxLib
                 }
                 else
                 {
-                    SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(3022));
+                    SetElementName(value, OdxHiddenStrings.GetString(3022));
                     m_DATA_OBJECT_PROPS = value;
                 }
             }
@@ -425,7 +425,7 @@ namespace odxLib
                 }
                 else
                 {
-                    SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(15206));
+                    SetElementName(value, OdxHiddenStrings.GetString(15206));
                     m_UNIT_SPEC = value;
                 }
             }

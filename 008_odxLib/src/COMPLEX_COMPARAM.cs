@@ -44,10 +44,10 @@ namespace odxLib
             // ALLOW-MULTIPLE-VALUES starts from a value parsed from a string with whitespace
             // collapsed, rather than null, so a fresh object already carries a boolean for this
             // optional attribute.
-            m_ALLOW_MULTIPLE_VALUES = Conversions.booleanFromString(((string)(Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(23352))), WhitespaceUtils.WhitespaceRule.Collapse);
+            m_ALLOW_MULTIPLE_VALUES = Conversions.booleanFromString(((string)(OdxHiddenStrings.GetString(23352))), WhitespaceUtils.WhitespaceRule.Collapse);
             // The choice collection is created here, so the property getter never returns null. A
             // minimum of 1 and a maximum of -1 mean at least one entry and no upper limit.
-            m_COMPLEX_COMPARAM_Type_Seq_Choice = new XmlObjectCollection<COMPLEX_COMPARAM_Type_Seq_Choice>(((string)Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(1486)), "", (int)1, (int)(-1), true);
+            m_COMPLEX_COMPARAM_Type_Seq_Choice = new XmlObjectCollection<COMPLEX_COMPARAM_Type_Seq_Choice>(((string)OdxHiddenStrings.GetString(1486)), "", (int)1, (int)(-1), true);
             m_COMPLEX_PHYSICAL_DEFAULT_VALUE = null;
         }
 
@@ -231,7 +231,7 @@ namespace odxLib
                 {
                     // A child element's name is set when it is attached, so an object built for
                     // some other element serialises under this slot's tag.
-                    this.SetElementName(((XmlObjectBase)(value)), ((string)(Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(8418))));
+                    this.SetElementName(((XmlObjectBase)(value)), ((string)(OdxHiddenStrings.GetString(8418))));
                     m_LONG_NAME = value;
                 }
                 else
@@ -254,7 +254,7 @@ namespace odxLib
                 {
                     // The description gets its element name before it is stored, in the same way
                     // as LONG_NAME.
-                    this.SetElementName(((XmlObjectBase)(value)), ((string)(Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(21694))));
+                    this.SetElementName(((XmlObjectBase)(value)), ((string)(OdxHiddenStrings.GetString(21694))));
                     m_DESC = value;
                 }
                 else
@@ -312,7 +312,7 @@ namespace odxLib
                 {
                     // The default value element gets its element name when assigned, in the same
                     // way as the other optional children.
-                    this.SetElementName(((XmlObjectBase)(value)), ((string)(Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(1592))));
+                    this.SetElementName(((XmlObjectBase)(value)), ((string)(OdxHiddenStrings.GetString(1592))));
                     m_COMPLEX_PHYSICAL_DEFAULT_VALUE = value;
                 }
                 else

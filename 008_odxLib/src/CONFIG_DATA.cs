@@ -28,7 +28,7 @@ namespace odxLib {
             // instead of leaving it null. It uses the same name key (15268) as the property
             // setter, so the default child and any later assigned child carry the same element
             // name.
-            this.m_VALID_BASE_VARIANTS = new VALID_BASE_VARIANTS(Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(15268));
+            this.m_VALID_BASE_VARIANTS = new VALID_BASE_VARIANTS(OdxHiddenStrings.GetString(15268));
             this.m_CONFIG_RECORDS = null;
             this.m_SDGS = null;
         }
@@ -116,7 +116,7 @@ namespace odxLib {
                 // whatever name it was created with. Null simply empties the optional element and
                 // is not named.
                 if (value != null) {
-                    this.SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(8418));
+                    this.SetElementName(value, OdxHiddenStrings.GetString(8418));
                 }
                 this.m_LONG_NAME = value;
             }
@@ -131,7 +131,7 @@ namespace odxLib {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 if (value != null) {
-                    this.SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(21694));
+                    this.SetElementName(value, OdxHiddenStrings.GetString(21694));
                 }
                 this.m_DESC = value;
             }
@@ -151,9 +151,9 @@ namespace odxLib {
             set {
                 // VALID-BASE-VARIANTS is mandatory, so the value goes to Throw_IfPropertyIsNull
                 // first, under its own key (24002). Naming and storing happen only afterwards.
-                this.Throw_IfPropertyIsNull(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(24002));
+                this.Throw_IfPropertyIsNull(value, OdxHiddenStrings.GetString(24002));
                 if (value != null) {
-                    this.SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(15268));
+                    this.SetElementName(value, OdxHiddenStrings.GetString(15268));
                 }
                 this.m_VALID_BASE_VARIANTS = value;
             }
@@ -170,7 +170,7 @@ namespace odxLib {
                 // Same rule as LONG-NAME, with an explicit early return for null. Null leaves the
                 // optional element absent.
                 if (value != null) {
-                    this.SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(2804));
+                    this.SetElementName(value, OdxHiddenStrings.GetString(2804));
                 } else {
                     this.m_CONFIG_RECORDS = null;
                     return;
@@ -188,7 +188,7 @@ namespace odxLib {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 if (value != null) {
-                    this.SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(12554));
+                    this.SetElementName(value, OdxHiddenStrings.GetString(12554));
                 } else {
                     this.m_SDGS = null;
                     return;

@@ -65,7 +65,7 @@ namespace odxLib {
                 // before it is stored. Null clears the optional element and returns early without
                 // naming anything.
                 if (value != null) {
-                    this.SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(3022));
+                    this.SetElementName(value, OdxHiddenStrings.GetString(3022));
                 } else {
                     this.m_DATA_OBJECT_PROPS = null;
                     return;
@@ -85,7 +85,7 @@ namespace odxLib {
                 // Same rule for UNIT-SPEC (key 15206). Null empties the element, and a non-null
                 // value is renamed before it is stored.
                 if (value != null) {
-                    this.SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(15206));
+                    this.SetElementName(value, OdxHiddenStrings.GetString(15206));
                 } else {
                     this.m_UNIT_SPEC = null;
                     return;

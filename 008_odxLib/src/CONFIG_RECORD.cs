@@ -33,7 +33,7 @@ namespace odxLib {
 			// because its setter rejects null and it is declared mandatory; every new record
 			// therefore starts with an empty connectors element already tagged with its element
 			// name.
-			m_DIAG_COMM_DATA_CONNECTORS = new DIAG_COMM_DATA_CONNECTORS(Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(3454));
+			m_DIAG_COMM_DATA_CONNECTORS = new DIAG_COMM_DATA_CONNECTORS(OdxHiddenStrings.GetString(3454));
 			m_CONFIG_ID = null;
 			m_DATA_RECORDS = null;
 			m_AUDIENCE = null;
@@ -110,7 +110,7 @@ namespace odxLib {
 				// The child is tagged with the element name it is written under before it is
 				// stored, so a shared type such as LONG_NAME serializes under the name this
 				// property expects.
-				ApplyElementName(this, value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(8418)); 
+				ApplyElementName(this, value, OdxHiddenStrings.GetString(8418)); 
 				m_LONG_NAME = value; 
 			}
 		}
@@ -125,7 +125,7 @@ namespace odxLib {
 					m_DESC = null;
 					return;
 				}
-				ApplyElementName(this, value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(21694));
+				ApplyElementName(this, value, OdxHiddenStrings.GetString(21694));
 				m_DESC = value;
 			}
 		}
@@ -140,7 +140,7 @@ namespace odxLib {
 					m_CONFIG_ID_ITEM = null;
 					return;
 				}
-				ApplyElementName(this, value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(2690)); 
+				ApplyElementName(this, value, OdxHiddenStrings.GetString(2690)); 
 				m_CONFIG_ID_ITEM = value; 
 			}
 		}
@@ -154,11 +154,11 @@ namespace odxLib {
 				// Unlike the other child setters, null is refused here and raises an exception
 				// instead of clearing the field, which keeps the mandatory connectors element
 				// present for serialization.
-				ThrowIfPropertyNull(this, value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(24192));
+				ThrowIfPropertyNull(this, value, OdxHiddenStrings.GetString(24192));
 				// This guard only matters if the null check above returns without throwing; the
 				// element name is never applied to a null value.
 				if (value != null) {
-					ApplyElementName(this, value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(3454));
+					ApplyElementName(this, value, OdxHiddenStrings.GetString(3454));
 				}
 				m_DIAG_COMM_DATA_CONNECTORS = value; 
 			}
@@ -178,7 +178,7 @@ namespace odxLib {
 					m_CONFIG_ID = null;
 					return;
 				}
-				ApplyElementName(this, value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(24246));
+				ApplyElementName(this, value, OdxHiddenStrings.GetString(24246));
 				m_CONFIG_ID = value; 
 			}
 		}
@@ -193,7 +193,7 @@ namespace odxLib {
 					m_DATA_RECORDS = null;
 					return;
 				}
-				ApplyElementName(this, value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(3128));
+				ApplyElementName(this, value, OdxHiddenStrings.GetString(3128));
 				m_DATA_RECORDS = value; 
 			}
 		}
@@ -208,7 +208,7 @@ namespace odxLib {
 					m_AUDIENCE = null;
 					return;
 				}
-				ApplyElementName(this, value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(244));
+				ApplyElementName(this, value, OdxHiddenStrings.GetString(244));
 				m_AUDIENCE = value; 
 			}
 		}
@@ -223,7 +223,7 @@ namespace odxLib {
 					m_SYSTEM_ITEMS = null; 
 					return;
 				}
-				ApplyElementName(this, value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(14076));
+				ApplyElementName(this, value, OdxHiddenStrings.GetString(14076));
 				m_SYSTEM_ITEMS = value; 
 			}
 		}
@@ -238,7 +238,7 @@ namespace odxLib {
 					m_DATA_ID_ITEM = null;
 					return;
 				}
-				ApplyElementName(this, value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(2958));
+				ApplyElementName(this, value, OdxHiddenStrings.GetString(2958));
 				m_DATA_ID_ITEM = value; 
 			}
 		}
@@ -253,7 +253,7 @@ namespace odxLib {
 					m_OPTION_ITEMS = null;
 					return;
 				}
-				ApplyElementName(this, value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(10240));
+				ApplyElementName(this, value, OdxHiddenStrings.GetString(10240));
 				m_OPTION_ITEMS = value; 
 			}
 		}
@@ -272,7 +272,7 @@ namespace odxLib {
 					m_DEFAULT_DATA_RECORD_SNREF = null;
 					return;
 				}
-				ApplyElementName(this, value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(24268));
+				ApplyElementName(this, value, OdxHiddenStrings.GetString(24268));
 				m_DEFAULT_DATA_RECORD_SNREF = value; 
 			}
 		}
@@ -287,7 +287,7 @@ namespace odxLib {
 					m_SDGS = null;
 					return;
 				}
-				ApplyElementName(this, value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(12554));
+				ApplyElementName(this, value, OdxHiddenStrings.GetString(12554));
 				m_SDGS = value; 
 			}
 		}

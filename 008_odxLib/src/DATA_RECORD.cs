@@ -149,7 +149,7 @@ namespace odxLib
           // The tag name comes from a runtime string lookup rather than a literal; LONG_NAME is
           // the only element tag it can resolve to, since the attribute above gives it, and what
           // the lookup returns is left as it stands.
-          SetElementName(value, (string)Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(8418));
+          SetElementName(value, (string)OdxHiddenStrings.GetString(8418));
           m_LONG_NAME = value;
         }
       }
@@ -174,7 +174,7 @@ namespace odxLib
         }
         else
         {
-          SetElementName(value, (string)Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(21694));
+          SetElementName(value, (string)OdxHiddenStrings.GetString(21694));
           m_DESC = value;
         }
       }
@@ -251,7 +251,7 @@ namespace odxLib
         }
         else
         {
-          SetElementName(value, (string)Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(24526));
+          SetElementName(value, (string)OdxHiddenStrings.GetString(24526));
           m_DATA_ID = value;
         }
       }
@@ -276,7 +276,7 @@ namespace odxLib
         }
         else
         {
-          SetElementName(value, (string)Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(12554));
+          SetElementName(value, (string)OdxHiddenStrings.GetString(12554));
           m_SDGS = value;
         }
       }
@@ -329,7 +329,7 @@ namespace odxLib
         {
           // Tagging happens before the field is stored, so a reused AUDIENCE object carries this
           // record's tag when it is written out; a null clears the field and tags nothing.
-          SetElementName(value, (string)Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(244));
+          SetElementName(value, (string)OdxHiddenStrings.GetString(244));
           m_AUDIENCE = value;
         }
       }

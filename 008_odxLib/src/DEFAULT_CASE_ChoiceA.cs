@@ -1,7 +1,6 @@
 using System.Runtime.CompilerServices;
 using LiquidTechnologies.Runtime;
 using OyXK1jq8mkWEaxrEWv;
-using Oh5TbyKywxeJIEyAlq;
 
 namespace odxLib 
 {
@@ -120,7 +119,7 @@ namespace odxLib
 				// Clears the choice before storing the value, so setting STRUCTURE_REF drops any
 				// STRUCTURE_SNREF. Assigning null leaves nothing selected, with an empty
 				// ChoiceSelectedElement.
-				ClearChoice(value == null ? "" : Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(22018));
+				ClearChoice(value == null ? "" : OdxHiddenStrings.GetString(22018));
 				if (value != null)
 				{
 					SetElementName(value, "STRUCTURE_REF");
@@ -150,7 +149,7 @@ namespace odxLib
 			{
 				// Mirrors the STRUCTURE_REF setter: this drops any STRUCTURE_REF, and null clears
 				// both members.
-				ClearChoice(value == null ? "" : Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(22078));
+				ClearChoice(value == null ? "" : OdxHiddenStrings.GetString(22078));
 				if (value != null)
 				{
 					SetElementName(value, "STRUCTURE_SNREF");

@@ -154,7 +154,7 @@ namespace odxLib
 					// pattern: a null value only clears the field, and a non-null one is renamed
 					// and then stored. The object is stored by reference and not copied, so later
 					// changes by the caller show up here.
-					SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(8418));
+					SetElementName(value, OdxHiddenStrings.GetString(8418));
 					m_LONG_NAME = value;
 				}
 			}
@@ -172,7 +172,7 @@ namespace odxLib
 				}
 				else
 				{
-					SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(21694));
+					SetElementName(value, OdxHiddenStrings.GetString(21694));
 					m_DESC = value;
 				}
 			}
@@ -190,7 +190,7 @@ namespace odxLib
 				}
 				else
 				{
-					SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(162));
+					SetElementName(value, OdxHiddenStrings.GetString(162));
 					m_ADMIN_DATA = value;
 				}
 			}
@@ -208,7 +208,7 @@ namespace odxLib
 				}
 				else
 				{
-					SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(956));
+					SetElementName(value, OdxHiddenStrings.GetString(956));
 					m_COMPANY_DATAS = value;
 				}
 			}
@@ -226,7 +226,7 @@ namespace odxLib
 				}
 				else
 				{
-					SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(12554));
+					SetElementName(value, OdxHiddenStrings.GetString(12554));
 					m_SDGS = value;
 				}
 			}
@@ -244,7 +244,7 @@ namespace odxLib
 				}
 				else
 				{
-					SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(11746));
+					SetElementName(value, OdxHiddenStrings.GetString(11746));
 					m_PROTOCOLS = value;
 				}
 			}
@@ -262,7 +262,7 @@ namespace odxLib
 				}
 				else
 				{
-					SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(6508));
+					SetElementName(value, OdxHiddenStrings.GetString(6508));
 					m_FUNCTIONAL_GROUPS = value;
 				}
 			}
@@ -280,7 +280,7 @@ namespace odxLib
 				}
 				else
 				{
-					SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(5124));
+					SetElementName(value, OdxHiddenStrings.GetString(5124));
 					m_ECU_SHARED_DATAS = value;
 				}
 			}
@@ -298,7 +298,7 @@ namespace odxLib
 				}
 				else
 				{
-					SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(396));
+					SetElementName(value, OdxHiddenStrings.GetString(396));
 					m_BASE_VARIANTS = value;
 				}
 			}
@@ -316,7 +316,7 @@ namespace odxLib
 				}
 				else
 				{
-					SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(5308));
+					SetElementName(value, OdxHiddenStrings.GetString(5308));
 					m_ECU_VARIANTS = value;
 				}
 			}

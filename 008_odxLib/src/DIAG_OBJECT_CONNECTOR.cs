@@ -169,7 +169,7 @@ namespace odxLib {
                 } else {
                     // The child is renamed before it is stored, so it writes out under this
                     // parent's element name for the slot whatever name it carried before.
-                    this.SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(8418));
+                    this.SetElementName(value, OdxHiddenStrings.GetString(8418));
                     m_LONG_NAME = value;
                 }
             }
@@ -187,7 +187,7 @@ namespace odxLib {
                 } else {
                     // Same pattern as LONG_NAME: the child takes this slot's element name before
                     // it is stored.
-                    this.SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(21694));
+                    this.SetElementName(value, OdxHiddenStrings.GetString(21694));
                     m_DESC = value;
                 }
             }
@@ -205,7 +205,7 @@ namespace odxLib {
                 } else {
                     // Same pattern as LONG_NAME: the child takes this slot's element name before
                     // it is stored.
-                    this.SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(6606));
+                    this.SetElementName(value, OdxHiddenStrings.GetString(6606));
                     m_FUNCTION_DIAG_COMM_CONNECTORS = value;
                 }
             }
@@ -223,7 +223,7 @@ namespace odxLib {
                 } else {
                     // Same pattern as LONG_NAME: the child takes this slot's element name before
                     // it is stored.
-                    this.SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(14738));
+                    this.SetElementName(value, OdxHiddenStrings.GetString(14738));
                     m_TABLE_ROW_CONNECTORS = value;
                 }
             }
@@ -241,7 +241,7 @@ namespace odxLib {
                 } else {
                     // Same pattern as LONG_NAME: the child takes this slot's element name before
                     // it is stored.
-                    this.SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(5636));
+                    this.SetElementName(value, OdxHiddenStrings.GetString(5636));
                     m_ENV_DATA_CONNECTORS = value;
                 }
             }
@@ -259,7 +259,7 @@ namespace odxLib {
                 } else {
                     // Same pattern as LONG_NAME: the child takes this slot's element name before
                     // it is stored.
-                    this.SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(4128));
+                    this.SetElementName(value, OdxHiddenStrings.GetString(4128));
                     m_DTC_CONNECTORS = value;
                 }
             }

@@ -23,7 +23,7 @@ namespace odxLib {
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected override void Init() {
 			OyXK1jq8mkWEaxrEWv.NRehkZH9qfQXPpZwef.Supr7W4Op = 0;
-			m_DISABLED_AUDIENCE_REF = new XmlObjectCollection<ODXLINK>(Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(24942), "", 1, -1, false);
+			m_DISABLED_AUDIENCE_REF = new XmlObjectCollection<ODXLINK>(OdxHiddenStrings.GetString(24942), "", 1, -1, false);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -90,7 +90,7 @@ namespace odxLib {
 					m_TEAM_MEMBER_REF = null;
 					return;
 				}
-				SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(23062));
+				SetElementName(value, OdxHiddenStrings.GetString(23062));
 				m_TEAM_MEMBER_REF = value;
 			}
 		}
@@ -196,7 +196,7 @@ namespace odxLib {
 					m_COMPANY_REVISION_INFOS = null;
 					return;
 				}
-				SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(1106));
+				SetElementName(value, OdxHiddenStrings.GetString(1106));
 				m_COMPANY_REVISION_INFOS = value;
 			}
 		}
@@ -218,7 +218,7 @@ namespace odxLib {
 					m_MODIFICATIONS = null;
 					return;
 				}
-				SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(9176));
+				SetElementName(value, OdxHiddenStrings.GetString(9176));
 				m_MODIFICATIONS = value;
 			}
 		}

@@ -20,12 +20,12 @@ namespace odxLib {
             // The three choice groups are always allocated here, so a freshly initialised instance
             // never holds null for them; their setters also reject null, so only Clone can copy a
             // null across.
-            this.m_DYN_ID_DEF_MODE_INFO_ChoiceA = new odxLib.DYN_ID_DEF_MODE_INFO_ChoiceA(global::Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(4642));
-            this.m_DYN_ID_DEF_MODE_INFO_Choice = new odxLib.DYN_ID_DEF_MODE_INFO_Choice(global::Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(4584));
+            this.m_DYN_ID_DEF_MODE_INFO_ChoiceA = new odxLib.DYN_ID_DEF_MODE_INFO_ChoiceA(global::odxLib.OdxHiddenStrings.GetString(4642));
+            this.m_DYN_ID_DEF_MODE_INFO_Choice = new odxLib.DYN_ID_DEF_MODE_INFO_Choice(global::odxLib.OdxHiddenStrings.GetString(4584));
             // SUPPORTED-DYN-IDS and SELECTION-TABLE-REFS are optional elements; null means the
             // element is absent and nothing is written for it.
             this.m_SUPPORTED_DYN_IDS = null;
-            this.m_DYN_ID_DEF_MODE_INFO_ChoiceB = new odxLib.DYN_ID_DEF_MODE_INFO_ChoiceB(global::Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(4702));
+            this.m_DYN_ID_DEF_MODE_INFO_ChoiceB = new odxLib.DYN_ID_DEF_MODE_INFO_ChoiceB(global::odxLib.OdxHiddenStrings.GetString(4702));
             global::OyXK1jq8mkWEaxrEWv.NRehkZH9qfQXPpZwef.Supr7W4Op = 0;
             this.m_SELECTION_TABLE_REFS = null;
             
@@ -118,7 +118,7 @@ namespace odxLib {
             set {
                 // This group is mandatory, so assigning null throws here instead of producing a
                 // document that leaves the group out.
-                this.Throw_IfPropertyIsNull(value, global::Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(25232));
+                this.Throw_IfPropertyIsNull(value, global::odxLib.OdxHiddenStrings.GetString(25232));
                 this.m_DYN_ID_DEF_MODE_INFO_Choice = value;
             }
         }
@@ -134,7 +134,7 @@ namespace odxLib {
             set {
                 // Mandatory like the other choice groups: a null value throws and the field keeps
                 // its previous value.
-                this.Throw_IfPropertyIsNull(value, global::Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(25290));
+                this.Throw_IfPropertyIsNull(value, global::odxLib.OdxHiddenStrings.GetString(25290));
                 this.m_DYN_ID_DEF_MODE_INFO_ChoiceA = value;
             }
         }
@@ -150,7 +150,7 @@ namespace odxLib {
             set {
                 // Mandatory like the other choice groups: a null value throws and the field keeps
                 // its previous value.
-                this.Throw_IfPropertyIsNull(value, global::Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(25350));
+                this.Throw_IfPropertyIsNull(value, global::odxLib.OdxHiddenStrings.GetString(25350));
                 this.m_DYN_ID_DEF_MODE_INFO_ChoiceB = value;
             }
         }
@@ -168,7 +168,7 @@ namespace odxLib {
                 // under here. This applies even when the same object was taken from somewhere
                 // else.
                 if (value != null) {
-                    this.SetElementName(value, global::Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(13892));
+                    this.SetElementName(value, global::odxLib.OdxHiddenStrings.GetString(13892));
                     this.m_SUPPORTED_DYN_IDS = value;
                 }
                 else {
@@ -190,7 +190,7 @@ namespace odxLib {
                 // Before the child is stored, its element name is set to the tag it must appear
                 // under here, the same way as SUPPORTED-DYN-IDS.
                 if (value != null) {
-                    this.SetElementName(value, global::Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(12714));
+                    this.SetElementName(value, global::odxLib.OdxHiddenStrings.GetString(12714));
                     this.m_SELECTION_TABLE_REFS = value;
                 }
                 else {

@@ -77,12 +77,12 @@ namespace odxLib {
 			set {
 				// Clearing comes first so that setting this member always drops the other choice
 				// member; a null value leaves both members null and no element selected.
-				ClearChoice(((value==null)?(""):(Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(25634))));
+				ClearChoice(((value==null)?(""):(OdxHiddenStrings.GetString(25634))));
 				bool isNull = (value==null);
 				if (!isNull) {
 					// The caller's object is renamed and then stored as the same instance, not a
 					// copy, so later changes to it show up here.
-					SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(25686));
+					SetElementName(value, OdxHiddenStrings.GetString(25686));
 					m_READ_DYN_DEF_MESSAGE_REF = value;
 				} else {
 					// Already null after ClearChoice; kept so both branches leave the member in a
@@ -103,11 +103,11 @@ namespace odxLib {
 			set {
 				// Setting the short-name reference always discards any link set before, because
 				// only one member of the choice may be held at a time.
-				ClearChoice(((value==null)?(""):(Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(25738))));
+				ClearChoice(((value==null)?(""):(OdxHiddenStrings.GetString(25738))));
 				bool isNull = (value==null);
 				if (!isNull) {
 					// The stored object is the caller's own instance, renamed in place.
-					SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(25794));
+					SetElementName(value, OdxHiddenStrings.GetString(25794));
 					m_READ_DYN_DEF_MESSAGE_SNREF = value;
 				} else {
 					m_READ_DYN_DEF_MESSAGE_SNREF = null;
@@ -202,12 +202,12 @@ namespace odxLib {
 			set {
 				// Setting the link always discards any short-name reference, and a null value
 				// leaves the choice with no element selected.
-				ClearChoice(((value==null)?(""):(Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(25850))));
+				ClearChoice(((value==null)?(""):(OdxHiddenStrings.GetString(25850))));
 				bool isNull = (value==null);
 				if (!isNull) {
 					// The passed object is renamed and then held by reference, so the caller
 					// shares it with this group.
-					SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(25892));
+					SetElementName(value, OdxHiddenStrings.GetString(25892));
 					m_DYN_DEF_MESSAGE_REF = value;
 				} else {
 					m_DYN_DEF_MESSAGE_REF = null;
@@ -225,11 +225,11 @@ namespace odxLib {
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set {
 				// The earlier link is dropped here, so a group never holds both members at once.
-				ClearChoice(((value==null)?(""):(Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(25934))));
+				ClearChoice(((value==null)?(""):(OdxHiddenStrings.GetString(25934))));
 				bool isNull = (value==null);
 				if (!isNull) {
 					// The value is renamed in place before it is stored; no copy is made.
-					SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(25980));
+					SetElementName(value, OdxHiddenStrings.GetString(25980));
 					m_DYN_DEF_MESSAGE_SNREF = value;
 				} else {
 					m_DYN_DEF_MESSAGE_SNREF = null;
@@ -273,7 +273,7 @@ namespace odxLib {
 		protected override void Init() {
 			// The collection is created here, so the property never returns null; per the schema
 			// the group holds one or more entries.
-			m_DYN_ID_DEF_MODE_INFO = new XmlObjectCollection<DYN_ID_DEF_MODE_INFO>(Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(4540), "", 1, -1, false);
+			m_DYN_ID_DEF_MODE_INFO = new XmlObjectCollection<DYN_ID_DEF_MODE_INFO>(OdxHiddenStrings.GetString(4540), "", 1, -1, false);
 		}
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -83,10 +83,10 @@ namespace odxLib {
             set {
                 // ClearChoice runs first, so setting this branch wipes the SNREF branch. Setting
                 // null records no selection and leaves both branches empty.
-                this.ClearChoice(value == null? "" : global::Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(25410));
+                this.ClearChoice(value == null? "" : global::odxLib.OdxHiddenStrings.GetString(25410));
                 if (value != null) {
                     // The element name is fixed to this branch's tag before the value is stored.
-                    this.SetElementName(value, global::Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(25464));
+                    this.SetElementName(value, global::odxLib.OdxHiddenStrings.GetString(25464));
                     this.m_CLEAR_DYN_DEF_MESSAGE_REF = value;
                 }
                 else {
@@ -106,9 +106,9 @@ namespace odxLib {
             set {
                 // ClearChoice runs first, so setting this branch wipes the REF branch. Setting
                 // null records no selection and leaves both branches empty.
-                this.ClearChoice(value == null? "" : global::Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(25518));
+                this.ClearChoice(value == null? "" : global::odxLib.OdxHiddenStrings.GetString(25518));
                 if (value != null) {
-                    this.SetElementName(value, global::Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(25576));
+                    this.SetElementName(value, global::odxLib.OdxHiddenStrings.GetString(25576));
                     this.m_CLEAR_DYN_DEF_MESSAGE_SNREF = value;
                 }
                 else {

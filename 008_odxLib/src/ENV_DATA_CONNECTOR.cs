@@ -21,8 +21,8 @@ namespace odxLib {
             this.m_DESC = null;
             // Both mandatory references are created here, so a new connector never holds a null
             // reference, and the setters below refuse null.
-            this.m_ENV_DATA_DESC_REF = new ODXLINK(Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(26426));
-            this.m_ENV_DATA_SNREF = new SNREF(Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(26464));
+            this.m_ENV_DATA_DESC_REF = new ODXLINK(OdxHiddenStrings.GetString(26426));
+            this.m_ENV_DATA_SNREF = new SNREF(OdxHiddenStrings.GetString(26464));
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public override object Clone() {
@@ -84,7 +84,7 @@ namespace odxLib {
                     this.m_LONG_NAME = null;
                     return;
                 }
-                this.SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(8418));
+                this.SetElementName(value, OdxHiddenStrings.GetString(8418));
                 this.m_LONG_NAME = value;
             }
         }
@@ -100,7 +100,7 @@ namespace odxLib {
                     this.m_DESC = null;
                     return;
                 }
-                this.SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(21694));
+                this.SetElementName(value, OdxHiddenStrings.GetString(21694));
                 this.m_DESC = value;
             }
         }
@@ -114,13 +114,13 @@ namespace odxLib {
             set {
                 // Mandatory member: null is rejected here before the field is touched, so the old
                 // reference stays in place when this throws.
-                this.Throw_IfPropertyIsNull(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(26496));
+                this.Throw_IfPropertyIsNull(value, OdxHiddenStrings.GetString(26496));
                 // This check only matters if the throw helper returns on null; it keeps
                 // SetElementName from ever seeing null.
                 if ((object) value != null) {
                     // The same name used in Init, so a replaced reference serializes under the
                     // same tag as the default one.
-                    this.SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(26426));
+                    this.SetElementName(value, OdxHiddenStrings.GetString(26426));
                 }
                 this.m_ENV_DATA_DESC_REF = value;
             }
@@ -134,9 +134,9 @@ namespace odxLib {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 // Same rule as ENV_DATA_DESC_REF: the reference is mandatory and null is refused.
-                this.Throw_IfPropertyIsNull(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(26534));
+                this.Throw_IfPropertyIsNull(value, OdxHiddenStrings.GetString(26534));
                 if ((object) value != null) {
-                    this.SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(26464));
+                    this.SetElementName(value, OdxHiddenStrings.GetString(26464));
                 }
                 this.m_ENV_DATA_SNREF = value;
             }

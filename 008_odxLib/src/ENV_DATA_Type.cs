@@ -57,14 +57,14 @@ namespace odxLib {
             set {
                 // Assigning null still clears the whole choice, so setting either property to null
                 // also discards the other member and leaves no selection.
-                this.ClearChoice((object) value == null ? "" : Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(26380));
+                this.ClearChoice((object) value == null ? "" : OdxHiddenStrings.GetString(26380));
                 if ((object) value == null) {
                     this.m_ALL_VALUE = null;
                     return;
                 }
                 // The child is renamed before it is stored, so an object built under another tag
                 // serializes under this member's element name.
-                this.SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(186));
+                this.SetElementName(value, OdxHiddenStrings.GetString(186));
                 this.m_ALL_VALUE = value;
             }
         }
@@ -78,12 +78,12 @@ namespace odxLib {
             set {
                 // Same pattern as ALL_VALUE: any assignment, null included, first drops the other
                 // member.
-                this.ClearChoice((object) value == null ? "" : Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(26402));
+                this.ClearChoice((object) value == null ? "" : OdxHiddenStrings.GetString(26402));
                 if ((object) value == null) {
                     this.m_DTC_VALUES = null;
                     return;
                 }
-                this.SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(4236));
+                this.SetElementName(value, OdxHiddenStrings.GetString(4236));
                 this.m_DTC_VALUES = value;
             }
         }

@@ -1,6 +1,5 @@
 namespace odxLib
 {
-    using Oh5TbyKywxeJIEyAlq;
 
     using System;
     using System.Collections.Generic;
@@ -68,43 +67,43 @@ namespace odxLib
                     // The text for each member comes from the shared string lookup by index, and
                     // ENCODINGFromString compares against the same index, so the two methods must
                     // always use the same index for a member or round trips break.
-                    value = Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(19440);
+                    value = OdxHiddenStrings.GetString(19440);
                     break;
                 case Enumerations.ENCODING.UCSMinus2:
-                    value = Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(19402);
+                    value = OdxHiddenStrings.GetString(19402);
                     break;
                 case Enumerations.ENCODING.UTFMinus8:
-                    value = Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(19388);
+                    value = OdxHiddenStrings.GetString(19388);
                     break;
                 case Enumerations.ENCODING.BCDMinusUP:
-                    value = Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(19348);
+                    value = OdxHiddenStrings.GetString(19348);
                     break;
                 case Enumerations.ENCODING.BCDMinusP:
-                    value = Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(19334);
+                    value = OdxHiddenStrings.GetString(19334);
                     break;
                 case Enumerations.ENCODING.WINDOWSMinus1252:
-                    value = Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(19464);
+                    value = OdxHiddenStrings.GetString(19464);
                     break;
                 case Enumerations.ENCODING.ISOMinus8859Minus1:
-                    value = Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(19416);
+                    value = OdxHiddenStrings.GetString(19416);
                     break;
                 case Enumerations.ENCODING.NONE:
-                    value = Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(19492);
+                    value = OdxHiddenStrings.GetString(19492);
                     break;
                 case Enumerations.ENCODING.SM:
-                    value = Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(19380);
+                    value = OdxHiddenStrings.GetString(19380);
                     break;
                 case Enumerations.ENCODING.n2C:
-                    value = Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(19372);
+                    value = OdxHiddenStrings.GetString(19372);
                     break;
                 case Enumerations.ENCODING.n1C:
-                    value = Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(19364);
+                    value = OdxHiddenStrings.GetString(19364);
                     break;
                 // Reached by any integer cast to ENCODING that is not a declared member; the
                 // message joins a fixed prefix, the numeric or member name from ToString, and a
                 // fixed suffix.
                 default:
-                    throw new LiquidTechnologies.Runtime.LtInvalidValueException(string.Concat(Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(19504), enumValue.ToString(), Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(16722)));
+                    throw new LiquidTechnologies.Runtime.LtInvalidValueException(string.Concat(OdxHiddenStrings.GetString(19504), enumValue.ToString(), OdxHiddenStrings.GetString(16722)));
             }
             return value;
         }
@@ -123,54 +122,54 @@ namespace odxLib
             string value = enumValue;
             // Checks run in the same order as the cases in ENCODINGToString; order matters only if
             // two indexes ever yield the same text, in which case the first match wins.
-            if (value == Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(19440))
+            if (value == OdxHiddenStrings.GetString(19440))
             {
                 return Enumerations.ENCODING.ISOMinus8859Minus2;
             }
-            if (value == Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(19402))
+            if (value == OdxHiddenStrings.GetString(19402))
             {
                 return Enumerations.ENCODING.UCSMinus2;
             }
-            if (value == Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(19388))
+            if (value == OdxHiddenStrings.GetString(19388))
             {
                 return Enumerations.ENCODING.UTFMinus8;
             }
-            if (value == Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(19348))
+            if (value == OdxHiddenStrings.GetString(19348))
             {
                 return Enumerations.ENCODING.BCDMinusUP;
             }
-            if (value == Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(19334))
+            if (value == OdxHiddenStrings.GetString(19334))
             {
                 return Enumerations.ENCODING.BCDMinusP;
             }
-            if (value == Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(19464))
+            if (value == OdxHiddenStrings.GetString(19464))
             {
                 return Enumerations.ENCODING.WINDOWSMinus1252;
             }
-            if (value == Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(19416))
+            if (value == OdxHiddenStrings.GetString(19416))
             {
                 return Enumerations.ENCODING.ISOMinus8859Minus1;
             }
-            if (value == Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(19492))
+            if (value == OdxHiddenStrings.GetString(19492))
             {
                 return Enumerations.ENCODING.NONE;
             }
-            if (value == Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(19380))
+            if (value == OdxHiddenStrings.GetString(19380))
             {
                 return Enumerations.ENCODING.SM;
             }
-            if (value == Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(19372))
+            if (value == OdxHiddenStrings.GetString(19372))
             {
                 return Enumerations.ENCODING.n2C;
             }
-            if (value == Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(19364))
+            if (value == OdxHiddenStrings.GetString(19364))
             {
                 return Enumerations.ENCODING.n1C;
             }
 
             // A null input matches no entry and reaches this throw; string.Concat treats the null
             // as empty, so the message still builds.
-            throw new LiquidTechnologies.Runtime.LtInvalidValueException(string.Concat(Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(19504), enumValue, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(16722)));
+            throw new LiquidTechnologies.Runtime.LtInvalidValueException(string.Concat(OdxHiddenStrings.GetString(19504), enumValue, OdxHiddenStrings.GetString(16722)));
         }
         /// <summary>
         /// Returns a string collection of the XML enumeration values for <see cref="Enumerations.ENCODING"/>.
@@ -220,15 +219,15 @@ namespace odxLib
                 case Enumerations.DIRECTION.DOWNLOAD:
                     // DIRECTIONFromString uses the same lookup indexes, so changing one index here
                     // without the other breaks reading back what was written.
-                    value = Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(19628);
+                    value = OdxHiddenStrings.GetString(19628);
                     break;
                 case Enumerations.DIRECTION.UPLOAD:
-                    value = Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(19648);
+                    value = OdxHiddenStrings.GetString(19648);
                     break;
                 default:
                     // This message uses its own prefix index but shares the suffix index with the
                     // other converters.
-                    throw new LiquidTechnologies.Runtime.LtInvalidValueException(string.Concat(Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(19664), enumValue.ToString(), Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(16722)));
+                    throw new LiquidTechnologies.Runtime.LtInvalidValueException(string.Concat(OdxHiddenStrings.GetString(19664), enumValue.ToString(), OdxHiddenStrings.GetString(16722)));
             }
             return value;
         }
@@ -245,15 +244,15 @@ namespace odxLib
             // A null or differently cased input matches neither branch and falls through to the
             // throw.
             string value = enumValue;
-            if (value == Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(19628))
+            if (value == OdxHiddenStrings.GetString(19628))
             {
                 return Enumerations.DIRECTION.DOWNLOAD;
             }
-            if (value == Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(19648))
+            if (value == OdxHiddenStrings.GetString(19648))
             {
                 return Enumerations.DIRECTION.UPLOAD;
             }
-            throw new LiquidTechnologies.Runtime.LtInvalidValueException(string.Concat(Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(19664), enumValue, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(16722)));
+            throw new LiquidTechnologies.Runtime.LtInvalidValueException(string.Concat(OdxHiddenStrings.GetString(19664), enumValue, OdxHiddenStrings.GetString(16722)));
         }
         /// <summary>
         /// Returns a string collection of the XML enumeration values for <see cref="Enumerations.DIRECTION"/>.
@@ -301,21 +300,21 @@ namespace odxLib
             switch (enumValue)
             {
                 case Enumerations.DATAFORMAT_SELECTION.INTELMinusHEX:
-                    value = Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(19790);
+                    value = OdxHiddenStrings.GetString(19790);
                     break;
                 case Enumerations.DATAFORMAT_SELECTION.MOTOROLAMinusS:
-                    value = Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(19812);
+                    value = OdxHiddenStrings.GetString(19812);
                     break;
                 case Enumerations.DATAFORMAT_SELECTION.BINARY:
-                    value = Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(19836);
+                    value = OdxHiddenStrings.GetString(19836);
                     break;
                 case Enumerations.DATAFORMAT_SELECTION.USERMinusDEFINED:
-                    value = Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(19852);
+                    value = OdxHiddenStrings.GetString(19852);
                     break;
                 default:
                     // Reached for values outside the declared members, such as an integer cast to
                     // DATAFORMAT_SELECTION; the message uses this type's own prefix index.
-                    throw new LiquidTechnologies.Runtime.LtInvalidValueException(string.Concat(Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(19880), enumValue.ToString(), Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(16722)));
+                    throw new LiquidTechnologies.Runtime.LtInvalidValueException(string.Concat(OdxHiddenStrings.GetString(19880), enumValue.ToString(), OdxHiddenStrings.GetString(16722)));
             }
             return value;
         }

@@ -33,16 +33,16 @@ namespace odxLib
 					// A_UINT32, A_BYTEFIELD and A_ASCIISTRING use the same string keys here as in
 					// DATA_TYPE. Both enumerations therefore share one XML text per shared member
 					// name, and changing a key changes both.
-					return Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(16496);
+					return OdxHiddenStrings.GetString(16496);
 				case global::odxLib.Enumerations.IDENT_VALUE_TYPE.A_BYTEFIELD:
-					return Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(16516);
+					return OdxHiddenStrings.GetString(16516);
 				case global::odxLib.Enumerations.IDENT_VALUE_TYPE.A_ASCIISTRING:
-					return Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(16542);
+					return OdxHiddenStrings.GetString(16542);
 			}
 			// Any value outside the three cases, such as an undefined number cast to the enum, is
 			// rejected with LtInvalidValueException rather than returned as text. The message
 			// wraps the offending value between two fixed strings.
-			throw new LiquidTechnologies.Runtime.LtInvalidValueException(string.Concat(Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(18710), enumValue.ToString(), Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(16722)));
+			throw new LiquidTechnologies.Runtime.LtInvalidValueException(string.Concat(OdxHiddenStrings.GetString(18710), enumValue.ToString(), OdxHiddenStrings.GetString(16722)));
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -51,21 +51,21 @@ namespace odxLib
 			string str = enumValue;
 			// Matching is exact and ordinal, so case or whitespace differences are rejected. A
 			// null input falls through every comparison and reaches the throw.
-			if (str == Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(16496))
+			if (str == OdxHiddenStrings.GetString(16496))
 			{
 				return global::odxLib.Enumerations.IDENT_VALUE_TYPE.A_UINT32;
 			}
-			if (str == Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(16516))
+			if (str == OdxHiddenStrings.GetString(16516))
 			{
 				return global::odxLib.Enumerations.IDENT_VALUE_TYPE.A_BYTEFIELD;
 			}
-			if (str == Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(16542))
+			if (str == OdxHiddenStrings.GetString(16542))
 			{
 				return global::odxLib.Enumerations.IDENT_VALUE_TYPE.A_ASCIISTRING;
 			}
 			// The same message prefix and suffix as the ToString direction are used, so both
 			// directions report errors in one format.
-			throw new LiquidTechnologies.Runtime.LtInvalidValueException(string.Concat(Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(18710), enumValue, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(16722)));
+			throw new LiquidTechnologies.Runtime.LtInvalidValueException(string.Concat(OdxHiddenStrings.GetString(18710), enumValue, OdxHiddenStrings.GetString(16722)));
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -88,25 +88,25 @@ namespace odxLib
 			switch (enumValue)
 			{
 				case global::odxLib.Enumerations.DATA_TYPE.A_BYTEFIELD:
-					return Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(16516);
+					return OdxHiddenStrings.GetString(16516);
 				case global::odxLib.Enumerations.DATA_TYPE.A_UTF8STRING:
-					return Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(18912);
+					return OdxHiddenStrings.GetString(18912);
 				case global::odxLib.Enumerations.DATA_TYPE.A_UNICODE2STRING:
-					return Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(18940);
+					return OdxHiddenStrings.GetString(18940);
 				case global::odxLib.Enumerations.DATA_TYPE.A_INT32:
-					return Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(18850);
+					return OdxHiddenStrings.GetString(18850);
 				case global::odxLib.Enumerations.DATA_TYPE.A_FLOAT32:
-					return Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(18868);
+					return OdxHiddenStrings.GetString(18868);
 				case global::odxLib.Enumerations.DATA_TYPE.A_UINT32:
-					return Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(16496);
+					return OdxHiddenStrings.GetString(16496);
 				case global::odxLib.Enumerations.DATA_TYPE.A_FLOAT64:
-					return Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(18890);
+					return OdxHiddenStrings.GetString(18890);
 				case global::odxLib.Enumerations.DATA_TYPE.A_ASCIISTRING:
-					return Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(16542);
+					return OdxHiddenStrings.GetString(16542);
 			}
 			// This uses a message prefix of its own, unlike the other enumerations, while sharing
 			// the common suffix.
-			throw new LiquidTechnologies.Runtime.LtInvalidValueException(string.Concat(Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(18976), enumValue.ToString(), Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(16722)));
+			throw new LiquidTechnologies.Runtime.LtInvalidValueException(string.Concat(OdxHiddenStrings.GetString(18976), enumValue.ToString(), OdxHiddenStrings.GetString(16722)));
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -116,40 +116,40 @@ namespace odxLib
 			// The order of checks differs from the switch in DATA_TYPEToString but does not
 			// matter, because each text maps to exactly one member. Every key returned by
 			// DATA_TYPEToString must appear here, or a written value could not be read back.
-			if (str == Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(18850))
+			if (str == OdxHiddenStrings.GetString(18850))
 			{
 				return global::odxLib.Enumerations.DATA_TYPE.A_INT32;
 			}
-			if (str == Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(18890))
+			if (str == OdxHiddenStrings.GetString(18890))
 			{
 				return global::odxLib.Enumerations.DATA_TYPE.A_FLOAT64;
 			}
-			if (str == Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(16542))
+			if (str == OdxHiddenStrings.GetString(16542))
 			{
 				return global::odxLib.Enumerations.DATA_TYPE.A_ASCIISTRING;
 			}
-			if (str == Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(18912))
+			if (str == OdxHiddenStrings.GetString(18912))
 			{
 				return global::odxLib.Enumerations.DATA_TYPE.A_UTF8STRING;
 			}
-			if (str == Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(16496))
+			if (str == OdxHiddenStrings.GetString(16496))
 			{
 				return global::odxLib.Enumerations.DATA_TYPE.A_UINT32;
 			}
-			if (str == Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(16516))
+			if (str == OdxHiddenStrings.GetString(16516))
 			{
 				return global::odxLib.Enumerations.DATA_TYPE.A_BYTEFIELD;
 			}
-			if (str == Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(18940))
+			if (str == OdxHiddenStrings.GetString(18940))
 			{
 				return global::odxLib.Enumerations.DATA_TYPE.A_UNICODE2STRING;
 			}
-			if (str == Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(18868))
+			if (str == OdxHiddenStrings.GetString(18868))
 			{
 				return global::odxLib.Enumerations.DATA_TYPE.A_FLOAT32;
 			}
 			// An unknown or null string ends here. Nothing falls back to a default member.
-			throw new LiquidTechnologies.Runtime.LtInvalidValueException(string.Concat(Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(18976), enumValue, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(16722)));
+			throw new LiquidTechnologies.Runtime.LtInvalidValueException(string.Concat(OdxHiddenStrings.GetString(18976), enumValue, OdxHiddenStrings.GetString(16722)));
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -173,19 +173,19 @@ namespace odxLib
 			switch (enumValue)
 			{
 				case global::odxLib.Enumerations.COMM_RELATION_VALUE_TYPE.CURRENT:
-					return Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(19102);
+					return OdxHiddenStrings.GetString(19102);
 				case global::odxLib.Enumerations.COMM_RELATION_VALUE_TYPE.STORED:
-					return Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(19120);
+					return OdxHiddenStrings.GetString(19120);
 				// The member is named static_ because static is a C# keyword. Its XML text comes
 				// from the key, not from the member name.
 				case global::odxLib.Enumerations.COMM_RELATION_VALUE_TYPE.static_:
-					return Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(19136);
+					return OdxHiddenStrings.GetString(19136);
 				case global::odxLib.Enumerations.COMM_RELATION_VALUE_TYPE.SUBSTITUTED:
-					return Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(19152);
+					return OdxHiddenStrings.GetString(19152);
 			}
 			// CURRENT, STORED, static_ and SUBSTITUTED are the only values with text. Any other
 			// value is rejected with this message.
-			throw new LiquidTechnologies.Runtime.LtInvalidValueException(string.Concat(Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(19178), enumValue.ToString(), Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(16722)));
+			throw new LiquidTechnologies.Runtime.LtInvalidValueException(string.Concat(OdxHiddenStrings.GetString(19178), enumValue.ToString(), OdxHiddenStrings.GetString(16722)));
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -194,23 +194,23 @@ namespace odxLib
 			string str = enumValue;
 			// This must stay the exact inverse of COMM_RELATION_VALUE_TYPEToString so a value
 			// survives a round trip through XML.
-			if (str == Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(19102))
+			if (str == OdxHiddenStrings.GetString(19102))
 			{
 				return global::odxLib.Enumerations.COMM_RELATION_VALUE_TYPE.CURRENT;
 			}
-			if (str == Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(19120))
+			if (str == OdxHiddenStrings.GetString(19120))
 			{
 				return global::odxLib.Enumerations.COMM_RELATION_VALUE_TYPE.STORED;
 			}
-			if (str == Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(19136))
+			if (str == OdxHiddenStrings.GetString(19136))
 			{
 				return global::odxLib.Enumerations.COMM_RELATION_VALUE_TYPE.static_;
 			}
-			if (str == Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(19152))
+			if (str == OdxHiddenStrings.GetString(19152))
 			{
 				return global::odxLib.Enumerations.COMM_RELATION_VALUE_TYPE.SUBSTITUTED;
 			}
-			throw new LiquidTechnologies.Runtime.LtInvalidValueException(string.Concat(Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(19178), enumValue, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(16722)));
+			throw new LiquidTechnologies.Runtime.LtInvalidValueException(string.Concat(OdxHiddenStrings.GetString(19178), enumValue, OdxHiddenStrings.GetString(16722)));
 		}
 	}
 }

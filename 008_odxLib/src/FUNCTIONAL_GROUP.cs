@@ -298,7 +298,7 @@ namespace odxLib
                     // Before storing a child, the setter renames it to the element name this slot
                     // expects, so an object taken from a differently named slot is written under
                     // this slot's tag. Null skips the rename and clears the slot.
-                    SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(8418));
+                    SetElementName(value, OdxHiddenStrings.GetString(8418));
                     this.m_LONG_NAME = value;
                 }
             }
@@ -319,7 +319,7 @@ namespace odxLib
                     this.m_DESC = null;
                 }
                 else {
-                    SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(21694));
+                    SetElementName(value, OdxHiddenStrings.GetString(21694));
                     this.m_DESC = value;
                 }
             }
@@ -340,7 +340,7 @@ namespace odxLib
                     this.m_ADMIN_DATA = null;
                 }
                 else {
-                    SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(162));
+                    SetElementName(value, OdxHiddenStrings.GetString(162));
                     this.m_ADMIN_DATA = value;
                 }
             }
@@ -361,7 +361,7 @@ namespace odxLib
                     this.m_COMPANY_DATAS = null;
                 }
                 else {
-                    SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(956));
+                    SetElementName(value, OdxHiddenStrings.GetString(956));
                     this.m_COMPANY_DATAS = value;
                 }
             }
@@ -382,7 +382,7 @@ namespace odxLib
                     this.m_FUNCT_CLASSS = null;
                 }
                 else {
-                    SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(6400));
+                    SetElementName(value, OdxHiddenStrings.GetString(6400));
                     this.m_FUNCT_CLASSS = value;
                 }
             }
@@ -403,7 +403,7 @@ namespace odxLib
                     this.m_DIAG_DATA_DICTIONARY_SPEC = null;
                 }
                 else {
-                    SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(3622));
+                    SetElementName(value, OdxHiddenStrings.GetString(3622));
                     this.m_DIAG_DATA_DICTIONARY_SPEC = value;
                 }
             }
@@ -424,7 +424,7 @@ namespace odxLib
                     this.m_DIAG_COMMS = null;
                 }
                 else {
-                    SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(3508));
+                    SetElementName(value, OdxHiddenStrings.GetString(3508));
                     this.m_DIAG_COMMS = value;
                 }
             }
@@ -445,7 +445,7 @@ namespace odxLib
                     this.m_REQUESTS = null;
                 }
                 else {
-                    SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(12328));
+                    SetElementName(value, OdxHiddenStrings.GetString(12328));
                     this.m_REQUESTS = value;
                 }
             }
@@ -466,7 +466,7 @@ namespace odxLib
                     this.m_POS_RESPONSES = null;
                 }
                 else {
-                    SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(11000));
+                    SetElementName(value, OdxHiddenStrings.GetString(11000));
                     this.m_POS_RESPONSES = value;
                 }
             }
@@ -487,7 +487,7 @@ namespace odxLib
                     this.m_NEG_RESPONSES = null;
                 }
                 else {
-                    SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(9558));
+                    SetElementName(value, OdxHiddenStrings.GetString(9558));
                     this.m_NEG_RESPONSES = value;
                 }
             }
@@ -508,7 +508,7 @@ namespace odxLib
                     this.m_GLOBAL_NEG_RESPONSES = null;
                 }
                 else {
-                    SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(7252));
+                    SetElementName(value, OdxHiddenStrings.GetString(7252));
                     this.m_GLOBAL_NEG_RESPONSES = value;
                 }
             }
@@ -529,7 +529,7 @@ namespace odxLib
                     this.m_IMPORT_REFS = null;
                 }
                 else {
-                    SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(7520));
+                    SetElementName(value, OdxHiddenStrings.GetString(7520));
                     this.m_IMPORT_REFS = value;
                 }
             }
@@ -550,7 +550,7 @@ namespace odxLib
                     this.m_STATE_CHARTS = null;
                 }
                 else {
-                    SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(13176));
+                    SetElementName(value, OdxHiddenStrings.GetString(13176));
                     this.m_STATE_CHARTS = value;
                 }
             }
@@ -571,7 +571,7 @@ namespace odxLib
                     this.m_ADDITIONAL_AUDIENCES = null;
                 }
                 else {
-                    SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(42));
+                    SetElementName(value, OdxHiddenStrings.GetString(42));
                     this.m_ADDITIONAL_AUDIENCES = value;
                 }
             }
@@ -592,7 +592,7 @@ namespace odxLib
                     this.m_SUB_COMPONENTS = null;
                 }
                 else {
-                    SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(13828));
+                    SetElementName(value, OdxHiddenStrings.GetString(13828));
                     this.m_SUB_COMPONENTS = value;
                 }
             }
@@ -613,7 +613,7 @@ namespace odxLib
                     this.m_LIBRARYS = null;
                 }
                 else {
-                    SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(8158));
+                    SetElementName(value, OdxHiddenStrings.GetString(8158));
                     this.m_LIBRARYS = value;
                 }
             }
@@ -634,7 +634,7 @@ namespace odxLib
                     this.m_SDGS = null;
                 }
                 else {
-                    SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(12554));
+                    SetElementName(value, OdxHiddenStrings.GetString(12554));
                     this.m_SDGS = value;
                 }
             }
@@ -655,7 +655,7 @@ namespace odxLib
                     this.m_COMPARAM_REFS = null;
                 }
                 else {
-                    SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(1290));
+                    SetElementName(value, OdxHiddenStrings.GetString(1290));
                     this.m_COMPARAM_REFS = value;
                 }
             }
@@ -676,7 +676,7 @@ namespace odxLib
                     this.m_DIAG_VARIABLES = null;
                 }
                 else {
-                    SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(3904));
+                    SetElementName(value, OdxHiddenStrings.GetString(3904));
                     this.m_DIAG_VARIABLES = value;
                 }
             }
@@ -697,7 +697,7 @@ namespace odxLib
                     this.m_VARIABLE_GROUPS = null;
                 }
                 else {
-                    SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(15430));
+                    SetElementName(value, OdxHiddenStrings.GetString(15430));
                     this.m_VARIABLE_GROUPS = value;
                 }
             }
@@ -722,7 +722,7 @@ namespace odxLib
                     this.m_PARENT_REFS = null;
                 }
                 else {
-                    SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(10548));
+                    SetElementName(value, OdxHiddenStrings.GetString(10548));
                     this.m_PARENT_REFS = value;
                 }
             }

@@ -37,7 +37,7 @@ protected override void Init()
 	m_UNIT_REF = null;
 	// PHYSICAL-TYPE is mandatory, so a default instance is created here instead of leaving it null
 	// like the optional children.
-	m_PHYSICAL_TYPE = new PHYSICAL_TYPE(Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(10736));
+	m_PHYSICAL_TYPE = new PHYSICAL_TYPE(OdxHiddenStrings.GetString(10736));
 	m_IN_PARAM_IF_SNREF = null;
 	m_FUNCTION_DIAG_COMM_CONNECTOR = null;
 }

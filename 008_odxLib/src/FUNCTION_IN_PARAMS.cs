@@ -24,7 +24,7 @@ protected override void Init()
 OyXK1jq8mkWEaxrEWv.NRehkZH9qfQXPpZwef.Supr7W4Op = 0;
 // Minimum count 1 and maximum -1: at least one parameter is required and there is no upper limit,
 // so a new, empty instance does not yet satisfy that minimum.
-m_FUNCTION_IN_PARAM = new XmlObjectCollection<FUNCTION_IN_PARAM>(Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(6710), "", 1, -1, false);
+m_FUNCTION_IN_PARAM = new XmlObjectCollection<FUNCTION_IN_PARAM>(OdxHiddenStrings.GetString(6710), "", 1, -1, false);
 }
 
 /// <summary>

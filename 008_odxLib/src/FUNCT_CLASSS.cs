@@ -14,7 +14,7 @@ namespace odxLib
 			OyXK1jq8mkWEaxrEWv.NRehkZH9qfQXPpZwef.Supr7W4Op = 0;
 			// The list starts empty, with the empty namespace, 1 and -1 as its bounds, and false
 			// as the last flag; keep these in step with the attribute on the FUNCT_CLASS property.
-			this.m_FUNCT_CLASS = new odxLib.XmlObjectCollection<global::odxLib.FUNCT_CLASS>(Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(6338), "", 1, -1, false);
+			this.m_FUNCT_CLASS = new odxLib.XmlObjectCollection<global::odxLib.FUNCT_CLASS>(OdxHiddenStrings.GetString(6338), "", 1, -1, false);
 		}
 		
 		/// <summary>

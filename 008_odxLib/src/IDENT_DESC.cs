@@ -21,9 +21,9 @@ namespace odxLib
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] protected override void Init()
 		{
-			m_DIAG_COMM_SNREF = new SNREF(Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(22490));
-			m_IDENT_IF_SNREF = new SNREF(Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(27684));
-			m_IDENT_DESC_Choice = new IDENT_DESC_Choice(Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(7402));
+			m_DIAG_COMM_SNREF = new SNREF(OdxHiddenStrings.GetString(22490));
+			m_IDENT_IF_SNREF = new SNREF(OdxHiddenStrings.GetString(27684));
+			m_IDENT_DESC_Choice = new IDENT_DESC_Choice(OdxHiddenStrings.GetString(7402));
 		}
 		/// <summary>
 		/// Deep copy: each child is cloned rather than shared, so editing the copy never changes
@@ -68,13 +68,13 @@ namespace odxLib
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set
 			{
 				// Rejects null, so the y check below always passes once this line returns.
-				Throw_IfPropertyIsNull(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(22456));
+				Throw_IfPropertyIsNull(value, OdxHiddenStrings.GetString(22456));
 				bool y = (object)value != null;
 				if (y)
 				{
 					// Renames the incoming object to this slot's element name, so an SNREF taken
 					// from another slot is written under this one.
-					SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(22490));
+					SetElementName(value, OdxHiddenStrings.GetString(22490));
 				}
 				m_DIAG_COMM_SNREF = value;
 			}
@@ -90,11 +90,11 @@ namespace odxLib
 			{
 				// Same null rule as the service reference; the n check below only runs for a
 				// non-null value.
-				Throw_IfPropertyIsNull(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(27716));
+				Throw_IfPropertyIsNull(value, OdxHiddenStrings.GetString(27716));
 				bool n = (object)value != null;
 				if (n)
 				{
-					SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(27684));
+					SetElementName(value, OdxHiddenStrings.GetString(27684));
 				}
 				m_IDENT_IF_SNREF = value;
 			}
@@ -114,7 +114,7 @@ namespace odxLib
 			{
 				// Unlike the two references, the choice holder is stored as given, without
 				// renaming.
-				Throw_IfPropertyIsNull(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(27748));
+				Throw_IfPropertyIsNull(value, OdxHiddenStrings.GetString(27748));
 				m_IDENT_DESC_Choice = value;
 			}
 		}

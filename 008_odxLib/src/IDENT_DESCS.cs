@@ -15,7 +15,7 @@ namespace odxLib
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] protected override void Init()
 		{
 			// A list with no entries breaks the minimum of 1 set here.
-			m_IDENT_DESC = new XmlObjectCollection<IDENT_DESC>(Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(7378),
+			m_IDENT_DESC = new XmlObjectCollection<IDENT_DESC>(OdxHiddenStrings.GetString(7378),
 			                                                   "", 1,
 			                                                   -1, false);
 		}

@@ -66,13 +66,13 @@ namespace odxLib
 			{
 				// Clears both members before storing; setting null leaves the choice empty rather
 				// than keeping the other form.
-				ClearChoice((object)value == null ? "" : Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(22814));
+				ClearChoice((object)value == null ? "" : OdxHiddenStrings.GetString(22814));
 				bool o = (object)value != null;
 				if (o)
 				{
 					// The element name is set on the value so it serialises under this member's
 					// tag.
-					SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(22854));
+					SetElementName(value, OdxHiddenStrings.GetString(22854));
 					m_OUT_PARAM_IF_SNREF = value;
 				}
 				else
@@ -92,11 +92,11 @@ namespace odxLib
 			{
 				// Same rule as the name reference: assigning here discards any name reference held
 				// before.
-				ClearChoice((object)value == null ? "" : Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(22894));
+				ClearChoice((object)value == null ? "" : OdxHiddenStrings.GetString(22894));
 				bool o = (object)value != null;
 				if (o)
 				{
-					SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(22942));
+					SetElementName(value, OdxHiddenStrings.GetString(22942));
 					m_OUT_PARAM_IF_SNPATHREF = value;
 				}
 				else

@@ -73,7 +73,7 @@ namespace odxLib {
                     // The child is renamed before it is stored, so a LIMIT taken from elsewhere is
                     // written out under this slot's element name; a shared instance keeps
                     // whichever name the last setter gave it.
-                    this.SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(21914));
+                    this.SetElementName(value, OdxHiddenStrings.GetString(21914));
                     this.m_LOWER_LIMIT = value;
                 }
             }
@@ -93,7 +93,7 @@ namespace odxLib {
                 else {
                     // As with the lower limit, the value is retagged before it is stored, so the
                     // same LIMIT type can fill either slot.
-                    this.SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(21940));
+                    this.SetElementName(value, OdxHiddenStrings.GetString(21940));
                     this.m_UPPER_LIMIT = value;
                 }
             }
@@ -112,7 +112,7 @@ namespace odxLib {
                 }
                 else {
                     // The constraint collection is retagged the same way before it is stored.
-                    this.SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(12410));
+                    this.SetElementName(value, OdxHiddenStrings.GetString(12410));
                     this.m_SCALE_CONSTRS = value;
                 }
             }

@@ -77,7 +77,7 @@ namespace odxLib
             // DATAFORMAT is mandatory, so Init gives it a default instance instead of null; the
             // DATAFORMAT setter rejects null, and this default keeps a fresh object valid before
             // any value is assigned.
-            m_DATAFORMAT = new odxLib.DATAFORMAT(Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(2934));
+            m_DATAFORMAT = new odxLib.DATAFORMAT(OdxHiddenStrings.GetString(2934));
             m_DATA = @"";
             m_ID = @"";
             // OID stays null rather than empty because its attribute is optional; null means the
@@ -221,7 +221,7 @@ namespace odxLib
                 // is written under this element's tag whatever name it carried before.
                 if (value != null)
                 {
-                    SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(8418));
+                    SetElementName(value, OdxHiddenStrings.GetString(8418));
                     m_LONG_NAME = value;
                 }
                 else
@@ -246,7 +246,7 @@ namespace odxLib
             {
                 if (value != null)
                 {
-                    SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(21694));
+                    SetElementName(value, OdxHiddenStrings.GetString(21694));
                     m_DESC = value;
                 }
                 else
@@ -321,10 +321,10 @@ namespace odxLib
             {
                 // DATAFORMAT is mandatory, so null is rejected here; the check after it is a
                 // second guard before the element name is set.
-                Throw_IfPropertyIsNull(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(2934));
+                Throw_IfPropertyIsNull(value, OdxHiddenStrings.GetString(2934));
                 if (value != null)
                 {
-                    SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(2934));
+                    SetElementName(value, OdxHiddenStrings.GetString(2934));
                 }
                 m_DATAFORMAT = value;
             }
@@ -345,7 +345,7 @@ namespace odxLib
             {
                 if (value != null)
                 {
-                    SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(5422));
+                    SetElementName(value, OdxHiddenStrings.GetString(5422));
                     m_ENCRYPT_COMPRESS_METHOD = value;
                 }
                 else

@@ -112,14 +112,14 @@ namespace odxLib {
 			set {
 				// Clearing first also drops any DOP_SNREF. Assigning null therefore leaves neither
 				// reference set and an empty selection rather than keeping the other one.
-				this.ClearChoice(value == null ? "" : Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(28100));
+				this.ClearChoice(value == null ? "" : OdxHiddenStrings.GetString(28100));
 				if (value == null) {
 					this.m_DOP_REF = null;
 					return;
 				}
 				// Gives the assigned object its element name before storing it, so it is written
 				// under this slot's element name.
-				SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(28118));
+				SetElementName(value, OdxHiddenStrings.GetString(28118));
 				this.m_DOP_REF = value;
 			}
 		}
@@ -138,14 +138,14 @@ namespace odxLib {
 			set {
 				// Clearing first also drops any DOP_REF, which keeps the two references mutually
 				// exclusive. A null value leaves both unset.
-				this.ClearChoice(value == null ? "" : Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(28136));
+				this.ClearChoice(value == null ? "" : OdxHiddenStrings.GetString(28136));
 				if (value == null) {
 					this.m_DOP_SNREF = null;
 					return;
 				}
 				// Gives the assigned object its element name before storing it, so it is written
 				// under this slot's element name.
-				SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(28158));
+				SetElementName(value, OdxHiddenStrings.GetString(28158));
 				this.m_DOP_SNREF = value;
 			}
 		}

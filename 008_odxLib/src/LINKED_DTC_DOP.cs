@@ -1,4 +1,3 @@
-using Oh5TbyKywxeJIEyAlq;
 
 using LiquidTechnologies.Runtime;
 
@@ -14,7 +13,7 @@ namespace odxLib
 			// The optional element starts absent, while the mandatory DTC_DOP_REF gets an empty
 			// link so the object always holds one.
 			m_NOT_INHERITED_DTC_SNREFS = null;
-			m_DTC_DOP_REF = new ODXLINK(Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(25002));
+			m_DTC_DOP_REF = new ODXLINK(OdxHiddenStrings.GetString(25002));
 		}
 
 		public override object Clone( )
@@ -51,7 +50,7 @@ namespace odxLib
                     // The element name is stamped on the assigned object, so one instance assigned
                     // to two parents ends up with the last name set.
                     SetElementName( value,
-                                    Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(9768) );
+                                    OdxHiddenStrings.GetString(9768) );
 					m_NOT_INHERITED_DTC_SNREFS = value;
 				}
 				else
@@ -70,10 +69,10 @@ namespace odxLib
 				// DTC_DOP_REF is mandatory, so null is checked first; the element name is set with
 				// the same key Init uses for the default link.
 				Throw_IfPropertyIsNull( value,  
-                                        Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(25050) );
+                                        OdxHiddenStrings.GetString(25050) );
 				if( value != null )
 					SetElementName( value,
-                                    Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(25002) );
+                                    OdxHiddenStrings.GetString(25002) );
 				m_DTC_DOP_REF = value;
 			}
 		}

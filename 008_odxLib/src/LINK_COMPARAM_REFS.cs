@@ -1,4 +1,3 @@
-using Oh5TbyKywxeJIEyAlq;
 
 using LiquidTechnologies.Runtime;
 
@@ -14,7 +13,7 @@ namespace odxLib
 			// The collection is created once here with a minimum of 1 and -1 as its maximum, so
 			// callers add to it rather than replace it.
 			m_LINK_COMPARAM_REF = new XmlObjectCollection<LINK_COMPARAM_REF>(
-                Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(8192), "", 1,
+                OdxHiddenStrings.GetString(8192), "", 1,
                 -1, false);
 		}
 

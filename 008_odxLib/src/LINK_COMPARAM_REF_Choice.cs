@@ -1,4 +1,3 @@
-using Oh5TbyKywxeJIEyAlq;
 
 using LiquidTechnologies.Runtime;
 
@@ -67,7 +66,7 @@ namespace odxLib
 					// Whitespace is normalised before ClearChoice, so a non-null value always
 					// replaces any COMPLEX_VALUE.
 					value = WhitespaceUtils.Preserve( value );
-					ClearChoice(Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(23252));
+					ClearChoice(OdxHiddenStrings.GetString(23252));
 					m_SIMPLE_VALUE = value;
 				}
 				else
@@ -87,11 +86,11 @@ namespace odxLib
 				bool bNull = ( value == null );
 				// Null clears both branches and resets the selection to empty; non-null selects
 				// this branch.
-				ClearChoice( bNull ? "" : Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(23280) );
+				ClearChoice( bNull ? "" : OdxHiddenStrings.GetString(23280) );
 				if( !bNull )
 				{
                     SetElementName( value,
-                                    Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(1656) );
+                                    OdxHiddenStrings.GetString(1656) );
 					m_COMPLEX_VALUE = value;
 				}
 				else

@@ -25,7 +25,7 @@ namespace odxLib {
 		protected override void Init() {
 			// The collection is created once here and only exposed through a getter, so callers
 			// fill it in place. The bounds 0 and -1 read as no minimum and no upper limit.
-			this.m_Li_Group = new XmlObjectCollection<Li_Group>(Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(8022), "", 0, -1, true);
+			this.m_Li_Group = new XmlObjectCollection<Li_Group>(OdxHiddenStrings.GetString(8022), "", 0, -1, true);
 			// Starts as empty text, never null.
 			this._primitiveValue = "";
 		}

@@ -77,7 +77,7 @@ namespace odxLib {
 			set {
 				// Clearing first also drops Li_Group_ChoiceA. A null value therefore empties the
 				// whole choice, not just this member.
-				this.ClearChoice(value == null ? "" : Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(8042));
+				this.ClearChoice(value == null ? "" : OdxHiddenStrings.GetString(8042));
 				if (value == null) {
 					this.m_Li_Group_Choice = null;
 					return;
@@ -98,7 +98,7 @@ namespace odxLib {
 			set {
 				// Clearing first also drops Li_Group_Choice. A null value leaves the group with no
 				// selection.
-				this.ClearChoice(value == null ? "" : Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(8076));
+				this.ClearChoice(value == null ? "" : OdxHiddenStrings.GetString(8076));
 				if (value == null) {
 					this.m_Li_Group_ChoiceA = null;
 					return;

@@ -156,7 +156,7 @@ namespace odxLib
         {
             // The collection is created with a minimum of 1 and no maximum (-1), so at least one
             // MODIFICATION is expected when the document is validated or written.
-            m_MODIFICATION = new XmlObjectCollection<MODIFICATION>(Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(9148), "", 1, -1, false);
+            m_MODIFICATION = new XmlObjectCollection<MODIFICATION>(OdxHiddenStrings.GetString(9148), "", 1, -1, false);
         }
         #endregion
         

@@ -17,7 +17,7 @@ namespace odxLib
 			// The collection is built with a minimum of 1 and a maximum of -1, so at least one job
 			// must be present and there is no upper limit. The element name comes from the string
 			// lookup call.
-			m_MULTIPLE_ECU_JOB = new XmlObjectCollection<MULTIPLE_ECU_JOB>(Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(9206), "", 1, -1, false);
+			m_MULTIPLE_ECU_JOB = new XmlObjectCollection<MULTIPLE_ECU_JOB>(OdxHiddenStrings.GetString(9206), "", 1, -1, false);
 		}
 
 		/// <summary>Returns a 'deep' copy of this instance</summary>

@@ -21,7 +21,7 @@ namespace odxLib
 			// The collection is built with a minimum of 1 and a maximum of -1, so this element
 			// needs at least one child reference and has no upper limit. The element name comes
 			// from the string lookup call.
-			m_MULTIPLE_ECU_JOB_REF = new XmlObjectCollection<ODXLINK>(Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(28522), "", 1, -1, false);
+			m_MULTIPLE_ECU_JOB_REF = new XmlObjectCollection<ODXLINK>(OdxHiddenStrings.GetString(28522), "", 1, -1, false);
 		}
 
 		/// <summary>Returns a 'deep' copy of this instance</summary>

@@ -109,8 +109,8 @@ namespace odxLib
 				// assigning MODEL_VERSION can only confirm the fixed value and never change the
 				// stored field. The getter returns whatever Init or the runtime put in
 				// m_MODEL_VERSION.
-				if (value != LiquidTechnologies.Runtime.Conversions.stringFromString(Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(29090),LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve))
-					 throw new LiquidTechnologies.Runtime.LtInvalidStateException(Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(29104));
+				if (value != LiquidTechnologies.Runtime.Conversions.stringFromString(OdxHiddenStrings.GetString(29090),LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve))
+					 throw new LiquidTechnologies.Runtime.LtInvalidStateException(OdxHiddenStrings.GetString(29104));
 			}
 		}
 		
@@ -132,13 +132,13 @@ namespace odxLib
 				// ClearChoice must run before the field is stored; if the order were reversed the
 				// new value would be nulled straight away. Assigning null clears every branch and
 				// leaves the selected element empty, so null is the way to remove the content.
-				ClearChoice((object)value==null ? "" : Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(29278));
+				ClearChoice((object)value==null ? "" : OdxHiddenStrings.GetString(29278));
 				if ((object)value == null)
 					m_DIAG_LAYER_CONTAINER = null;
 				else {
 					// The child is renamed in place before it is stored, so a child object moved
 					// here from another parent takes this element's name.
-					SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(3676));
+					SetElementName(value, OdxHiddenStrings.GetString(3676));
 					m_DIAG_LAYER_CONTAINER = value;
 				}
 			}
@@ -159,11 +159,11 @@ namespace odxLib
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				ClearChoice((object)value==null ? "" : Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(29322));
+				ClearChoice((object)value==null ? "" : OdxHiddenStrings.GetString(29322));
 				if ((object)value == null)
 					m_COMPARAM_SPEC = null;
 				else {
-					SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(1342));
+					SetElementName(value, OdxHiddenStrings.GetString(1342));
 					m_COMPARAM_SPEC = value;
 				}
 			}
@@ -184,11 +184,11 @@ namespace odxLib
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				ClearChoice((object)value==null ? "" : Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(29352));
+				ClearChoice((object)value==null ? "" : OdxHiddenStrings.GetString(29352));
 				if ((object)value == null)
 					m_VEHICLE_INFO_SPEC = null;
 				else {
-					SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(15778));
+					SetElementName(value, OdxHiddenStrings.GetString(15778));
 					m_VEHICLE_INFO_SPEC = value;
 				}
 			}
@@ -211,11 +211,11 @@ namespace odxLib
 			{
 				// For FLASH the same key is used for the selected element and for the child's
 				// element name, while the other setters use two different keys.
-				ClearChoice((object)value==null ? "" : Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(6210));
+				ClearChoice((object)value==null ? "" : OdxHiddenStrings.GetString(6210));
 				if ((object)value == null)
 					m_FLASH = null;
 				else {
-					SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(6210));
+					SetElementName(value, OdxHiddenStrings.GetString(6210));
 					m_FLASH = value;
 				}
 			}
@@ -236,11 +236,11 @@ namespace odxLib
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				ClearChoice((object)value==null ? "" : Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(29390));
+				ClearChoice((object)value==null ? "" : OdxHiddenStrings.GetString(29390));
 				if ((object)value == null)
 					m_ECU_CONFIG = null;
 				else {
-					SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(4808));
+					SetElementName(value, OdxHiddenStrings.GetString(4808));
 					m_ECU_CONFIG = value;
 				}
 			}
@@ -261,11 +261,11 @@ namespace odxLib
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				ClearChoice((object)value==null ? "" : Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(29414));
+				ClearChoice((object)value==null ? "" : OdxHiddenStrings.GetString(29414));
 				if ((object)value == null)
 					m_MULTIPLE_ECU_JOB_SPEC = null;
 				else {
-					SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(9326));
+					SetElementName(value, OdxHiddenStrings.GetString(9326));
 					m_MULTIPLE_ECU_JOB_SPEC = value;
 				}
 			}
@@ -286,11 +286,11 @@ namespace odxLib
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				ClearChoice((object)value==null ? "" : Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(29460));
+				ClearChoice((object)value==null ? "" : OdxHiddenStrings.GetString(29460));
 				if ((object)value == null)
 					m_COMPARAM_SUBSET = null;
 				else {
-					SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(1372));
+					SetElementName(value, OdxHiddenStrings.GetString(1372));
 					m_COMPARAM_SUBSET = value;
 				}
 			}
@@ -311,11 +311,11 @@ namespace odxLib
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				ClearChoice((object)value==null ? "" : Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(29494));
+				ClearChoice((object)value==null ? "" : OdxHiddenStrings.GetString(29494));
 				if ((object)value == null)
 					m_FUNCTION_DICTIONARY = null;
 				else {
-					SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(6668));
+					SetElementName(value, OdxHiddenStrings.GetString(6668));
 					m_FUNCTION_DICTIONARY = value;
 				}
 			}

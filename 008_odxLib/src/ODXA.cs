@@ -113,7 +113,7 @@ get { return m_MODEL_VERSION;}
 // value other than the value Init assigns, so assigning that same value is the only call that
 // succeeds.
 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-set { if (value != Conversions.stringFromString("", WhitespaceUtils.WhitespaceRule.Preserve)) throw new LiquidTechnologies.Runtime.LtInvalidStateException(Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(29104)); }
+set { if (value != Conversions.stringFromString("", WhitespaceUtils.WhitespaceRule.Preserve)) throw new LiquidTechnologies.Runtime.LtInvalidStateException(OdxHiddenStrings.GetString(29104)); }
 }
 
 /// <summary>
@@ -128,7 +128,7 @@ get { return m_DIAG_LAYER_CONTAINER;}
 set {
 // ClearChoice runs before the assignment so that every other section field is nulled first; this
 // keeps at most one section non-null at a time, as the XML choice group requires.
-ClearChoice(value == null ? "" : Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(29278));
+ClearChoice(value == null ? "" : OdxHiddenStrings.GetString(29278));
 // Assigning null to the selected section leaves the object with no section chosen and
 // ChoiceSelectedElement set to empty, not with the previous section restored.
 bool thisIsClearing = value == null;
@@ -137,7 +137,7 @@ m_DIAG_LAYER_CONTAINER = null;
 } else {
 // SetElementName runs before the field is stored, so the child carries this element's name before
 // it becomes reachable through the property.
-SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(3676));
+SetElementName(value, OdxHiddenStrings.GetString(3676));
 m_DIAG_LAYER_CONTAINER = value;
 }
 }
@@ -149,12 +149,12 @@ public COMPARAM_SPEC COMPARAM_SPEC {
 get { return m_COMPARAM_SPEC;}
 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 set {
-ClearChoice(value == null ? "" : Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(29322));
+ClearChoice(value == null ? "" : OdxHiddenStrings.GetString(29322));
 bool thisIsClearing = value == null;
 if (thisIsClearing) {
 m_COMPARAM_SPEC = null;
 } else {
-SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(1342));
+SetElementName(value, OdxHiddenStrings.GetString(1342));
 m_COMPARAM_SPEC = value;
 }
 }
@@ -166,12 +166,12 @@ public VEHICLE_INFO_SPEC VEHICLE_INFO_SPEC {
 get { return m_VEHICLE_INFO_SPEC;}
 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 set {
-ClearChoice(value == null ? "" : Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(29352));
+ClearChoice(value == null ? "" : OdxHiddenStrings.GetString(29352));
 bool thisIsClearing = value == null;
 if (thisIsClearing) {
 m_VEHICLE_INFO_SPEC = null;
 } else {
-SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(15778));
+SetElementName(value, OdxHiddenStrings.GetString(15778));
 m_VEHICLE_INFO_SPEC = value;
 }
 }
@@ -184,12 +184,12 @@ get { return m_FLASH;}
 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 set {
 // Unlike the other setters, this one passes the same name key to ClearChoice and SetElementName.
-ClearChoice(value == null ? "" : Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(6210));
+ClearChoice(value == null ? "" : OdxHiddenStrings.GetString(6210));
 bool thisIsClearing = value == null;
 if (thisIsClearing) {
 m_FLASH = null;
 } else {
-SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(6210));
+SetElementName(value, OdxHiddenStrings.GetString(6210));
 m_FLASH = value;
 }
 }
@@ -201,12 +201,12 @@ public ECU_CONFIG ECU_CONFIG {
 get { return m_ECU_CONFIG;}
 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 set {
-ClearChoice(value == null ? "" : Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(29390));
+ClearChoice(value == null ? "" : OdxHiddenStrings.GetString(29390));
 bool thisIsClearing = value == null;
 if (thisIsClearing) {
 m_ECU_CONFIG = null;
 } else {
-SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(4808));
+SetElementName(value, OdxHiddenStrings.GetString(4808));
 m_ECU_CONFIG = value;
 }
 }
@@ -218,12 +218,12 @@ public MULTIPLE_ECU_JOB_SPEC MULTIPLE_ECU_JOB_SPEC {
 get { return m_MULTIPLE_ECU_JOB_SPEC;}
 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 set {
-ClearChoice(value == null ? "" : Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(29414));
+ClearChoice(value == null ? "" : OdxHiddenStrings.GetString(29414));
 bool thisIsClearing = value == null;
 if (thisIsClearing) {
 m_MULTIPLE_ECU_JOB_SPEC = null;
 } else {
-SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(9326));
+SetElementName(value, OdxHiddenStrings.GetString(9326));
 m_MULTIPLE_ECU_JOB_SPEC = value;
 }
 }
@@ -235,12 +235,12 @@ public COMPARAM_SUBSET COMPARAM_SUBSET {
 get { return m_COMPARAM_SUBSET;}
 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 set {
-ClearChoice(value == null ? "" : Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(29460));
+ClearChoice(value == null ? "" : OdxHiddenStrings.GetString(29460));
 bool thisIsClearing = value == null;
 if (thisIsClearing) {
 m_COMPARAM_SUBSET = null;
 } else {
-SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(1372));
+SetElementName(value, OdxHiddenStrings.GetString(1372));
 m_COMPARAM_SUBSET = value;
 }
 }
@@ -252,12 +252,12 @@ public FUNCTION_DICTIONARY FUNCTION_DICTIONARY {
 get { return m_FUNCTION_DICTIONARY;}
 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 set {
-ClearChoice(value == null ? "" : Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(29494));
+ClearChoice(value == null ? "" : OdxHiddenStrings.GetString(29494));
 bool thisIsClearing = value == null;
 if (thisIsClearing) {
 m_FUNCTION_DICTIONARY = null;
 } else {
-SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(6668));
+SetElementName(value, OdxHiddenStrings.GetString(6668));
 m_FUNCTION_DICTIONARY = value;
 }
 }

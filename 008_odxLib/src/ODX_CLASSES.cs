@@ -23,7 +23,7 @@ namespace odxLib
 			OyXK1jq8mkWEaxrEWv.NRehkZH9qfQXPpZwef.Supr7W4Op = 0;
 			// The collection is created once here, and the property exposes it without a setter,
 			// so callers change its contents but never replace it.
-			m_FUNCTIONAL_GROUP = new XmlObjectCollection<FUNCTIONAL_GROUP>(Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(6428), "", 1, -1, false);
+			m_FUNCTIONAL_GROUP = new XmlObjectCollection<FUNCTIONAL_GROUP>(OdxHiddenStrings.GetString(6428), "", 1, -1, false);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -108,7 +108,7 @@ namespace odxLib
 			m_LOGICAL_LINK_REF = null;
 			// The mandatory reference starts as a fresh link rather than null, so a new connector
 			// already holds a DIAG-COMM-REF.
-			m_DIAG_COMM_REF = new ODXLINK(Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(22426));
+			m_DIAG_COMM_REF = new ODXLINK(OdxHiddenStrings.GetString(22426));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -163,7 +163,7 @@ namespace odxLib
 					{
 						// The element name is set before storing, so the stored link always
 						// carries this property's tag.
-						SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(27290));
+						SetElementName(value, OdxHiddenStrings.GetString(27290));
 						this.m_LOGICAL_LINK_REF = value;
 					}
 				}
@@ -183,12 +183,12 @@ namespace odxLib
 				{
 					// The mandatory reference is checked here first, so a null value is rejected
 					// before the field can be cleared.
-					Throw_IfPropertyIsNull(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(22396));
+					Throw_IfPropertyIsNull(value, OdxHiddenStrings.GetString(22396));
 					if ((Object)value != null)
 					{
 						// The element name is applied to the incoming link so it is written under
 						// this property's tag, whatever name it arrived with.
-						SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(22426));
+						SetElementName(value, OdxHiddenStrings.GetString(22426));
 					}
 					this.m_DIAG_COMM_REF = value;
 				}
@@ -236,7 +236,7 @@ namespace odxLib
 			OyXK1jq8mkWEaxrEWv.NRehkZH9qfQXPpZwef.Supr7W4Op = 0;
 			// The collection is created once here, and the property has no setter, so callers edit
 			// its contents but never replace it.
-			this.m_FUNCTION_DIAG_COMM_CONNECTOR = new XmlObjectCollection<FUNCTION_DIAG_COMM_CONNECTOR>(Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(6546), "", 1, -1, false);
+			this.m_FUNCTION_DIAG_COMM_CONNECTOR = new XmlObjectCollection<FUNCTION_DIAG_COMM_CONNECTOR>(OdxHiddenStrings.GetString(6546), "", 1, -1, false);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

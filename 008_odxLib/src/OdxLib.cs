@@ -4,7 +4,6 @@ using System.Runtime.CompilerServices;
 using xObjectBase = LiquidTechnologies.Runtime.XmlObjectBase;
 using xObjectGroup = LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType;
 using xObjectType = LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType;
-using EncodedStrings = Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN;
 using RuntimeState = OyXK1jq8mkWEaxrEWv.NRehkZH9qfQXPpZwef;
 namespace odxLib
 {
@@ -93,7 +92,7 @@ else
 m_COMPANY_DOC_INFOS = value;
 // Renames the assigned object so it writes under this property's element, whatever name it had
 // before.
-SetElementName(value, EncodedStrings.Rwe2vNHwU(1022));
+SetElementName(value, OdxHiddenStrings.GetString(1022));
 }
 }
 }
@@ -113,7 +112,7 @@ m_DOC_REVISIONS = null;
 else
 {
 m_DOC_REVISIONS = value;
-SetElementName(value, EncodedStrings.Rwe2vNHwU(4058));
+SetElementName(value, OdxHiddenStrings.GetString(4058));
 }
 }
 }
@@ -189,7 +188,7 @@ protected override void Init()
 RuntimeState.Supr7W4Op = 0;
 // The 1 and -1 arguments read as a minimum of one entry and no upper bound, so an empty collection
 // would not meet that count on write.
-m_ALL_VARIANT_REF = new XmlObjectCollection<ODXLINK>(EncodedStrings.Rwe2vNHwU(21706), "", 1, -1, false);
+m_ALL_VARIANT_REF = new XmlObjectCollection<ODXLINK>(OdxHiddenStrings.GetString(21706), "", 1, -1, false);
 }
 [MethodImpl(MethodImplOptions.NoInlining)]
 public override object Clone()

@@ -35,7 +35,7 @@ namespace odxLib
 			// The pin-refs child is created up front because the element is mandatory, so a new
 			// link already holds an empty container rather than null. It is created with the same
 			// element name that the setter applies.
-			m_VEHICLE_CONNECTOR_PIN_REFS = new odxLib.VEHICLE_CONNECTOR_PIN_REFS(Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(15548));
+			m_VEHICLE_CONNECTOR_PIN_REFS = new odxLib.VEHICLE_CONNECTOR_PIN_REFS(OdxHiddenStrings.GetString(15548));
 			m_LINK_COMPARAM_REFS = null;
 		}
 		
@@ -165,7 +165,7 @@ namespace odxLib
 				} else {
 					// An optional child is renamed only when non-null; assigning null simply
 					// removes the element from the output.
-					SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(8418));
+					SetElementName(value, OdxHiddenStrings.GetString(8418));
 					m_LONG_NAME = value;
 				}
 			}
@@ -184,7 +184,7 @@ namespace odxLib
 				if (value == null) {
 					m_DESC = null;
 				} else {
-					SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(21694));
+					SetElementName(value, OdxHiddenStrings.GetString(21694));
 					m_DESC = value;
 				}
 			}
@@ -202,12 +202,12 @@ namespace odxLib
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set {
 				// Null is rejected for this mandatory element before the field is touched, so a
 				// failed assignment leaves the old container in place.
-				Throw_IfPropertyIsNull(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(29872));
+				Throw_IfPropertyIsNull(value, OdxHiddenStrings.GetString(29872));
 				if (value != null) {
 					// Renaming the assigned object makes it serialize under this parent's element
 					// name whatever name it carried before; the object is stored by reference, not
 					// copied.
-					SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(15548));
+					SetElementName(value, OdxHiddenStrings.GetString(15548));
 				}
 				m_VEHICLE_CONNECTOR_PIN_REFS = value;
 			}
@@ -226,7 +226,7 @@ namespace odxLib
 				if (value == null) {
 					m_LINK_COMPARAM_REFS = null;
 				} else {
-					SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(8282));
+					SetElementName(value, OdxHiddenStrings.GetString(8282));
 					m_LINK_COMPARAM_REFS = value;
 				}
 			}

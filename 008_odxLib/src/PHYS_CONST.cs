@@ -43,7 +43,7 @@ namespace odxLib
 			m_PHYS_CONSTANT_VALUE = "";
 			// The mandatory choice always exists after Init, so the property getter never returns
 			// null for a fresh object.
-			m_PHYS_CONST_Type_Seq_Choice = new PHYS_CONST_Type_Seq_Choice(Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(10598));
+			m_PHYS_CONST_Type_Seq_Choice = new PHYS_CONST_Type_Seq_Choice(OdxHiddenStrings.GetString(10598));
 		}
 		#endregion
 		#region Clone -----------------------------------------------------------
@@ -162,7 +162,7 @@ namespace odxLib
 				{
 					// The child is renamed to this element's tag before it is stored, so an object
 					// taken from elsewhere is written in the right place.
-					SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(8418));
+					SetElementName(value, OdxHiddenStrings.GetString(8418));
 					m_LONG_NAME = value;
 				}
 			}
@@ -180,7 +180,7 @@ namespace odxLib
 				}
 				else
 				{
-					SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(21694));
+					SetElementName(value, OdxHiddenStrings.GetString(21694));
 					m_DESC = value;
 				}
 			}
@@ -198,7 +198,7 @@ namespace odxLib
 				}
 				else
 				{
-					SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(12554));
+					SetElementName(value, OdxHiddenStrings.GetString(12554));
 					m_SDGS = value;
 				}
 			}
@@ -264,7 +264,7 @@ namespace odxLib
 			{
 				// This choice is mandatory, so null is rejected with an exception instead of being
 				// stored; to change it, assign a new instance.
-				Throw_IfPropertyIsNull(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(29816));
+				Throw_IfPropertyIsNull(value, OdxHiddenStrings.GetString(29816));
 				m_PHYS_CONST_Type_Seq_Choice=value;
 			}
 		}

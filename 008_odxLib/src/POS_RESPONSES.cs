@@ -42,7 +42,7 @@ namespace odxLib {
 			// The bounds 1 and -1 match the 1..n occurrences in the field summary. A new object
 			// starts with an empty list, so at least one POS-RESPONSE must be added before the
 			// element meets its minimum.
-			m_POS_RESPONSE = new odxLib.XmlObjectCollection<POS_RESPONSE>(Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(10934), "", 1, -1, false);
+			m_POS_RESPONSE = new odxLib.XmlObjectCollection<POS_RESPONSE>(OdxHiddenStrings.GetString(10934), "", 1, -1, false);
 			 
 		}
 
@@ -69,7 +69,7 @@ namespace odxLib {
 			get {
 				// Looks up the target namespace with the same key, 7048, that the other class
 				// uses, so both serialize under one namespace.
-				return Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(7048);
+				return OdxHiddenStrings.GetString(7048);
 			}
 		}
 

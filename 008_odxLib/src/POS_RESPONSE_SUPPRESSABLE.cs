@@ -47,7 +47,7 @@ namespace odxLib {
 			m_BIT_MASK = LiquidTechnologies.Runtime.BinaryData.Empty;
 			// Allocated up front because the pseudo-element is mandatory; the property setter then
 			// keeps it from ever being set to null.
-			m_POS_RESPONSE_SUPPRESSABLE_Choice = new POS_RESPONSE_SUPPRESSABLE_Choice(Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(11084));
+			m_POS_RESPONSE_SUPPRESSABLE_Choice = new POS_RESPONSE_SUPPRESSABLE_Choice(OdxHiddenStrings.GetString(11084));
 		}
 
 		/// <summary>
@@ -78,7 +78,7 @@ namespace odxLib {
 			get {
 				// Uses the same namespace lookup key, 7048, as POS_RESPONSES, so both types
 				// serialize under one target namespace.
-				return Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(7048);
+				return OdxHiddenStrings.GetString(7048);
 			}
 		}
 
@@ -118,7 +118,7 @@ namespace odxLib {
 			set {
 				// Rejects null because the choice is a mandatory pseudo-element; the field can
 				// only be null if Clone copies a source whose choice was already null.
-				Throw_IfPropertyIsNull( value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(30076));
+				Throw_IfPropertyIsNull( value, OdxHiddenStrings.GetString(30076));
 				m_POS_RESPONSE_SUPPRESSABLE_Choice = value;
 			}
 		}

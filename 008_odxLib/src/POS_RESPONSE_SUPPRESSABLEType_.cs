@@ -94,7 +94,7 @@ namespace odxLib
 			// ClearChoice runs before the null check, so assigning null still drops whichever
 			// option was set before and leaves ChoiceSelectedElement as "". Setting one option
 			// always discards the other.
-			set { ClearChoice(value==null ? "" : Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(30766));
+			set { ClearChoice(value==null ? "" : OdxHiddenStrings.GetString(30766));
 				if(value==null)
 				{
 					m_PHYS_CONST_SNREF=null;
@@ -102,7 +102,7 @@ namespace odxLib
 				}
 				// The child is given its element name before it is stored, so a reused object
 				// takes the tag of this option.
-				SetElementName(value,Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(30802));
+				SetElementName(value,OdxHiddenStrings.GetString(30802));
 				m_PHYS_CONST_SNREF=value;
 			}
 		}
@@ -110,13 +110,13 @@ namespace odxLib
 		[LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("PHYS-CONST-SNPATHREF", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(SNPATHREF))]
 		public SNPATHREF PHYS_CONST_SNPATHREF
 		{get { return m_PHYS_CONST_SNPATHREF; }
-			set { ClearChoice(value==null ? "" : Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(30838));
+			set { ClearChoice(value==null ? "" : OdxHiddenStrings.GetString(30838));
 				if(value==null)
 				{
 					m_PHYS_CONST_SNPATHREF=null;
 					return;
 				}
-				SetElementName(value,Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(30882));
+				SetElementName(value,OdxHiddenStrings.GetString(30882));
 				m_PHYS_CONST_SNPATHREF=value;
 			}
 		}
@@ -227,7 +227,7 @@ namespace odxLib
 		{get { return m_TABLE_KEY_SNREF; }
 			// As with the physical-constant choice, ClearChoice comes first: a null assignment
 			// empties the whole choice, not just this option.
-			set { ClearChoice(value==null ? "" : Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(30926));
+			set { ClearChoice(value==null ? "" : OdxHiddenStrings.GetString(30926));
 				if(value==null)
 				{
 					m_TABLE_KEY_SNREF=null;
@@ -235,7 +235,7 @@ namespace odxLib
 				}
 				// The element name is set on the child before it is stored, so it serialises under
 				// this option's tag.
-				SetElementName(value,Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(30960));
+				SetElementName(value,OdxHiddenStrings.GetString(30960));
 				m_TABLE_KEY_SNREF=value;
 			}
 		}
@@ -243,13 +243,13 @@ namespace odxLib
 		[LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("TABLE-KEY-SNPATHREF", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(SNPATHREF))]
 		public SNPATHREF TABLE_KEY_SNPATHREF
 		{get { return m_TABLE_KEY_SNPATHREF; }
-			set { ClearChoice(value==null ? "" : Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(30994));
+			set { ClearChoice(value==null ? "" : OdxHiddenStrings.GetString(30994));
 				if(value==null)
 				{
 					m_TABLE_KEY_SNPATHREF=null;
 					return;
 				}
-				SetElementName(value,Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(31036));
+				SetElementName(value,OdxHiddenStrings.GetString(31036));
 				m_TABLE_KEY_SNPATHREF=value;
 			}
 		}

@@ -36,8 +36,8 @@ namespace odxLib
       m_READ_PARAM_VALUES = null;
       // Both groups are created eagerly so a new instance already satisfies the mandatory-group
       // rule; the argument passed is the group's element name.
-      m_READ_DIAG_COMM_CONNECTOR_Choice = new READ_DIAG_COMM_CONNECTOR_Choice( Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(11904) );
-      m_READ_DIAG_COMM_CONNECTOR_ChoiceA = new READ_DIAG_COMM_CONNECTOR_ChoiceA( Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(11970) );
+      m_READ_DIAG_COMM_CONNECTOR_Choice = new READ_DIAG_COMM_CONNECTOR_Choice( OdxHiddenStrings.GetString(11904) );
+      m_READ_DIAG_COMM_CONNECTOR_ChoiceA = new READ_DIAG_COMM_CONNECTOR_ChoiceA( OdxHiddenStrings.GetString(11970) );
     }
     
     #endregion
@@ -103,7 +103,7 @@ namespace odxLib
         {
           // The child is renamed to its tag in this element before it is stored, so an object
           // taken from elsewhere serialises under the name this parent expects.
-          SetObjectElementName((object) this, (object) value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(12124));
+          SetObjectElementName((object) this, (object) value, OdxHiddenStrings.GetString(12124));
           m_READ_PARAM_VALUES = value;
         }
       }
@@ -121,7 +121,7 @@ namespace odxLib
       {
         // Null is rejected here because the group is mandatory; the runtime throws and the old
         // value stays in place, since the assignment below is not reached.
-        ThrowIfPropertyIsNull(this, value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(31154));
+        ThrowIfPropertyIsNull(this, value, OdxHiddenStrings.GetString(31154));
         m_READ_DIAG_COMM_CONNECTOR_Choice = value;
       }
     }
@@ -140,7 +140,7 @@ namespace odxLib
       {
         // Same rule as the other mandatory group: the throw happens before assignment, so a failed
         // set leaves the previous group unchanged.
-        ThrowIfPropertyIsNull(this, value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(31220));
+        ThrowIfPropertyIsNull(this, value, OdxHiddenStrings.GetString(31220));
         m_READ_DIAG_COMM_CONNECTOR_ChoiceA = value;
       }
     }
@@ -283,7 +283,7 @@ namespace odxLib
       {
         // The choice is cleared first, so setting this branch discards any SNREF value; setting
         // null clears both branches and the marker becomes "".
-        ClearChoice((object) value == null ? "" : Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(31288));
+        ClearChoice((object) value == null ? "" : OdxHiddenStrings.GetString(31288));
         if ((object) value == null)
         {
           // Already null after ClearChoice; kept so the null path mirrors the non-null path.
@@ -293,7 +293,7 @@ namespace odxLib
         {
           // Renaming happens after ClearChoice, so the new value is the only branch stored when
           // the setter returns.
-          SetObjectElementName(this, value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(31328));
+          SetObjectElementName(this, value, OdxHiddenStrings.GetString(31328));
           m_READ_DIAG_COMM_REF = value;
         }
       }
@@ -311,7 +311,7 @@ namespace odxLib
       {
         // Setting the short-name reference discards any link reference; assigning null here also
         // clears a link set earlier, not just this branch.
-        ClearChoice((object) value == null ? "" : Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(31368));
+        ClearChoice((object) value == null ? "" : OdxHiddenStrings.GetString(31368));
         if ((object) value == null)
         {
           m_READ_DIAG_COMM_SNREF = null;
@@ -320,7 +320,7 @@ namespace odxLib
         {
           // The child takes this branch's tag name before being stored, so it serialises as the
           // chosen element.
-          SetObjectElementName(this, value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(31412));
+          SetObjectElementName(this, value, OdxHiddenStrings.GetString(31412));
           m_READ_DIAG_COMM_SNREF = value;
         }
       }

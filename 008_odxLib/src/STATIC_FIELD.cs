@@ -32,7 +32,7 @@ namespace odxLib
 			m_DESC = null;
 			m_ADMIN_DATA = null;
 			m_SDGS = null;
-			m_FIELDData = new FIELD_Type(Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(25156));
+			m_FIELDData = new FIELD_Type(OdxHiddenStrings.GetString(25156));
 			m_FIXED_NUMBER_OF_ITEMS = 0u;
 			m_ITEM_BYTE_SIZE = 0u;
 		}
@@ -152,7 +152,7 @@ namespace odxLib
 					m_LONG_NAME = null;
 					return;
 				}
-				SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(8418));
+				SetElementName(value, OdxHiddenStrings.GetString(8418));
 				m_LONG_NAME = value;
 			}
 		}
@@ -171,7 +171,7 @@ namespace odxLib
 					m_DESC = null;
 					return;
 				}
-				SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(21694));
+				SetElementName(value, OdxHiddenStrings.GetString(21694));
 				m_DESC = value;
 			}
 		}
@@ -190,7 +190,7 @@ namespace odxLib
 					m_ADMIN_DATA = null;
 					return;
 				}
-				SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(162));
+				SetElementName(value, OdxHiddenStrings.GetString(162));
 				m_ADMIN_DATA = value;
 			}
 		}
@@ -209,7 +209,7 @@ namespace odxLib
 					m_SDGS = null;
 					return;
 				}
-				SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(12554));
+				SetElementName(value, OdxHiddenStrings.GetString(12554));
 				m_SDGS = value;
 			}
 		}
@@ -225,7 +225,7 @@ namespace odxLib
 			{
 				// FIELDData is mandatory, so null is refused here and the member always holds an
 				// object.
-				Throw_IfPropertyIsNull(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(25156));
+				Throw_IfPropertyIsNull(value, OdxHiddenStrings.GetString(25156));
 				m_FIELDData = value;
 			}
 		}

@@ -11,7 +11,7 @@ namespace odxLib
 			OyXK1jq8mkWEaxrEWv.NRehkZH9qfQXPpZwef.Supr7W4Op = 0;
 			// The collection is created with a minimum of 1 and -1 as the maximum, so at least one
 			// entry is expected.
-			m_STATIC_FIELD = new XmlObjectCollection<STATIC_FIELD>(Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(13442), "", 1, -1, false);
+			m_STATIC_FIELD = new XmlObjectCollection<STATIC_FIELD>(OdxHiddenStrings.GetString(13442), "", 1, -1, false);
 		}
 
 		/// <summary>

@@ -23,7 +23,7 @@ namespace odxLib
         {
             // The bounds 1 and -1 mean at least one STRUCTURE entry is expected and there is no
             // upper limit.
-            m_STRUCTURE = new XmlObjectCollection<odxLib.STRUCTURE>(Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(13500), "", 1, -1, false);
+            m_STRUCTURE = new XmlObjectCollection<odxLib.STRUCTURE>(OdxHiddenStrings.GetString(13500), "", 1, -1, false);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override System.Object Clone()

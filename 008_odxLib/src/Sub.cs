@@ -22,7 +22,7 @@ namespace odxLib
         protected override void Init()
         {
             // The bounds 0 and -1 allow any number of groups, including none.
-            m_Sub_Group = new XmlObjectCollection<odxLib.Sub_Group>(Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(13556), "", 0, -1, true);
+            m_Sub_Group = new XmlObjectCollection<odxLib.Sub_Group>(OdxHiddenStrings.GetString(13556), "", 0, -1, true);
             // Starts as an empty string rather than null, so readers of PrimitiveValue never get
             // null from a fresh instance.
             _primitiveValue = "";

@@ -85,7 +85,7 @@ namespace odxLib
                 // assigning null to the chosen property removes the whole choice.
                 ClearChoice(value == null
                     ? ""
-                    : Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(14954));
+                    : OdxHiddenStrings.GetString(14954));
                 // ClearChoice has already nulled the field; this branch only ends the setter
                 // early.
                 if (value == null)
@@ -112,7 +112,7 @@ namespace odxLib
                 // Assigning here drops any value held by U_Group_Choice or U_Group_ChoiceB.
                 ClearChoice(value == null
                     ? ""
-                    : Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(15032));
+                    : OdxHiddenStrings.GetString(15032));
                 if (value == null)
                 {
                     m_U_Group_ChoiceA = null;
@@ -137,7 +137,7 @@ namespace odxLib
                 // Assigning here drops any value held by U_Group_Choice or U_Group_ChoiceA.
                 ClearChoice(value == null
                     ? ""
-                    : Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(15066));
+                    : OdxHiddenStrings.GetString(15066));
                 if (value == null)
                 {
                     m_U_Group_ChoiceB = null;

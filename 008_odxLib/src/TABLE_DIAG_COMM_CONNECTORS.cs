@@ -25,7 +25,7 @@ namespace odxLib
             // The collection is created with a minimum of 1 and a maximum of -1, so at least one
             // connector entry is expected and no upper limit is set; the element name is resolved
             // at runtime rather than written as a literal.
-            m_TABLE_DIAG_COMM_CONNECTOR = new XmlObjectCollection<TABLE_DIAG_COMM_CONNECTOR>(Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(14148), "", 1, -1, false);
+            m_TABLE_DIAG_COMM_CONNECTOR = new XmlObjectCollection<TABLE_DIAG_COMM_CONNECTOR>(OdxHiddenStrings.GetString(14148), "", 1, -1, false);
         }
 
         /// <summary>

@@ -34,7 +34,7 @@ public class TABLE_STRUCT : XmlCommonBase, IPOSITIONABLE_PARAM {
     m_SDGS = null;
     m_BYTE_POSITION = default(uint?);
     m_BIT_POSITION = default(uint?);
-    m_TABLE_STRUCTData = new TABLE_STRUCT_Type(Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(32784));
+    m_TABLE_STRUCTData = new TABLE_STRUCT_Type(OdxHiddenStrings.GetString(32784));
   }
 
   [MethodImpl(MethodImplOptions.NoInlining)]
@@ -130,7 +130,7 @@ public class TABLE_STRUCT : XmlCommonBase, IPOSITIONABLE_PARAM {
       if (value == null) {
         m_LONG_NAME = null;
       } else {
-        SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(8418));
+        SetElementName(value, OdxHiddenStrings.GetString(8418));
         m_LONG_NAME = value;
       }
     }
@@ -148,7 +148,7 @@ public class TABLE_STRUCT : XmlCommonBase, IPOSITIONABLE_PARAM {
       if (value == null) {
         m_DESC = null;
       } else {
-        SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(21694));
+        SetElementName(value, OdxHiddenStrings.GetString(21694));
         m_DESC = value;
       }
     }
@@ -166,7 +166,7 @@ public class TABLE_STRUCT : XmlCommonBase, IPOSITIONABLE_PARAM {
       if (value == null) {
         m_SDGS = null;
       } else {
-        SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(12554));
+        SetElementName(value, OdxHiddenStrings.GetString(12554));
         m_SDGS = value;
       }
     }
@@ -216,7 +216,7 @@ public class TABLE_STRUCT : XmlCommonBase, IPOSITIONABLE_PARAM {
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     set {
-      Throw_IfPropertyIsNull(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(32820));
+      Throw_IfPropertyIsNull(value, OdxHiddenStrings.GetString(32820));
       m_TABLE_STRUCTData = value;
     }
   }

@@ -98,7 +98,7 @@ namespace odxLib
 				// A null value leaves no branch selected and ChoiceSelectedElement empty; a
 				// non-null value records this branch's element name. ClearChoice must run first,
 				// since it nulls every branch including this one before the assignment below.
-				ClearChoice(value == null ? "" : Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(14954));
+				ClearChoice(value == null ? "" : OdxHiddenStrings.GetString(14954));
 				if (value == null)
 					m_U_Group_Choice = null;
 				else
@@ -116,7 +116,7 @@ namespace odxLib
 			set {
 				// Selecting this branch drops any U_Group_Choice or U_Group_ChoiceB previously
 				// held, so at most one of the three fields is non-null after any setter.
-				ClearChoice(value == null ? "" : Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(15032));
+				ClearChoice(value == null ? "" : OdxHiddenStrings.GetString(15032));
 				if (value == null)
 					m_U_Group_ChoiceA = null;
 				else
@@ -134,7 +134,7 @@ namespace odxLib
 			set {
 				// Same order as the other setters: clear all branches and record the name, then
 				// store the value.
-				ClearChoice(value == null ? "" : Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(15066));
+				ClearChoice(value == null ? "" : OdxHiddenStrings.GetString(15066));
 				if (value == null)
 					m_U_Group_ChoiceB = null;
 				else
@@ -240,7 +240,7 @@ namespace odxLib
 			set {
 				// ClearChoice runs before the assignment because it nulls the only branch field;
 				// reversing the order would discard the value just set.
-				ClearChoice(value == null ? "" : Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(14986));
+				ClearChoice(value == null ? "" : OdxHiddenStrings.GetString(14986));
 				if (value == null)
 					m_U_Group_Choice_Choice = null;
 				else
@@ -345,7 +345,7 @@ namespace odxLib
 			set {
 				// The name recorded here is what ChoiceSelectedElement reports for a selected Br;
 				// assigning null instead resets the selection to the empty string.
-				ClearChoice(value == null ? "" : Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(426));
+				ClearChoice(value == null ? "" : OdxHiddenStrings.GetString(426));
 				if (value == null)
 					m_Br = null;
 				else

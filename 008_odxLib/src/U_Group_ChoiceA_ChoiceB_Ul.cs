@@ -97,7 +97,7 @@ namespace odxLib {
                 // ClearChoice must run before the field is stored, because it nulls all three
                 // members; storing first would wipe the new value. Assigning null clears the whole
                 // group, not just I, and leaves ChoiceSelectedElement empty.
-                ClearChoice(value == null ? "" : Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(7354));
+                ClearChoice(value == null ? "" : OdxHiddenStrings.GetString(7354));
                 if (value == null)
                     m_I = null;
                 else
@@ -112,7 +112,7 @@ namespace odxLib {
             get { return m_B; }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set {
-                ClearChoice(value == null ? "" : Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(264));
+                ClearChoice(value == null ? "" : OdxHiddenStrings.GetString(264));
                 if (value == null)
                     m_B = null;
                 else
@@ -129,7 +129,7 @@ namespace odxLib {
             set {
                 // The choice is cleared before m_U is stored. A null value empties the whole group
                 // and resets the selected-element name to "".
-                ClearChoice(value == null ? "" : Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(14930));
+                ClearChoice(value == null ? "" : OdxHiddenStrings.GetString(14930));
                 if (value == null)
                     m_U = null;
                 else
@@ -258,7 +258,7 @@ namespace odxLib {
             set {
                 // Clearing comes first, so after this setter only Sub can be non-null. Passing
                 // null removes Sup as well and leaves no selection.
-                ClearChoice(value == null ? "" : Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(13546));
+                ClearChoice(value == null ? "" : OdxHiddenStrings.GetString(13546));
                 if (value == null)
                     m_Sub = null;
                 else
@@ -275,7 +275,7 @@ namespace odxLib {
             set {
                 // Same rule as Sub: the group keeps at most one member, and null empties it
                 // entirely.
-                ClearChoice(value == null ? "" : Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(13860));
+                ClearChoice(value == null ? "" : OdxHiddenStrings.GetString(13860));
                 if (value == null)
                     m_Sup = null;
                 else
@@ -337,7 +337,7 @@ namespace odxLib {
             // Min 0 and max -1 let the list hold zero or more li items, so an empty list is still
             // valid. The collection is created new on every Init, so re-initialising drops any
             // items already held.
-            m_Li = new XmlObjectCollection<Li>(Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(8014), "", 0, -1, false);
+            m_Li = new XmlObjectCollection<Li>(OdxHiddenStrings.GetString(8014), "", 0, -1, false);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

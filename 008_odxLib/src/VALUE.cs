@@ -50,7 +50,7 @@ namespace odxLib
             // The choice group is mandatory, so Init creates an empty one rather than leaving it
             // null; the setter below rejects null, and Clone, which copies it when present, relies
             // on this starting value.
-            m_VALUE_Type_Seq_Choice = new VALUE_Type_Seq_Choice(Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(15352));
+            m_VALUE_Type_Seq_Choice = new VALUE_Type_Seq_Choice(OdxHiddenStrings.GetString(15352));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -164,7 +164,7 @@ namespace odxLib
 					// The child object is renamed to the element name this parent serialises it
 					// under, so an object taken from elsewhere is written under this element's
 					// tag.
-					SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(8418));
+					SetElementName(value, OdxHiddenStrings.GetString(8418));
 					m_LONG_NAME = value;
 				}
 			}
@@ -185,7 +185,7 @@ namespace odxLib
 					m_DESC = null;
 				else
 				{
-					SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(21694));
+					SetElementName(value, OdxHiddenStrings.GetString(21694));
 					m_DESC = value;
 				}
 			}
@@ -206,7 +206,7 @@ namespace odxLib
 					m_SDGS = null;
 				else
 				{
-					SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(12554));
+					SetElementName(value, OdxHiddenStrings.GetString(12554));
 					m_SDGS = value;
 				}
 			}
@@ -291,7 +291,7 @@ namespace odxLib
 			{
 				// Mandatory group: null is refused here instead of being stored, so after Init
 				// this member is never null through the property.
-				Throw_IfPropertyIsNull(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(15352));
+				Throw_IfPropertyIsNull(value, OdxHiddenStrings.GetString(15352));
 				m_VALUE_Type_Seq_Choice = value;
 			}
 		}

@@ -176,7 +176,7 @@ namespace odxLib
 					// A non-null child has its element name set before it is stored, so the same
 					// object assigned elsewhere takes the name given here; null skips this and
 					// leaves the optional element unset.
-					SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(8418));
+					SetElementName(value, OdxHiddenStrings.GetString(8418));
 				}
 				m_LONG_NAME = value;
 			}
@@ -194,7 +194,7 @@ namespace odxLib
 				if (value != null)
 				{
 					// As with LONG_NAME, only a non-null child is renamed before it is stored.
-					SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(21694));
+					SetElementName(value, OdxHiddenStrings.GetString(21694));
 				}
 				m_DESC = value;
 			}
@@ -212,7 +212,7 @@ namespace odxLib
 				if (value != null)
 				{
 					// As with LONG_NAME, only a non-null child is renamed before it is stored.
-					SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(8804));
+					SetElementName(value, OdxHiddenStrings.GetString(8804));
 				}
 				m_MATCHING_COMPONENTS = value;
 			}

@@ -82,7 +82,7 @@ set
             {
                 // ClearChoice runs before the value is stored, so setting this branch drops any
                 // COMPLEX_COMPARAM held before; the choice keeps at most one branch.
-                ClearChoice((object)value==null?"":Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(1200));
+                ClearChoice((object)value==null?"":OdxHiddenStrings.GetString(1200));
                 // A null value still clears both branches and leaves ChoiceSelectedElement empty,
                 // so assigning null deselects the whole choice, not only this branch.
                 if ((object)value == null)
@@ -90,7 +90,7 @@ set
                     m_COMPARAM = null;
                     return;
                 }
-                ((XmlObjectBase)this).SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(1200));
+                ((XmlObjectBase)this).SetElementName(value, OdxHiddenStrings.GetString(1200));
                 m_COMPARAM = value;
             }
         }
@@ -110,13 +110,13 @@ set
             {
                 // Clearing uses one element name and naming uses another, so ChoiceSelectedElement
                 // and the child's element name can differ for the same assignment.
-                ClearChoice((object)value==null?"":Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(23366));
+                ClearChoice((object)value==null?"":OdxHiddenStrings.GetString(23366));
                 if ((object)value == null)
                 {
                     m_COMPLEX_COMPARAM = null;
                     return;
                 }
-                ((XmlObjectBase)this).SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(1450));
+                ((XmlObjectBase)this).SetElementName(value, OdxHiddenStrings.GetString(1450));
                 m_COMPLEX_COMPARAM = value;
             }
         }
@@ -162,7 +162,7 @@ protected override void Init()
             // The collection expects at least one item (min 1) with no upper limit (-1); Init
             // builds it empty, so a document needs at least one COMPLEX_COMPARAM added before it
             // meets that minimum.
-            m_COMPLEX_COMPARAM = new XmlObjectCollection<COMPLEX_COMPARAM>(Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(1450), "", 1, -1, false);
+            m_COMPLEX_COMPARAM = new XmlObjectCollection<COMPLEX_COMPARAM>(OdxHiddenStrings.GetString(1450), "", 1, -1, false);
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -275,7 +275,7 @@ set
                     m_COMPLEX_VALUES = null;
                     return;
                 }
-                ((XmlObjectBase)this).SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(1778));
+                ((XmlObjectBase)this).SetElementName(value, OdxHiddenStrings.GetString(1778));
                 m_COMPLEX_VALUES = value;
             }
         }
@@ -313,7 +313,7 @@ protected override void Init()
         {
             // Unlike COMPLEX_COMPARAMS, this collection passes true as its last argument; it also
             // expects at least one item with no upper limit.
-            m_COMPLEX_VALUEData = new XmlObjectCollection<COMPLEX_VALUE_Type>(Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(23402), "", 1, -1, true);
+            m_COMPLEX_VALUEData = new XmlObjectCollection<COMPLEX_VALUE_Type>(OdxHiddenStrings.GetString(23402), "", 1, -1, true);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -19,7 +19,7 @@ namespace odxLib // odxLib220.oDXLibGenerated
 		{
 			// template: initialisation function for a class
 			
-			this.m_IS_VISIBLE = Conversions.booleanFromString(Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(0x54ec), WhitespaceUtils.WhitespaceRule.Collapse);
+			this.m_IS_VISIBLE = Conversions.booleanFromString(OdxHiddenStrings.GetString(0x54ec), WhitespaceUtils.WhitespaceRule.Collapse);
 			m_FIELD_Type_Choice_Choice = null;
 			m_FIELD_Type_Choice_ChoiceA = null;
 			
@@ -121,7 +121,7 @@ namespace odxLib // odxLib220.oDXLibGenerated
 					// ClearChoice runs before the assignment; assigning first would have the new
 					// value wiped. Setting null clears the other branch too, so null here
 					// unselects the whole choice.
-					ClearChoice(setNull ? "" : Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(0x17c6));
+					ClearChoice(setNull ? "" : OdxHiddenStrings.GetString(0x17c6));
 					if (!setNull)
 						m_FIELD_Type_Choice_Choice = value;
 					else
@@ -148,7 +148,7 @@ namespace odxLib // odxLib220.oDXLibGenerated
 				{
 					// Same order as the other choice setter: selecting this group drops
 					// FIELD_Type_Choice_Choice, and null leaves neither selected.
-					ClearChoice(setNull ? "" : Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(0x17fa));
+					ClearChoice(setNull ? "" : OdxHiddenStrings.GetString(0x17fa));
 					if (!setNull)
 						m_FIELD_Type_Choice_ChoiceA = value;
 					else
@@ -267,13 +267,13 @@ namespace odxLib // odxLib220.oDXLibGenerated
 				{
 					// Clear first, then store; the reverse order would null the value just
 					// assigned.
-					ClearChoice(setNull ? "" : Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(0x68d2));
+					ClearChoice(setNull ? "" : OdxHiddenStrings.GetString(0x68d2));
 					if (!setNull)
 					{
 						// The element name is set on the value before storing, so the XML element
 						// written for it follows this member rather than whatever name it had
 						// before.
-						SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(0x68fc));
+						SetElementName(value, OdxHiddenStrings.GetString(0x68fc));
 						m_BASIC_STRUCTURE_REF = value;
 					}
 					else
@@ -301,12 +301,12 @@ namespace odxLib // odxLib220.oDXLibGenerated
 				{
 					// Choosing the SNREF clears BASIC_STRUCTURE_REF; null clears both and leaves
 					// the selection empty.
-					ClearChoice(setNull ? "" : Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(0x6926));
+					ClearChoice(setNull ? "" : OdxHiddenStrings.GetString(0x6926));
 					if (!setNull)
 					{
 						// As with BASIC_STRUCTURE_REF, the element name is set on the value before
 						// it is stored.
-						SetElementName(value, Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(0x6954));
+						SetElementName(value, OdxHiddenStrings.GetString(0x6954));
 						m_BASIC_STRUCTURE_SNREF = value;
 					}
 					else

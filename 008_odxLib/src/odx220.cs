@@ -8,7 +8,7 @@ protected odxLib.XmlObjectCollection<ODXLINK> m_LAYER_REF;
 protected override void Init() {
 // The link collection is created in Init so that every instance, including a fresh one built in
 // Clone, starts with its own empty list.
-m_LAYER_REF = new odxLib.XmlObjectCollection<ODXLINK>(Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(28014), @"", 1, -1, false);
+m_LAYER_REF = new odxLib.XmlObjectCollection<ODXLINK>(OdxHiddenStrings.GetString(28014), @"", 1, -1, false);
 }
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 public override object Clone() {
@@ -65,7 +65,7 @@ m_BASE_TYPE_ENCODING = default(System.Nullable<Enumerations.ENCODING>);
 m_BASE_DATA_TYPE = Enumerations.DATA_TYPE.A_INT32;
 // Byte order starts with a value parsed with whitespace collapsed, the same rule the attribute
 // uses when it is read.
-m_IS_HIGHLOW_BYTE_ORDER = new System.Nullable<bool>(LiquidTechnologies.Runtime.Conversions.booleanFromString(Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(21740), LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse));
+m_IS_HIGHLOW_BYTE_ORDER = new System.Nullable<bool>(LiquidTechnologies.Runtime.Conversions.booleanFromString(OdxHiddenStrings.GetString(21740), LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse));
 m_BIT_LENGTH = 0U;
 }
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -24,7 +24,7 @@ namespace odxLib {
       // The collection is created with a minimum of 1 and no maximum (-1), so an element with no
       // TEAM-MEMBER children does not meet this bound; the first argument is the child element
       // name resolved at run time.
-      m_TEAM_MEMBER = new XmlObjectCollection<TEAM_MEMBER>(Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(14864), "", 1, -1, false);
+      m_TEAM_MEMBER = new XmlObjectCollection<TEAM_MEMBER>(OdxHiddenStrings.GetString(14864), "", 1, -1, false);
     }
 
     /// <summary>
@@ -220,7 +220,7 @@ namespace odxLib {
       // The group collection may be empty (minimum 0, no maximum), and its last flag is true where
       // TEAM_MEMBERS passes false; the text held in _primitiveValue sits alongside these groups as
       // mixed content.
-      m_U_Group = new XmlObjectCollection<U_Group>(Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(14936), "", 0,-1, true);
+      m_U_Group = new XmlObjectCollection<U_Group>(OdxHiddenStrings.GetString(14936), "", 0,-1, true);
       _primitiveValue = "";
     }
 

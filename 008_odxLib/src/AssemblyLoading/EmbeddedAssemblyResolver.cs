@@ -29,7 +29,7 @@ String simpleName=(String)SimpleName(requestedName);
 Byte[] nameBytes=(Byte[])GetBytes(GetUnicodeEncoding(),simpleName);
 // The resource name is a fixed prefix plus Base64 of a hash of the simple name's UTF-16 bytes. The
 // lookup is therefore sensitive to the exact case of the name, unlike the scan above.
-String resourceName=(String)Concat(Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(33682),ToBase64(HashBytes(nameBytes)));
+String resourceName=(String)Concat(OdxHiddenStrings.GetString(33682),ToBase64(HashBytes(nameBytes)));
 System.IO.Stream resource = (System.IO.Stream)GetResourceStream(GetTypeFromHandle(ResolveTypeHandle(33554991)).Assembly,resourceName);
 // Rewinding to 0 makes sure the whole resource is read, whatever position the stream was left at.
 if(resource!=null){try {System.IO.BinaryReader reader = new System.IO.BinaryReader(resource);SetPosition(GetBaseStream(reader),0L);
@@ -40,7 +40,7 @@ Boolean loadFailed = false;System.Reflection.Assembly assembly = null;
 try {assembly = (System.Reflection.Assembly)LoadFromBytes(data);} catch (System.IO.FileLoadException){loadFailed=true;} catch (System.BadImageFormatException){loadFailed=true;}
 // The path is the temp folder, then a folder named after the resource, then the simple name plus a
 // suffix. The per-resource folder keeps different embedded assemblies apart.
-if (loadFailed){String directory=(String)CombinePath(GetTempPath(),resourceName);String path=(String)CombinePath(directory,Concat(simpleName,Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(33714)));
+if (loadFailed){String directory=(String)CombinePath(GetTempPath(),resourceName);String path=(String)CombinePath(directory,Concat(simpleName,OdxHiddenStrings.GetString(33714)));
 // An existing file is reused only if its bytes equal the embedded data; otherwise it is rewritten
 // from the embedded data before it is loaded.
 if(!FileExists(path)||!FileMatches(path,data)){CreateDirectory(GetDirectoryName(path));System.IO.FileStream file=new System.IO.FileStream(path,System.IO.FileMode.@Create,System.IO.FileAccess.@Write);WriteBytes(file,data,0,data.Length);CloseStream(file);}
@@ -72,7 +72,7 @@ return (System.Reflection.Assembly)cached;
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]internal static void SetUseMachineKeyStore(bool o) => System.Security.Cryptography.RSACryptoServiceProvider.UseMachineKeyStore = o;
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]internal static object GetUnicodeEncoding() {return System.Text.Encoding.Unicode;}
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]internal static object GetBytes(object o,object s) => ((System.Text.Encoding)o).GetBytes((String)s);
-[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]internal static object HashBytes(object o) {return Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.ydG6N1ybe(o);}
+[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]internal static object HashBytes(object o) {return odxLib.OdxHiddenStrings.ydG6N1ybe(o);}
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]internal static object ToBase64(object o) {return System.Convert.ToBase64String((System.Byte[]) o);}
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]internal static object Concat(object o,object s){return((String)o)+((String)s);}
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]internal static System.RuntimeTypeHandle ResolveTypeHandle(int token){return TokenResolution.ModuleTokens.ResolveTypeHandle(token);}

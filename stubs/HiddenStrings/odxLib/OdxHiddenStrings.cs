@@ -1,10 +1,10 @@
 // Stand-in for a hidden-string table that the first commit doesn't hold. It decodes nothing and holds no text:
 // a lookup returns its id as decimal text; ydG6N1ybe does nothing and returns null.
-namespace Oh5TbyKywxeJIEyAlq
+namespace odxLib
 {
-    public static class B9DccOOjNa4l7sHvEN
+    public static class OdxHiddenStrings
     {
-        public static string Rwe2vNHwU(int id)
+        public static string GetString(int id)
         {
             return id.ToString(System.Globalization.CultureInfo.InvariantCulture);
         }
