@@ -22,7 +22,7 @@ namespace odxLib {
 			if (o == null)
 				o = (IBASE_COMPARAM) CreateBaseComparamVariant(xmlParent, context);
 			if (o == null)
-				o = LiquidTechnologies.Runtime.ClassFactoryHelper.CreateObject(jbYv5tgJT, elementType, GetQName(xmlParent), context) as IBASE_COMPARAM;
+				o = LiquidTechnologies.Runtime.ClassFactoryHelper.CreateObject(BASE_COMPARAMTypes, elementType, GetQName(xmlParent), context) as IBASE_COMPARAM;
 			// This can still be null when no variant and no registry entry matches the type name,
 			// so callers must handle a missing object.
 			return o;
@@ -41,7 +41,7 @@ namespace odxLib {
 			if (o == null)
 				o = (IBASE_FUNCTION_NODE) CreateBaseFunctionNodeVariant(xmlParent, context);
 			if (o == null)
-				o = LiquidTechnologies.Runtime.ClassFactoryHelper.CreateObject(C10buw7Yj, elementType, GetQName(xmlParent), context) as IBASE_FUNCTION_NODE;
+				o = LiquidTechnologies.Runtime.ClassFactoryHelper.CreateObject(BASE_FUNCTION_NODETypes, elementType, GetQName(xmlParent), context) as IBASE_FUNCTION_NODE;
 			return o;
 		}
 
@@ -58,7 +58,7 @@ namespace odxLib {
 			if (o == null)
 				o = (IBASE_VALUE) CreateBaseValueVariant(xmlParent, context);
 			if (o == null)
-				o = LiquidTechnologies.Runtime.ClassFactoryHelper.CreateObject(iZxJiH9Oi, elementType, GetQName(xmlParent), context) as IBASE_VALUE;
+				o = LiquidTechnologies.Runtime.ClassFactoryHelper.CreateObject(BASE_VALUETypes, elementType, GetQName(xmlParent), context) as IBASE_VALUE;
 			return o;
 		}
 
@@ -75,7 +75,7 @@ namespace odxLib {
 			if (o == null)
 				o = (IBASIC_STRUCTURE) CreateBasicStructureVariant(xmlParent, context);
 			if (o == null)
-				o = LiquidTechnologies.Runtime.ClassFactoryHelper.CreateObject(IUpqaOvLu, elementType, GetQName(xmlParent), context) as IBASIC_STRUCTURE;
+				o = LiquidTechnologies.Runtime.ClassFactoryHelper.CreateObject(BASIC_STRUCTURETypes, elementType, GetQName(xmlParent), context) as IBASIC_STRUCTURE;
 			return o;
 		}
 
@@ -107,7 +107,7 @@ namespace odxLib {
 			// The registry fallback uses "as", so a registered type that does not implement
 			// ICOMPLEX_DOP comes back as null instead of throwing.
 			if (o == null)
-				o = LiquidTechnologies.Runtime.ClassFactoryHelper.CreateObject(mPaRpBJfG, elementType, GetQName(xmlParent), context) as ICOMPLEX_DOP;
+				o = LiquidTechnologies.Runtime.ClassFactoryHelper.CreateObject(COMPLEX_DOPTypes, elementType, GetQName(xmlParent), context) as ICOMPLEX_DOP;
 			return o;
 		}
 
@@ -124,7 +124,7 @@ namespace odxLib {
 			if (o == null)
 				o = (ICONFIG_ITEM) CreateConfigItemVariant(xmlParent, context);
 			if (o == null)
-				o = LiquidTechnologies.Runtime.ClassFactoryHelper.CreateObject(wI7Z4yKbf, elementType, GetQName(xmlParent), context) as ICONFIG_ITEM;
+				o = LiquidTechnologies.Runtime.ClassFactoryHelper.CreateObject(CONFIG_ITEMTypes, elementType, GetQName(xmlParent), context) as ICONFIG_ITEM;
 			return o;
 		}
 
@@ -141,7 +141,7 @@ namespace odxLib {
 			if (o == null)
 				o = (IDIAG_CODED_TYPE) CreateDiagCodedTypeVariant(xmlParent, context);
 			if (o == null)
-				o = LiquidTechnologies.Runtime.ClassFactoryHelper.CreateObject(YZWs8U7Lg, elementType, GetQName(xmlParent), context) as IDIAG_CODED_TYPE;
+				o = LiquidTechnologies.Runtime.ClassFactoryHelper.CreateObject(DIAG_CODED_TYPETypes, elementType, GetQName(xmlParent), context) as IDIAG_CODED_TYPE;
 			return o;
 		}
 
@@ -158,7 +158,7 @@ namespace odxLib {
 			if (o == null)
 				o = (IDIAG_COMM) CreateDiagCommVariant(xmlParent, context);
 			if (o == null)
-				o = LiquidTechnologies.Runtime.ClassFactoryHelper.CreateObject(HbEQ9SvKy, elementType, GetQName(xmlParent), context) as IDIAG_COMM;
+				o = LiquidTechnologies.Runtime.ClassFactoryHelper.CreateObject(DIAG_COMMTypes, elementType, GetQName(xmlParent), context) as IDIAG_COMM;
 			return o;
 		}
 
@@ -181,7 +181,7 @@ namespace odxLib {
 			if (o == null)
 				o = (IDIAG_LAYER) CreateDiagLayerVariant3(xmlParent, context);
 			if (o == null)
-				o = LiquidTechnologies.Runtime.ClassFactoryHelper.CreateObject(uri7gSCNx, elementType, GetQName(xmlParent), context) as IDIAG_LAYER;
+				o = LiquidTechnologies.Runtime.ClassFactoryHelper.CreateObject(DIAG_LAYERTypes, elementType, GetQName(xmlParent), context) as IDIAG_LAYER;
 			return o;
 		}
 
@@ -204,7 +204,7 @@ namespace odxLib {
 			if (o == null)
 				o = (IDOP_BASE) CreateDopBaseVariant2(xmlParent, context);
 			if (o == null)
-				o = LiquidTechnologies.Runtime.ClassFactoryHelper.CreateObject(pU73IheZ3, elementType, GetQName(xmlParent), context) as IDOP_BASE;
+				o = LiquidTechnologies.Runtime.ClassFactoryHelper.CreateObject(DOP_BASETypes, elementType, GetQName(xmlParent), context) as IDOP_BASE;
 			return o;
 		}
 	} // class ClassFactory

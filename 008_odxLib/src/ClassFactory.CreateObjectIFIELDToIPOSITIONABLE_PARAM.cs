@@ -15,15 +15,15 @@ namespace odxLib
         public static IFIELD IFIELDCreateObject(System.Xml.XmlElement xmlParent, LiquidTechnologies.Runtime.SerializationContext context)
         {
             IFIELD result = null;
-            string elementName = (string)kJOEoETfN5302j1QWe(xmlParent);
+            string elementName = (string)ElementTypeOf(xmlParent);
             // The name is compared with the empty string. When the check passes, null is returned
             // before any builder runs, so neither builder sees that element.
-            if (JI3JsyFCr0op22nULQ(elementName, ""))
+            if (StringsEqualOrdinal(elementName, ""))
                 return null;
             if (result == null)
-                result = (IFIELD)FNZPdeE7ihw7jtBMQG(xmlParent, context);
+                result = (IFIELD)UntypedFIELDCreateObject(xmlParent, context);
             if (result == null)
-                result = LiquidTechnologies.Runtime.ClassFactoryHelper.CreateObject(nmuE51huw, elementName, (string)odDGvayggLmBXxMMbY(xmlParent), context) as IFIELD;
+                result = LiquidTechnologies.Runtime.ClassFactoryHelper.CreateObject(FIELDTypes, elementName, (string)ElementTypeNamespaceOf(xmlParent), context) as IFIELD;
             return result;
         }
 
@@ -35,13 +35,13 @@ namespace odxLib
         public static IFILTER IFILTERCreateObject(System.Xml.XmlElement xmlParent, LiquidTechnologies.Runtime.SerializationContext context)
         {
             IFILTER result = null;
-            string elementName = (string)kJOEoETfN5302j1QWe(xmlParent);
-            if (JI3JsyFCr0op22nULQ(elementName, ""))
+            string elementName = (string)ElementTypeOf(xmlParent);
+            if (StringsEqualOrdinal(elementName, ""))
                 return null;
             if (result == null)
-                result = (IFILTER)KUUaaYxK736tHjVZVF(xmlParent, context);
+                result = (IFILTER)UntypedFILTERCreateObject(xmlParent, context);
             if (result == null)
-                result = LiquidTechnologies.Runtime.ClassFactoryHelper.CreateObject(BTu9784qO, elementName, (string)odDGvayggLmBXxMMbY(xmlParent), context) as IFILTER;
+                result = LiquidTechnologies.Runtime.ClassFactoryHelper.CreateObject(FILTERTypes, elementName, (string)ElementTypeNamespaceOf(xmlParent), context) as IFILTER;
             return result;
         }
 
@@ -52,13 +52,13 @@ namespace odxLib
         public static IFLASHDATA IFLASHDATACreateObject(System.Xml.XmlElement xmlParent, LiquidTechnologies.Runtime.SerializationContext context)
         {
             IFLASHDATA result = null;
-            string elementName = (string)kJOEoETfN5302j1QWe(xmlParent);
-            if (JI3JsyFCr0op22nULQ(elementName, ""))
+            string elementName = (string)ElementTypeOf(xmlParent);
+            if (StringsEqualOrdinal(elementName, ""))
                 return null;
             if (result == null)
-                result = (IFLASHDATA)TW6IaFvxLgyfdeA5JM(xmlParent, context);
+                result = (IFLASHDATA)UntypedFLASHDATACreateObject(xmlParent, context);
             if (result == null)
-                result = LiquidTechnologies.Runtime.ClassFactoryHelper.CreateObject(XwqMNOakH, elementName, (string)odDGvayggLmBXxMMbY(xmlParent), context) as IFLASHDATA;
+                result = LiquidTechnologies.Runtime.ClassFactoryHelper.CreateObject(FLASHDATATypes, elementName, (string)ElementTypeNamespaceOf(xmlParent), context) as IFLASHDATA;
             return result;
         }
 
@@ -70,13 +70,13 @@ namespace odxLib
         public static IHIERARCHY_ELEMENT IHIERARCHY_ELEMENTCreateObject(System.Xml.XmlElement xmlParent, LiquidTechnologies.Runtime.SerializationContext context)
         {
             IHIERARCHY_ELEMENT result = null;
-            string elementName = (string)kJOEoETfN5302j1QWe(xmlParent);
-            if (JI3JsyFCr0op22nULQ(elementName, ""))
+            string elementName = (string)ElementTypeOf(xmlParent);
+            if (StringsEqualOrdinal(elementName, ""))
                 return null;
             if (result == null)
-                result = (IHIERARCHY_ELEMENT)rtetO5abKROvJ6HBLe(xmlParent, context);
+                result = (IHIERARCHY_ELEMENT)UntypedHIERARCHY_ELEMENTCreateObject(xmlParent, context);
             if (result == null)
-                result = LiquidTechnologies.Runtime.ClassFactoryHelper.CreateObject(XT4XMYe8N, elementName, (string)odDGvayggLmBXxMMbY(xmlParent), context) as IHIERARCHY_ELEMENT;
+                result = LiquidTechnologies.Runtime.ClassFactoryHelper.CreateObject(HIERARCHY_ELEMENTTypes, elementName, (string)ElementTypeNamespaceOf(xmlParent), context) as IHIERARCHY_ELEMENT;
             return result;
         }
 
@@ -87,13 +87,13 @@ namespace odxLib
         public static IINFO_COMPONENT IINFO_COMPONENTCreateObject(System.Xml.XmlElement xmlParent, LiquidTechnologies.Runtime.SerializationContext context)
         {
             IINFO_COMPONENT result = null;
-            string elementName = (string)kJOEoETfN5302j1QWe(xmlParent);
-            if (JI3JsyFCr0op22nULQ(elementName, ""))
+            string elementName = (string)ElementTypeOf(xmlParent);
+            if (StringsEqualOrdinal(elementName, ""))
                 return null;
             if (result == null)
-                result = (IINFO_COMPONENT)a8TgYNVMksjnUf2q7i(xmlParent, context);
+                result = (IINFO_COMPONENT)UntypedINFO_COMPONENTCreateObject(xmlParent, context);
             if (result == null)
-                result = LiquidTechnologies.Runtime.ClassFactoryHelper.CreateObject(ihyGknRUt, elementName, (string)odDGvayggLmBXxMMbY(xmlParent), context) as IINFO_COMPONENT;
+                result = LiquidTechnologies.Runtime.ClassFactoryHelper.CreateObject(INFO_COMPONENTTypes, elementName, (string)ElementTypeNamespaceOf(xmlParent), context) as IINFO_COMPONENT;
             return result;
         }
 
@@ -104,13 +104,13 @@ namespace odxLib
         public static ILOGICAL_LINK ILOGICAL_LINKCreateObject(System.Xml.XmlElement xmlParent, LiquidTechnologies.Runtime.SerializationContext context)
         {
             ILOGICAL_LINK result = null;
-            string elementName = (string)kJOEoETfN5302j1QWe(xmlParent);
-            if (JI3JsyFCr0op22nULQ(elementName, ""))
+            string elementName = (string)ElementTypeOf(xmlParent);
+            if (StringsEqualOrdinal(elementName, ""))
                 return null;
             if (result == null)
-                result = (ILOGICAL_LINK)kCcecV7jDlcJuj9W56(xmlParent, context);
+                result = (ILOGICAL_LINK)UntypedLOGICAL_LINKCreateObject(xmlParent, context);
             if (result == null)
-                result = LiquidTechnologies.Runtime.ClassFactoryHelper.CreateObject(ohelXbBeo, elementName, (string)odDGvayggLmBXxMMbY(xmlParent), context) as ILOGICAL_LINK;
+                result = LiquidTechnologies.Runtime.ClassFactoryHelper.CreateObject(LOGICAL_LINKTypes, elementName, (string)ElementTypeNamespaceOf(xmlParent), context) as ILOGICAL_LINK;
             return result;
         }
 
@@ -121,8 +121,8 @@ namespace odxLib
         public static IINFO_COMPONENT INFO_COMPONENTCreateObject(System.Xml.XmlElement xmlParent, LiquidTechnologies.Runtime.SerializationContext context)
         {
             IINFO_COMPONENT result = null;
-            string elementName = (string)kJOEoETfN5302j1QWe(xmlParent);
-            if (JI3JsyFCr0op22nULQ(elementName, ""))
+            string elementName = (string)ElementTypeOf(xmlParent);
+            if (StringsEqualOrdinal(elementName, ""))
                 return null;
             return result;
         }
@@ -134,13 +134,13 @@ namespace odxLib
         public static IODX_CATEGORY IODX_CATEGORYCreateObject(System.Xml.XmlElement xmlParent, LiquidTechnologies.Runtime.SerializationContext context)
         {
             IODX_CATEGORY result = null;
-            string elementName = (string)kJOEoETfN5302j1QWe(xmlParent);
-            if (JI3JsyFCr0op22nULQ(elementName, ""))
+            string elementName = (string)ElementTypeOf(xmlParent);
+            if (StringsEqualOrdinal(elementName, ""))
                 return null;
             if (result == null)
-                result = (IODX_CATEGORY)NWVLZUAVe9aocfHroW(xmlParent, context);
+                result = (IODX_CATEGORY)UntypedODX_CATEGORYCreateObject(xmlParent, context);
             if (result == null)
-                result = LiquidTechnologies.Runtime.ClassFactoryHelper.CreateObject(evqINmv1l, elementName, (string)odDGvayggLmBXxMMbY(xmlParent), context) as IODX_CATEGORY;
+                result = LiquidTechnologies.Runtime.ClassFactoryHelper.CreateObject(ODX_CATEGORYTypes, elementName, (string)ElementTypeNamespaceOf(xmlParent), context) as IODX_CATEGORY;
             return result;
         }
 
@@ -153,15 +153,15 @@ namespace odxLib
         public static IPARAM IPARAMCreateObject(System.Xml.XmlElement xmlParent, LiquidTechnologies.Runtime.SerializationContext context)
         {
             IPARAM result = null;
-            string elementName = (string)kJOEoETfN5302j1QWe(xmlParent);
-            if (JI3JsyFCr0op22nULQ(elementName, ""))
+            string elementName = (string)ElementTypeOf(xmlParent);
+            if (StringsEqualOrdinal(elementName, ""))
                 return null;
             if (result == null)
-                result = (IPARAM)pZnCQYtHCKWNKtLebN(xmlParent, context);
+                result = (IPARAM)UntypedPARAMCreateObject(xmlParent, context);
             if (result == null)
-                result = (IPARAM)LNk9VO4WAcJmFaTN9F(xmlParent, context);
+                result = (IPARAM)UntypedPOSITIONABLE_PARAMCreateObject(xmlParent, context);
             if (result == null)
-                result = (IPARAM)G5WuEy3ZlKO4ROaA9M(xmlParent, context);
+                result = (IPARAM)UntypedIPOSITIONABLE_PARAMCreateObject(xmlParent, context);
             return result;
         }
 
@@ -172,13 +172,13 @@ namespace odxLib
         public static IPARENT_REF IPARENT_REFCreateObject(System.Xml.XmlElement xmlParent, LiquidTechnologies.Runtime.SerializationContext context)
         {
             IPARENT_REF result = null;
-            string elementName = (string)kJOEoETfN5302j1QWe(xmlParent);
-            if (JI3JsyFCr0op22nULQ(elementName, ""))
+            string elementName = (string)ElementTypeOf(xmlParent);
+            if (StringsEqualOrdinal(elementName, ""))
                 return null;
             if (result == null)
-                result = (IPARENT_REF)gSRhV4KOFx7M4OLeWm(xmlParent, context);
+                result = (IPARENT_REF)UntypedPARENT_REFCreateObject(xmlParent, context);
             if (result == null)
-                result = LiquidTechnologies.Runtime.ClassFactoryHelper.CreateObject(x6JwgCP6W, elementName, (string)odDGvayggLmBXxMMbY(xmlParent), context) as IPARENT_REF;
+                result = LiquidTechnologies.Runtime.ClassFactoryHelper.CreateObject(PARENT_REFTypes, elementName, (string)ElementTypeNamespaceOf(xmlParent), context) as IPARENT_REF;
             return result;
         }
 
@@ -189,13 +189,13 @@ namespace odxLib
         public static IPHYS_SEGMENT IPHYS_SEGMENTCreateObject(System.Xml.XmlElement xmlParent, LiquidTechnologies.Runtime.SerializationContext context)
         {
             IPHYS_SEGMENT result = null;
-            string elementName = (string)kJOEoETfN5302j1QWe(xmlParent);
-            if (JI3JsyFCr0op22nULQ(elementName, ""))
+            string elementName = (string)ElementTypeOf(xmlParent);
+            if (StringsEqualOrdinal(elementName, ""))
                 return null;
             if (result == null)
-                result = (IPHYS_SEGMENT)d7UIrj1GLvV94MpECN(xmlParent, context);
+                result = (IPHYS_SEGMENT)UntypedPHYS_SEGMENTCreateObject(xmlParent, context);
             if (result == null)
-                result = LiquidTechnologies.Runtime.ClassFactoryHelper.CreateObject(qLINppJ3P, elementName, (string)odDGvayggLmBXxMMbY(xmlParent), context) as IPHYS_SEGMENT;
+                result = LiquidTechnologies.Runtime.ClassFactoryHelper.CreateObject(PHYS_SEGMENTTypes, elementName, (string)ElementTypeNamespaceOf(xmlParent), context) as IPHYS_SEGMENT;
             return result;
         }
 
@@ -207,13 +207,13 @@ namespace odxLib
         public static IPOSITIONABLE_PARAM IPOSITIONABLE_PARAMCreateObject(System.Xml.XmlElement xmlParent, LiquidTechnologies.Runtime.SerializationContext context)
         {
             IPOSITIONABLE_PARAM result = null;
-            string elementName = (string)kJOEoETfN5302j1QWe(xmlParent);
-            if (JI3JsyFCr0op22nULQ(elementName, ""))
+            string elementName = (string)ElementTypeOf(xmlParent);
+            if (StringsEqualOrdinal(elementName, ""))
                 return null;
             if (result == null)
-                result = (IPOSITIONABLE_PARAM)LNk9VO4WAcJmFaTN9F(xmlParent, context);
+                result = (IPOSITIONABLE_PARAM)UntypedPOSITIONABLE_PARAMCreateObject(xmlParent, context);
             if (result == null)
-                result = LiquidTechnologies.Runtime.ClassFactoryHelper.CreateObject(OG40bXPqA, elementName, (string)odDGvayggLmBXxMMbY(xmlParent), context) as IPOSITIONABLE_PARAM;
+                result = LiquidTechnologies.Runtime.ClassFactoryHelper.CreateObject(POSITIONABLE_PARAMTypes, elementName, (string)ElementTypeNamespaceOf(xmlParent), context) as IPOSITIONABLE_PARAM;
             return result;
         }
     }

@@ -24,11 +24,11 @@ namespace odxLib
             // The element itself is looked up first. The direct cast throws if the table yields an
             // object that is not an IRESPONSE. Only a null result moves on to the lookup by type
             // name.
-            item = (IRESPONSE)ClassFactoryHelper.CreateObject(meQHXmCkd, xmlParent, context);
+            item = (IRESPONSE)ClassFactoryHelper.CreateObject(RESPONSETypes, xmlParent, context);
             if ((item == null))
             {
                 // Couldn't find in map; try again using the type of the element
-                item = ClassFactoryHelper.CreateObject(meQHXmCkd, testType, ClassFactoryHelper.GetElementTypeNamespaceUri(xmlParent), context) as IRESPONSE;
+                item = ClassFactoryHelper.CreateObject(RESPONSETypes, testType, ClassFactoryHelper.GetElementTypeNamespaceUri(xmlParent), context) as IRESPONSE;
             }
             return item;
         }
@@ -46,11 +46,11 @@ namespace odxLib
             }
             // The element is looked up first, and a result that is not an ISPECIAL_DATA throws on
             // the cast. Null falls through to the lookup by type name and namespace.
-            item = (ISPECIAL_DATA)ClassFactoryHelper.CreateObject(LAV4CaX7Y, xmlParent, context);
+            item = (ISPECIAL_DATA)ClassFactoryHelper.CreateObject(SPECIAL_DATATypes, xmlParent, context);
             if ((item == null))
             {
                 // Couldn't find in map; try again using the type of the element
-                item = ClassFactoryHelper.CreateObject(LAV4CaX7Y, testType, ClassFactoryHelper.GetElementTypeNamespaceUri(xmlParent), context) as ISPECIAL_DATA;
+                item = ClassFactoryHelper.CreateObject(SPECIAL_DATATypes, testType, ClassFactoryHelper.GetElementTypeNamespaceUri(xmlParent), context) as ISPECIAL_DATA;
             }
             return item;
         }
@@ -68,11 +68,11 @@ namespace odxLib
             }
             // The element is looked up first, and a result that is not an ITARGET_ADDR_OFFSET
             // throws on the cast. Null falls through to the lookup by type name and namespace.
-            item = (ITARGET_ADDR_OFFSET)ClassFactoryHelper.CreateObject(tXPA8HXD1, xmlParent, context);
+            item = (ITARGET_ADDR_OFFSET)ClassFactoryHelper.CreateObject(TARGET_ADDR_OFFSETTypes, xmlParent, context);
             if ((item == null))
             {
                 // Couldn't find in map; try again using the type of the element
-                item = ClassFactoryHelper.CreateObject(tXPA8HXD1, testType, ClassFactoryHelper.GetElementTypeNamespaceUri(xmlParent), context) as ITARGET_ADDR_OFFSET;
+                item = ClassFactoryHelper.CreateObject(TARGET_ADDR_OFFSETTypes, testType, ClassFactoryHelper.GetElementTypeNamespaceUri(xmlParent), context) as ITARGET_ADDR_OFFSET;
             }
             return item;
         }
@@ -96,7 +96,7 @@ namespace odxLib
                 // Text is resolved only by declared type name plus namespace URI. Because of the
                 // "as" cast, an unknown type or an object that is not an ITEXT gives null rather
                 // than an exception.
-                item = ClassFactoryHelper.CreateObject(jaNDflwmH, testType, ClassFactoryHelper.GetElementTypeNamespaceUri(xmlParent), context) as ITEXT;
+                item = ClassFactoryHelper.CreateObject(TEXTTypes, testType, ClassFactoryHelper.GetElementTypeNamespaceUri(xmlParent), context) as ITEXT;
             }
             return item;
         }

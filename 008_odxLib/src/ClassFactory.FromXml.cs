@@ -126,7 +126,7 @@ namespace odxLib
 		}
 		// The lookup is keyed on the type name plus its namespace. The same local name in another
 		// namespace therefore does not match.
-		ReturnObject = LiquidTechnologies.Runtime.ClassFactoryHelper.CreateObject(dpQnQRjh3, strTypeName, strNameSpace, context);
+		ReturnObject = LiquidTechnologies.Runtime.ClassFactoryHelper.CreateObject(RootElementTypes, strTypeName, strNameSpace, context);
 		// If no class is registered for the name and namespace, loading stops with an exception
 		// that names both. It never returns a half-built object.
 		if (ReturnObject == null)

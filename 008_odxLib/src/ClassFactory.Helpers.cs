@@ -8,7 +8,7 @@ namespace odxLib
 {
     public static partial class ClassFactory
     {
-        // Load path behind the public FromXml* overloads (ClassFactory.3.cs).
+        // Load path behind the public FromXml* overloads (ClassFactory.FromXml.cs).
 
         private static SerializationContext CreateDefaultContext()
         {
@@ -108,22 +108,22 @@ namespace odxLib
             return ClassFactoryHelper.GetElementTypeNamespaceUri(xmlParent);
         }
 
-        private static object kJOEoETfN5302j1QWe(object xmlParent)
+        private static object ElementTypeOf(object xmlParent)
         {
             return ClassFactoryHelper.GetElementType((XmlElement)xmlParent);
         }
 
-        private static bool JI3JsyFCr0op22nULQ(string a, string b)
+        private static bool StringsEqualOrdinal(string a, string b)
         {
             return string.Equals(a, b, StringComparison.Ordinal);
         }
 
-        private static object odDGvayggLmBXxMMbY(object xmlParent)
+        private static object ElementTypeNamespaceOf(object xmlParent)
         {
             return ClassFactoryHelper.GetElementTypeNamespaceUri((XmlElement)xmlParent);
         }
 
-        // Builders tried before the tables in ClassFactory.4.cs; null = not handled here.
+        // Builders tried before the tables in the I...CreateObject methods; null = not handled here.
 
         private static object CreateBaseComparamVariant(XmlElement xmlParent, SerializationContext context)
         {
@@ -132,77 +132,77 @@ namespace odxLib
 
         private static object CreateBaseFunctionNodeVariant(XmlElement xmlParent, SerializationContext context)
         {
-            return SWxWgD5lj8YWimR6T7(xmlParent, context);
+            return UntypedBASE_FUNCTION_NODECreateObject(xmlParent, context);
         }
 
         private static object CreateBaseValueVariant(XmlElement xmlParent, SerializationContext context)
         {
-            return H8mnmjQcsfTKauj4yT(xmlParent, context);
+            return UntypedBASE_VALUECreateObject(xmlParent, context);
         }
 
         private static object CreateBasicStructureVariant(XmlElement xmlParent, SerializationContext context)
         {
-            return XO2Z7Tuk3xCZDK3ArO(xmlParent, context);
+            return UntypedBASIC_STRUCTURECreateObject(xmlParent, context);
         }
 
         private static object CreateComplexDopVariant1(XmlElement xmlParent, SerializationContext context)
         {
-            return gvPsmkekybQP7gYRyE(xmlParent, context);
+            return UntypedCOMPLEX_DOPCreateObject(xmlParent, context);
         }
 
         private static object CreateComplexDopVariant2(XmlElement xmlParent, SerializationContext context)
         {
-            return FNZPdeE7ihw7jtBMQG(xmlParent, context);
+            return UntypedFIELDCreateObject(xmlParent, context);
         }
 
         private static object CreateComplexDopVariant3(XmlElement xmlParent, SerializationContext context)
         {
-            return PqrohumVJgQf8ylh8x(xmlParent, context);
+            return UntypedIFIELDCreateObject(xmlParent, context);
         }
 
         private static object CreateComplexDopVariant4(XmlElement xmlParent, SerializationContext context)
         {
-            return gMwxKlH18AblNvwn9b(xmlParent, context);
+            return UntypedIBASIC_STRUCTURECreateObject(xmlParent, context);
         }
 
         private static object CreateConfigItemVariant(XmlElement xmlParent, SerializationContext context)
         {
-            return mxWh1Ql4fSmFrYkZ9e(xmlParent, context);
+            return UntypedCONFIG_ITEMCreateObject(xmlParent, context);
         }
 
         private static object CreateDiagCodedTypeVariant(XmlElement xmlParent, SerializationContext context)
         {
-            return fuQ6uBYofGMa4aWf64(xmlParent, context);
+            return UntypedDIAG_CODED_TYPECreateObject(xmlParent, context);
         }
 
         private static object CreateDiagCommVariant(XmlElement xmlParent, SerializationContext context)
         {
-            return yxhgrmIoZ5wDifa5a9(xmlParent, context);
+            return UntypedDIAG_COMMCreateObject(xmlParent, context);
         }
 
         private static object CreateDiagLayerVariant1(XmlElement xmlParent, SerializationContext context)
         {
-            return RGWQM5NYrB6BDKSqw1(xmlParent, context);
+            return UntypedDIAG_LAYERCreateObject(xmlParent, context);
         }
 
         private static object CreateDiagLayerVariant2(XmlElement xmlParent, SerializationContext context)
         {
-            return rtetO5abKROvJ6HBLe(xmlParent, context);
+            return UntypedHIERARCHY_ELEMENTCreateObject(xmlParent, context);
         }
 
         private static object CreateDiagLayerVariant3(XmlElement xmlParent, SerializationContext context)
         {
-            return NRcXnFkeCfSlqPUJV4(xmlParent, context);
+            return UntypedIHIERARCHY_ELEMENTCreateObject(xmlParent, context);
         }
 
         private static object CreateDopBaseVariant1(XmlElement xmlParent, SerializationContext context)
         {
-            return LEbGum2LQfwva9D8f8(xmlParent, context);
+            return UntypedDOP_BASECreateObject(xmlParent, context);
         }
 
         private static object CreateDopBaseVariant2(XmlElement xmlParent, SerializationContext context)
         {
-            return etrhh7JCmI7VpeLXkl(xmlParent, context);
+            return UntypedICOMPLEX_DOPCreateObject(xmlParent, context);
         }
     }
 }
