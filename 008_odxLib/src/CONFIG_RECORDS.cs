@@ -9,7 +9,7 @@ namespace odxLib
 
         protected override void Init()
         {
-            m_CONFIG_RECORD = new XmlObjectCollection<CONFIG_RECORD>(_LTooa._LTi92(2774), "", 1, -1, false);
+            m_CONFIG_RECORD = new XmlObjectCollection<CONFIG_RECORD>(ElementNameStrings.GetString(2774), "", 1, -1, false);
         }
 
         public override object Clone()

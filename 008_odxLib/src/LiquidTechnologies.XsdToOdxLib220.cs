@@ -17,7 +17,7 @@ namespace odxLib {
         protected override void Init() {
             // The collection starts empty but is created with a minimum of 1 and a maximum of -1,
             // so its element-count rules come from the runtime, not from this class.
-            this.m_GATEWAY_LOGICAL_LINK_REF = new XmlObjectCollection<ODXLINK>(liquidTechnologiesTempNamespace.signalEventE04803883610.yqqX3xmd3bA0("\\&&t|z&fi`%Pno"+
+            this.m_GATEWAY_LOGICAL_LINK_REF = new XmlObjectCollection<ODXLINK>(liquidTechnologiesTempNamespace.ScrambledKeyStrings.GetString("\\&&t|z&fi`%Pno"+
                         "*h(N!p\"@d.&l}f'UNc"), "", 1, -1, false);
         }
         
@@ -126,7 +126,7 @@ namespace odxLib {
             this.m_ADMIN_DATA = null;
             // PARAMS is mandatory, so it is created up front; a fresh object always has a PARAMS
             // child.
-            this.m_PARAMS = new params_(liquidTechnologiesTempNamespace.signalEventE04803883610.yqqX3xmd3bA0("\\&&t|z&fi`%OO}q2qwxO`w"+
+            this.m_PARAMS = new params_(liquidTechnologiesTempNamespace.ScrambledKeyStrings.GetString("\\&&t|z&fi`%OO}q2qwxO`w"+
                         "od)\"bNcr$"));
             this.m_SDGS = null;
         }

@@ -11,7 +11,7 @@ namespace odxLib
 			// The collection is built with minimum 1 and maximum -1. Going by these arguments, one
 			// or more V values are expected, with no upper bound. Whitespace in each value is
 			// preserved as written.
-			m_V = new global::odxLib.XmlSimpleTypeCollection < string > (Example1115.Example1115_2674.ad6.str23594, "", global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, 1, -1, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, new global::LiquidTechnologies.Runtime.PrimitiveRestrictions("", -1, -1, "", "", "", "", -1, -1, -1));
+			m_V = new global::odxLib.XmlSimpleTypeCollection < string > (HiddenStringFields.str23594, "", global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, 1, -1, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, new global::LiquidTechnologies.Runtime.PrimitiveRestrictions("", -1, -1, "", "", "", "", -1, -1, -1));
 		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public override object Clone()
@@ -82,7 +82,7 @@ namespace odxLib
 		{
 			// The mandatory choice is created here, so a new instance always has a non-null choice
 			// to fill in. COMPU_DEFAULT_VALUE is optional and stays null until it is assigned.
-			m_COMPU_INTERNAL_TO_PHYS_Choice = new COMPU_INTERNAL_TO_PHYS_Choice(Example1115.Example1115_2674.ad6.str2162);
+			m_COMPU_INTERNAL_TO_PHYS_Choice = new COMPU_INTERNAL_TO_PHYS_Choice(HiddenStringFields.str2162);
 			m_COMPU_DEFAULT_VALUE = null;
 		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -130,7 +130,7 @@ namespace odxLib
 			{
 				// This child is mandatory. A null value is rejected by Throw_IfPropertyIsNull
 				// before the field changes, and the field is never cleared through this setter.
-				this.Throw_IfPropertyIsNull(value, Example1115.Example1115_2674.ad6.str23656);
+				this.Throw_IfPropertyIsNull(value, HiddenStringFields.str23656);
 				this.m_COMPU_INTERNAL_TO_PHYS_Choice = value;
 			}
 		}
@@ -154,7 +154,7 @@ namespace odxLib
 				}
 				else
 				{
-					this.SetElementName(value, Example1115.Example1115_2674.ad6.str1978);
+					this.SetElementName(value, HiddenStringFields.str1978);
 					this.m_COMPU_DEFAULT_VALUE = value;
 				}
 				return;
@@ -253,7 +253,7 @@ namespace odxLib
 				// ClearChoice runs before the new value is stored, so assigning COMPU_SCALES drops
 				// any PROG_CODE already held. Assigning null clears both alternatives and leaves
 				// the selected element empty.
-				this.ClearChoice(value == null ? "" : Example1115.Example1115_2674.ad6.str23718);
+				this.ClearChoice(value == null ? "" : HiddenStringFields.str23718);
 				bool o = value == null;
 				if (o)
 				{
@@ -263,7 +263,7 @@ namespace odxLib
 				{
 					// The element name is set on the value before it is stored, so an object taken
 					// from another parent is renamed in place. It is not copied.
-					this.SetElementName(value, Example1115.Example1115_2674.ad6.str2550);
+					this.SetElementName(value, HiddenStringFields.str2550);
 					this.m_COMPU_SCALES = value;
 				}
 				return;
@@ -282,7 +282,7 @@ namespace odxLib
 			{
 				// Same order as the COMPU_SCALES setter: PROG_CODE replaces any COMPU_SCALES, and
 				// null leaves neither alternative set.
-				this.ClearChoice(value == null ? "" : Example1115.Example1115_2674.ad6.str23746);
+				this.ClearChoice(value == null ? "" : HiddenStringFields.str23746);
 				bool o = value == null;
 				if (o)
 				{
@@ -290,7 +290,7 @@ namespace odxLib
 				}
 				else
 				{
-					this.SetElementName(value, Example1115.Example1115_2674.ad6.str11652);
+					this.SetElementName(value, HiddenStringFields.str11652);
 					this.m_PROG_CODE = value;
 				}
 				return;

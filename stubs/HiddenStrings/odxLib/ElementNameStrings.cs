@@ -2,9 +2,9 @@
 // a lookup returns its id as decimal text.
 namespace odxLib
 {
-    public static class _LTooa
+    public static class ElementNameStrings
     {
-        public static string _LTi92(int id)
+        public static string GetString(int id)
         {
             return id.ToString(System.Globalization.CultureInfo.InvariantCulture);
         }

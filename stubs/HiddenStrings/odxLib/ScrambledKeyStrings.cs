@@ -2,9 +2,9 @@
 // a lookup by string key returns the key itself, unchanged.
 namespace liquidTechnologiesTempNamespace
 {
-    public static class signalEventE04803883610
+    public static class ScrambledKeyStrings
     {
-        public static string yqqX3xmd3bA0(string key)
+        public static string GetString(string key)
         {
             return key;
         }
