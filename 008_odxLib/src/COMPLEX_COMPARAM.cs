@@ -47,7 +47,7 @@ namespace odxLib
             m_ALLOW_MULTIPLE_VALUES = Conversions.booleanFromString(((string)(OdxHiddenStrings.GetString(23352))), WhitespaceUtils.WhitespaceRule.Collapse);
             // The choice collection is created here, so the property getter never returns null. A
             // minimum of 1 and a maximum of -1 mean at least one entry and no upper limit.
-            m_COMPLEX_COMPARAM_Type_Seq_Choice = new XmlObjectCollection<COMPLEX_COMPARAM_Type_Seq_Choice>(((string)OdxHiddenStrings.GetString(1486)), "", (int)1, (int)(-1), true);
+            m_COMPLEX_COMPARAM_Type_Seq_Choice = new XmlObjectCollection<COMPLEX_COMPARAM_Type_Seq_Choice>(OdxHiddenStrings.GetString(1486), "", 1, -1, true);
             m_COMPLEX_PHYSICAL_DEFAULT_VALUE = null;
         }
 
@@ -213,7 +213,7 @@ namespace odxLib
                 // The value is checked against the restriction of element 0 before the field
                 // changes, so a rejected short name leaves the old one in place. By the declared
                 // pattern, "ABC_1" passes, while "" or a name of 129 characters does not.
-                this.CheckElementRestriction((int)0, (object)(value));
+                this.CheckElementRestriction(0, (object)(value));
                 m_SHORT_NAME = value;
             }
         }

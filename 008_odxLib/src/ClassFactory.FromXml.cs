@@ -121,7 +121,7 @@ namespace odxLib
 		{
 		// The xsi:type value and the namespace it resolves to replace the element's own name for
 		// the lookup.
-		strTypeName = (string)GetXsiType(xmlParent);
+		strTypeName = GetXsiType(xmlParent);
 		strNameSpace = (string)GetXsiTypeNamespace(xmlParent);
 		}
 		// The lookup is keyed on the type name plus its namespace. The same local name in another
@@ -157,7 +157,7 @@ namespace odxLib
 		odxLib.IBASE_COMPARAM ReturnObject;
 		ReturnObject = null;
 		// The type name is read only to choose a branch. Both branches give the same null result.
-		strTypeName = (string)GetXsiType(xmlParent);
+		strTypeName = GetXsiType(xmlParent);
 		boolNamespaceIsNull = StringEquals(strTypeName, "");
 		if (!boolNamespaceIsNull)
 		{
@@ -185,7 +185,7 @@ namespace odxLib
 		boolNamespaceIsNull = true;
 		odxLib.IBASE_FUNCTION_NODE ReturnObject;
 		ReturnObject = null;
-		strTypeName = (string)GetXsiType(xmlParent);
+		strTypeName = GetXsiType(xmlParent);
 		boolNamespaceIsNull = StringEquals(strTypeName, "");
 		if (!boolNamespaceIsNull)
 		{
@@ -213,7 +213,7 @@ namespace odxLib
 		boolNamespaceIsNull = true;
 		odxLib.IBASE_VALUE ReturnObject;
 		ReturnObject = null;
-		strTypeName = (string)GetXsiType(xmlParent);
+		strTypeName = GetXsiType(xmlParent);
 		boolNamespaceIsNull = StringEquals(strTypeName, "");
 		if (!boolNamespaceIsNull)
 		{
@@ -241,7 +241,7 @@ namespace odxLib
 		boolNamespaceIsNull = true;
 		odxLib.IBASIC_STRUCTURE ReturnObject;
 		ReturnObject = null;
-		strTypeName = (string)GetXsiType(xmlParent);
+		strTypeName = GetXsiType(xmlParent);
 		boolNamespaceIsNull = StringEquals(strTypeName, "");
 		if (!boolNamespaceIsNull)
 		{
@@ -269,7 +269,7 @@ namespace odxLib
 		boolNamespaceIsNull = true;
 		odxLib.ICOMPLEX_DOP ReturnObject;
 		ReturnObject = null;
-		strTypeName = (string)GetXsiType(xmlParent);
+		strTypeName = GetXsiType(xmlParent);
 		boolNamespaceIsNull = StringEquals(strTypeName, "");
 		if (!boolNamespaceIsNull)
 		{
@@ -297,7 +297,7 @@ namespace odxLib
 		boolNamespaceIsNull = true;
 		odxLib.ICONFIG_ITEM ReturnObject;
 		ReturnObject = null;
-		strTypeName = (string)GetXsiType(xmlParent);
+		strTypeName = GetXsiType(xmlParent);
 		boolNamespaceIsNull = StringEquals(strTypeName, "");
 		if (!boolNamespaceIsNull)
 		{
@@ -325,7 +325,7 @@ namespace odxLib
 		boolNamespaceIsNull = true;
 		odxLib.IDIAG_CODED_TYPE ReturnObject;
 		ReturnObject = null;
-		strTypeName = (string)GetXsiType(xmlParent);
+		strTypeName = GetXsiType(xmlParent);
 		boolNamespaceIsNull = StringEquals(strTypeName, "");
 		if (!boolNamespaceIsNull)
 		{
@@ -353,7 +353,7 @@ namespace odxLib
 		boolNamespaceIsNull = true;
 		odxLib.IDIAG_COMM ReturnObject;
 		ReturnObject = null;
-		strTypeName = (string)GetXsiType(xmlParent);
+		strTypeName = GetXsiType(xmlParent);
 		boolNamespaceIsNull = StringEquals(strTypeName, "");
 		if (!boolNamespaceIsNull)
 		{
@@ -381,7 +381,7 @@ namespace odxLib
 		boolNamespaceIsNull = true;
 		odxLib.IDIAG_LAYER ReturnObject;
 		ReturnObject = null;
-		strTypeName = (string)GetXsiType(xmlParent);
+		strTypeName = GetXsiType(xmlParent);
 		boolNamespaceIsNull = StringEquals(strTypeName, "");
 		if (!boolNamespaceIsNull)
 		{
@@ -409,7 +409,7 @@ namespace odxLib
 		boolNamespaceIsNull = true;
 		odxLib.IDOP_BASE ReturnObject;
 		ReturnObject = null;
-		strTypeName = (string)GetXsiType(xmlParent);
+		strTypeName = GetXsiType(xmlParent);
 		boolNamespaceIsNull = StringEquals(strTypeName, "");
 		if (!boolNamespaceIsNull)
 		{
@@ -437,7 +437,7 @@ namespace odxLib
 		boolNamespaceIsNull = true;
 		odxLib.IFIELD ReturnObject;
 		ReturnObject = null;
-		strTypeName = (string)GetXsiType(xmlParent);
+		strTypeName = GetXsiType(xmlParent);
 		boolNamespaceIsNull = StringEquals(strTypeName, "");
 		if (!boolNamespaceIsNull)
 		{
@@ -465,7 +465,7 @@ namespace odxLib
 		boolNamespaceIsNull = true;
 		odxLib.IFILTER ReturnObject;
 		ReturnObject = null;
-		strTypeName = (string)GetXsiType(xmlParent);
+		strTypeName = GetXsiType(xmlParent);
 		boolNamespaceIsNull = StringEquals(strTypeName, "");
 		if (!boolNamespaceIsNull)
 		{
@@ -493,7 +493,7 @@ namespace odxLib
 		boolNamespaceIsNull = true;
 		odxLib.IFLASHDATA ReturnObject;
 		ReturnObject = null;
-		strTypeName = (string)GetXsiType(xmlParent);
+		strTypeName = GetXsiType(xmlParent);
 		boolNamespaceIsNull = StringEquals(strTypeName, "");
 		if (!boolNamespaceIsNull)
 		{
@@ -521,7 +521,7 @@ namespace odxLib
 		boolNamespaceIsNull = true;
 		odxLib.IHIERARCHY_ELEMENT ReturnObject;
 		ReturnObject = null;
-		strTypeName = (string)GetXsiType(xmlParent);
+		strTypeName = GetXsiType(xmlParent);
 		boolNamespaceIsNull = StringEquals(strTypeName, "");
 		if (!boolNamespaceIsNull)
 		{

@@ -97,7 +97,7 @@ namespace odxLib
         m_ID = value;
       }
     }
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitive("OID", "", (bool)true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitive("OID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string OID
     {
       get
@@ -199,7 +199,7 @@ namespace odxLib
     /// <summary>
     /// The index is written as hexBinary, so bytes 0x01 0xA0 appear as "01A0".
     /// </summary>
-    [LiquidTechnologies.Runtime.ElementInfoSeqPrimOpt("LOGICAL-BLOCK-INDEX", "", (bool)true, null, LiquidTechnologies.Runtime.Conversions.ConversionType.type_hexBinary, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [LiquidTechnologies.Runtime.ElementInfoSeqPrimOpt("LOGICAL-BLOCK-INDEX", "", true, null, LiquidTechnologies.Runtime.Conversions.ConversionType.type_hexBinary, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public LiquidTechnologies.Runtime.BinaryData LOGICAL_BLOCK_INDEX
     {
       get

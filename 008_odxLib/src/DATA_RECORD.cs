@@ -149,7 +149,7 @@ namespace odxLib
           // The tag name comes from a runtime string lookup rather than a literal; LONG_NAME is
           // the only element tag it can resolve to, since the attribute above gives it, and what
           // the lookup returns is left as it stands.
-          SetElementName(value, (string)OdxHiddenStrings.GetString(8418));
+          SetElementName(value, OdxHiddenStrings.GetString(8418));
           m_LONG_NAME = value;
         }
       }

@@ -10,7 +10,7 @@ namespace odxLib
 		protected override void Init() {
 			// The collection takes at least one entry and has no upper bound (-1); an empty list
 			// does not satisfy the schema.
-			m_PHYSICAL_VEHICLE_LINK = new XmlObjectCollection<PHYSICAL_VEHICLE_LINK>("PHYSICAL-VEHICLE-LINK", @"", (int)1, -1, false);
+			m_PHYSICAL_VEHICLE_LINK = new XmlObjectCollection<PHYSICAL_VEHICLE_LINK>("PHYSICAL-VEHICLE-LINK", @"", 1, -1, false);
 		}
 		public override object Clone() {
 			PHYSICAL_VEHICLE_LINKS o = null;

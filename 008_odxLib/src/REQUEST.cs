@@ -26,9 +26,9 @@ public partial class REQUEST : XmlCommonBase
     {
         // ID and SHORT_NAME start as empty strings rather than null, since both are always present
         // in the XML.
-        m_ID = (string)"";
+        m_ID = "";
         m_OID = null;
-        m_SHORT_NAME = (string)"";
+        m_SHORT_NAME = "";
         m_LONG_NAME = null;
         m_DESC = null;
         m_ADMIN_DATA = null;

@@ -240,7 +240,7 @@ namespace odxLib
                 // field is assigned, so a rejected value leaves the previous SHORT-NAME in place.
                 // An empty string, "my name" with a space, and a 129-character name all fail this
                 // check.
-                CheckElementRestriction((int)0, (object)(value)); //string
+                CheckElementRestriction(0, (object)(value)); //string
                 m_SHORT_NAME = value;
             }
         }

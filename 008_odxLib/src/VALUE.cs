@@ -252,7 +252,7 @@ namespace odxLib
 				{
 					// BIT-POSITION carries an upper bound of 8 in its attribute; the check runs
 					// before the store, so a rejected value leaves the previous position in place.
-					base.CheckElementRestriction((int)(5), (object)(value));
+					base.CheckElementRestriction(5, (object)(value));
 					m_BIT_POSITION = value;
 				}
 			}

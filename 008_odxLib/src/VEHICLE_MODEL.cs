@@ -4,7 +4,7 @@ namespace odxLib {
     /// MATCHING-COMPONENTS; ID and OID are attributes.
     /// </summary>
     [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "VEHICLE-MODEL", "",
-     (bool)true, (bool)true, (bool)false)]
+     true, true, false)]
     public class VEHICLE_MODEL : XmlCommonBase,IINFO_COMPONENT {
         public VEHICLE_MODEL () : base() {
             Init();
