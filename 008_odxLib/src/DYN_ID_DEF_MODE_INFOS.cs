@@ -17,7 +17,7 @@ namespace odxLib {
 	// <summary>
 	// The %CHOICE DYN-ID-DEF-MODE-INFO_ChoiceA
 	// </summary>
-	[XmlObjectInfoAttribute((XmlObjectBase.XmlElementGroupType)1, (XmlObjectBase.XmlElementType)1, "DYN-ID-DEF-MODE-INFO_ChoiceA", "", false, false, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "DYN-ID-DEF-MODE-INFO_ChoiceA", "", false, false, false)]
 	public partial class DYN_ID_DEF_MODE_INFO_ChoiceA : XmlCommonBase {
 		public DYN_ID_DEF_MODE_INFO_ChoiceA() : base("DYN-ID-DEF-MODE-INFO_ChoiceA") { }
 		public DYN_ID_DEF_MODE_INFO_ChoiceA(string elementName) : base(elementName) { }
@@ -67,7 +67,7 @@ namespace odxLib {
 		}
 		
 		///<summary>READ-DYN-DEF-MESSAGE-REF Element</summary>
-		[ElementInfoChoiceClsOptAttribute("READ-DYN-DEF-MESSAGE-REF", "", (XmlObjectBase.XmlElementType)0, typeof(ODXLINK))]
+		[ElementInfoChoiceClsOptAttribute("READ-DYN-DEF-MESSAGE-REF", "", XmlObjectBase.XmlElementType.Element, typeof(ODXLINK))]
 		public ODXLINK READ_DYN_DEF_MESSAGE_REF {
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get {
@@ -93,7 +93,7 @@ namespace odxLib {
 		}
 		
 		///<summary>READ-DYN-DEF-MESSAGE-SNREF Element</summary>
-		[ElementInfoChoiceClsOptAttribute("READ-DYN-DEF-MESSAGE-SNREF", "", (XmlObjectBase.XmlElementType)0, typeof(SNREF))]
+		[ElementInfoChoiceClsOptAttribute("READ-DYN-DEF-MESSAGE-SNREF", "", XmlObjectBase.XmlElementType.Element, typeof(SNREF))]
 		public SNREF READ_DYN_DEF_MESSAGE_SNREF {
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get {
@@ -143,7 +143,7 @@ namespace odxLib {
 	// <summary>
 	// The %CHOICE DYN-ID-DEF-MODE-INFO_ChoiceB
 	// </summary>
-	[XmlObjectInfoAttribute((XmlObjectBase.XmlElementGroupType)1, (XmlObjectBase.XmlElementType)1, "DYN-ID-DEF-MODE-INFO_ChoiceB", "", false, false, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "DYN-ID-DEF-MODE-INFO_ChoiceB", "", false, false, false)]
 	public partial class DYN_ID_DEF_MODE_INFO_ChoiceB : XmlCommonBase {
 		public DYN_ID_DEF_MODE_INFO_ChoiceB() : base("DYN-ID-DEF-MODE-INFO_ChoiceB") { }
 		public DYN_ID_DEF_MODE_INFO_ChoiceB(string elementName) : base(elementName) { }
@@ -192,7 +192,7 @@ namespace odxLib {
 		}
 		
 		///<summary>DYN-DEF-MESSAGE-REF Element</summary>
-		[ElementInfoChoiceClsOptAttribute("DYN-DEF-MESSAGE-REF", "", (XmlObjectBase.XmlElementType)0, typeof(ODXLINK))]
+		[ElementInfoChoiceClsOptAttribute("DYN-DEF-MESSAGE-REF", "", XmlObjectBase.XmlElementType.Element, typeof(ODXLINK))]
 		public ODXLINK DYN_DEF_MESSAGE_REF {
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get {
@@ -216,7 +216,7 @@ namespace odxLib {
 		}
 		
 		///<summary>DYN-DEF-MESSAGE-SNREF Element</summary>
-		[ElementInfoChoiceClsOptAttribute("DYN-DEF-MESSAGE-SNREF", "", (XmlObjectBase.XmlElementType)0, typeof(SNREF))]
+		[ElementInfoChoiceClsOptAttribute("DYN-DEF-MESSAGE-SNREF", "", XmlObjectBase.XmlElementType.Element, typeof(SNREF))]
 		public SNREF DYN_DEF_MESSAGE_SNREF {
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get {
@@ -263,7 +263,7 @@ namespace odxLib {
 	// <summary>
 	// The %SEQUENCE DYN-ID-DEF-MODE-INFOS
 	// </summary>
-	[XmlObjectInfoAttribute((XmlObjectBase.XmlElementGroupType)0, (XmlObjectBase.XmlElementType)0, "DYN-ID-DEF-MODE-INFOS", "", true, false, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DYN-ID-DEF-MODE-INFOS", "", true, false, false)]
 	public partial class DYN_ID_DEF_MODE_INFOS : XmlCommonBase {
 		public DYN_ID_DEF_MODE_INFOS() : base("DYN-ID-DEF-MODE-INFOS") { }
 		public DYN_ID_DEF_MODE_INFOS(string elementName) : base(elementName) { }
@@ -294,7 +294,7 @@ namespace odxLib {
 		}
 		
 		///<summary>DYN-ID-DEF-MODE-INFO Collection</summary>
-		[ElementInfoSeqClsColAttribute("DYN-ID-DEF-MODE-INFO", "", (XmlObjectBase.XmlElementType)0)]
+		[ElementInfoSeqClsColAttribute("DYN-ID-DEF-MODE-INFO", "", XmlObjectBase.XmlElementType.Element)]
 		public XmlObjectCollection<DYN_ID_DEF_MODE_INFO> DYN_ID_DEF_MODE_INFO {
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get {

@@ -1,7 +1,7 @@
 namespace odxLib
 {
     
-    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute((LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType)(0), (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)(0), "FUNCTIONAL-GROUP", "", true, true, false)]
+    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "FUNCTIONAL-GROUP", "", true, true, false)]
     public partial class FUNCTIONAL_GROUP : XmlCommonBase, IHIERARCHY_ELEMENT, LiquidTechnologies.Runtime.XmlObjectInterface, System.ICloneable, IDIAG_LAYER
     {
         public FUNCTIONAL_GROUP() : base("FUNCTIONAL-GROUP") { }
@@ -280,7 +280,7 @@ namespace odxLib
         /// Every child section from here on is optional and may be null; the reading and writing
         /// layer omits a null section from the output.
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)(0), typeof(LONG_NAME))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(LONG_NAME))]
         public LONG_NAME LONG_NAME
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -304,7 +304,7 @@ namespace odxLib
             }
         }
         
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)(0), typeof(DESCRIPTION))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(DESCRIPTION))]
         public DESCRIPTION DESC
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -325,7 +325,7 @@ namespace odxLib
             }
         }
         
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)(0), typeof(ADMIN_DATA))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -346,7 +346,7 @@ namespace odxLib
             }
         }
         
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("COMPANY-DATAS", "", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)(0), typeof(COMPANY_DATAS))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("COMPANY-DATAS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(COMPANY_DATAS))]
         public COMPANY_DATAS COMPANY_DATAS
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -367,7 +367,7 @@ namespace odxLib
             }
         }
         
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("FUNCT-CLASSS", "", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)(0), typeof(FUNCT_CLASSS))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("FUNCT-CLASSS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(FUNCT_CLASSS))]
         public FUNCT_CLASSS FUNCT_CLASSS
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -388,7 +388,7 @@ namespace odxLib
             }
         }
         
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DIAG-DATA-DICTIONARY-SPEC", "", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)(0), typeof(DIAG_DATA_DICTIONARY_SPEC))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DIAG-DATA-DICTIONARY-SPEC", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(DIAG_DATA_DICTIONARY_SPEC))]
         public DIAG_DATA_DICTIONARY_SPEC DIAG_DATA_DICTIONARY_SPEC
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -409,7 +409,7 @@ namespace odxLib
             }
         }
         
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DIAG-COMMS", "", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)(0), typeof(DIAG_COMMS))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DIAG-COMMS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(DIAG_COMMS))]
         public DIAG_COMMS DIAG_COMMS
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -430,7 +430,7 @@ namespace odxLib
             }
         }
         
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("REQUESTS", "", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)(0), typeof(REQUESTS))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("REQUESTS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(REQUESTS))]
         public REQUESTS REQUESTS
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -451,7 +451,7 @@ namespace odxLib
             }
         }
         
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("POS-RESPONSES", "", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)(0), typeof(POS_RESPONSES))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("POS-RESPONSES", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(POS_RESPONSES))]
         public POS_RESPONSES POS_RESPONSES
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -472,7 +472,7 @@ namespace odxLib
             }
         }
         
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("NEG-RESPONSES", "", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)(0), typeof(NEG_RESPONSES))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("NEG-RESPONSES", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(NEG_RESPONSES))]
         public NEG_RESPONSES NEG_RESPONSES
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -493,7 +493,7 @@ namespace odxLib
             }
         }
         
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("GLOBAL-NEG-RESPONSES", "", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)(0), typeof(GLOBAL_NEG_RESPONSES))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("GLOBAL-NEG-RESPONSES", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(GLOBAL_NEG_RESPONSES))]
         public GLOBAL_NEG_RESPONSES GLOBAL_NEG_RESPONSES
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -514,7 +514,7 @@ namespace odxLib
             }
         }
         
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("IMPORT-REFS", "", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)(0), typeof(IMPORT_REFS))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("IMPORT-REFS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(IMPORT_REFS))]
         public IMPORT_REFS IMPORT_REFS
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -535,7 +535,7 @@ namespace odxLib
             }
         }
         
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("STATE-CHARTS", "", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)(0), typeof(STATE_CHARTS))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("STATE-CHARTS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(STATE_CHARTS))]
         public STATE_CHARTS STATE_CHARTS
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -556,7 +556,7 @@ namespace odxLib
             }
         }
         
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADDITIONAL-AUDIENCES", "", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)(0), typeof(ADDITIONAL_AUDIENCES))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADDITIONAL-AUDIENCES", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ADDITIONAL_AUDIENCES))]
         public ADDITIONAL_AUDIENCES ADDITIONAL_AUDIENCES
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -577,7 +577,7 @@ namespace odxLib
             }
         }
         
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SUB-COMPONENTS", "", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)(0), typeof(SUB_COMPONENTS))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SUB-COMPONENTS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(SUB_COMPONENTS))]
         public SUB_COMPONENTS SUB_COMPONENTS
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -598,7 +598,7 @@ namespace odxLib
             }
         }
         
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LIBRARYS", "", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)(0), typeof(LIBRARYS))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LIBRARYS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(LIBRARYS))]
         public LIBRARYS LIBRARYS
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -619,7 +619,7 @@ namespace odxLib
             }
         }
         
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SDGS", "", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)(0), typeof(SDGS))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SDGS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(SDGS))]
         public SDGS SDGS
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -640,7 +640,7 @@ namespace odxLib
             }
         }
         
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("COMPARAM-REFS", "", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)(0), typeof(COMPARAM_REFS))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("COMPARAM-REFS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(COMPARAM_REFS))]
         public COMPARAM_REFS COMPARAM_REFS
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -661,7 +661,7 @@ namespace odxLib
             }
         }
         
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DIAG-VARIABLES", "", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)(0), typeof(DIAG_VARIABLES))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DIAG-VARIABLES", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(DIAG_VARIABLES))]
         public DIAG_VARIABLES DIAG_VARIABLES
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -682,7 +682,7 @@ namespace odxLib
             }
         }
         
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("VARIABLE-GROUPS", "", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)(0), typeof(VARIABLE_GROUPS))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("VARIABLE-GROUPS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(VARIABLE_GROUPS))]
         public VARIABLE_GROUPS VARIABLE_GROUPS
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -707,7 +707,7 @@ namespace odxLib
         /// PARENT-REFS is the last element in the sequence, so written output places it after all
         /// other child sections.
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("PARENT-REFS", "", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)(0), typeof(PARENT_REFS))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("PARENT-REFS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(PARENT_REFS))]
         public PARENT_REFS PARENT_REFS
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

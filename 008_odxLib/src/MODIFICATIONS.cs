@@ -3,7 +3,7 @@ using LiquidTechnologies.Runtime;
 
 namespace odxLib
 {
-    [XmlObjectInfo((XmlObjectBase.XmlElementGroupType)0, XmlObjectBase.XmlElementType.Element, "MODIFICATION", "", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "MODIFICATION", "", true, false, false)]
     public partial class MODIFICATION : odxLib.XmlCommonBase
     {
         public MODIFICATION() : base("MODIFICATION") { }
@@ -139,7 +139,7 @@ namespace odxLib
 
     }
 
-    [XmlObjectInfo((XmlObjectBase.XmlElementGroupType)0, XmlObjectBase.XmlElementType.Element, "MODIFICATIONS", "", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "MODIFICATIONS", "", true, false, false)]
     public partial class MODIFICATIONS : odxLib.XmlCommonBase
     {
         public MODIFICATIONS() : base("MODIFICATIONS") { }

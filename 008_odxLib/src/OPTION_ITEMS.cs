@@ -7,7 +7,7 @@ namespace odxLib
 	/// <summary>
 	/// OPTION-ITEMS (sequence)
 	/// </summary>
-    [XmlObjectInfo((XmlObjectBase.XmlElementGroupType)0, (XmlObjectBase.XmlElementType)(0), "OPTION-ITEMS", "", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "OPTION-ITEMS", "", true, false, false)]
     public partial class OPTION_ITEMS : XmlCommonBase
 	{
 		public OPTION_ITEMS() : base("OPTION-ITEMS") { }
@@ -71,7 +71,7 @@ namespace odxLib
         /// maxOccurs:unbounded
 		/// OPTION_ITEM maps to the .net collection property OPTION_ITEM
         /// </remarks>
-        [ElementInfoSeqClsCol("OPTION-ITEM", "", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)0)]
+        [ElementInfoSeqClsCol("OPTION-ITEM", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection<OPTION_ITEM> OPTION_ITEM
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

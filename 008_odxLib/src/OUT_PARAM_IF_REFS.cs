@@ -7,7 +7,7 @@ namespace odxLib
 	/// <summary>
 	/// OUT-PARAM-IF-REFS (sequence)
 	/// </summary>
-    [XmlObjectInfo((XmlObjectBase.XmlElementGroupType)0, (XmlObjectBase.XmlElementType)(0), "OUT-PARAM-IF-REFS", "", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "OUT-PARAM-IF-REFS", "", true, false, false)]
     public partial class OUT_PARAM_IF_REFS : XmlCommonBase
 	{
 		public OUT_PARAM_IF_REFS() : base("OUT-PARAM-IF-REFS") { }
@@ -70,7 +70,7 @@ namespace odxLib
         /// maxOccurs:unbounded
 		/// OUT_PARAM_IF_REFS_Group maps to the .net collection property OUT_PARAM_IF_REFS_Group
         /// </remarks>
-        [ElementInfoSeqClsCol("OUT-PARAM-IF-REFS_Group", "", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)1)]
+        [ElementInfoSeqClsCol("OUT-PARAM-IF-REFS_Group", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.PseudoElement)]
         public XmlObjectCollection<OUT_PARAM_IF_REFS_Group> OUT_PARAM_IF_REFS_Group
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

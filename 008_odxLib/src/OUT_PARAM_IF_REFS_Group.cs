@@ -7,7 +7,7 @@ namespace odxLib
 	/// <summary>
 	/// OUT-PARAM-IF-REFS_Group (choice)
 	/// </summary>
-    [XmlObjectInfo((XmlObjectBase.XmlElementGroupType)1, (XmlObjectBase.XmlElementType)(1), "OUT-PARAM-IF-REFS_Group", "", false, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "OUT-PARAM-IF-REFS_Group", "", false, false, false)]
     public partial class OUT_PARAM_IF_REFS_Group : XmlCommonBase
 	{
 		public OUT_PARAM_IF_REFS_Group() : base("OUT-PARAM-IF-REFS_Group") { }
@@ -90,7 +90,7 @@ namespace odxLib
         /// maxOccurs:1
 		/// OUT_PARAM_IF_SNREF maps to the .net class property OUT_PARAM_IF_SNREF
         /// </remarks>
-        [ElementInfoChoiceClsOpt("OUT-PARAM-IF-SNREF", "", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)0, typeof(SNREF))]
+        [ElementInfoChoiceClsOpt("OUT-PARAM-IF-SNREF", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(SNREF))]
         public SNREF OUT_PARAM_IF_SNREF
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -118,7 +118,7 @@ namespace odxLib
         /// maxOccurs:1
 		/// OUT_PARAM_IF_SNPATHREF maps to the .net class property OUT_PARAM_IF_SNPATHREF
         /// </remarks>
-        [ElementInfoChoiceClsOpt("OUT-PARAM-IF-SNPATHREF", "", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)0, typeof(SNPATHREF))]
+        [ElementInfoChoiceClsOpt("OUT-PARAM-IF-SNPATHREF", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(SNPATHREF))]
         public SNPATHREF OUT_PARAM_IF_SNPATHREF
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

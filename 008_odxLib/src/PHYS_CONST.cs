@@ -6,7 +6,7 @@ namespace odxLib
 
 	/// <seealso cref="IPOSITIONABLE_PARAM"/>
 	/// <seealso cref="IPARAM"/>
-	[XmlObjectInfo((XmlObjectBase.XmlElementGroupType)0, (XmlObjectBase.XmlElementType)0, "PHYS-CONST", "", true, true, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PHYS-CONST", "", true, true, false)]
 	public partial class PHYS_CONST: XmlCommonBase, IPOSITIONABLE_PARAM, XmlObjectInterface, ICloneable, IPARAM
 	{
 		public PHYS_CONST() : base("PHYS-CONST") { }
@@ -147,7 +147,7 @@ namespace odxLib
 				m_SHORT_NAME = value;
 			}
 		}
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)0, typeof(LONG_NAME))] public LONG_NAME LONG_NAME
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(LONG_NAME))] public LONG_NAME LONG_NAME
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get{return m_LONG_NAME;}
@@ -167,7 +167,7 @@ namespace odxLib
 				}
 			}
 		}
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)0, typeof(DESCRIPTION))] public DESCRIPTION DESC
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(DESCRIPTION))] public DESCRIPTION DESC
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get{return m_DESC;}
@@ -185,7 +185,7 @@ namespace odxLib
 				}
 			}
 		}
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SDGS", "", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)0, typeof(SDGS))] public SDGS SDGS
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SDGS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(SDGS))] public SDGS SDGS
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get{return m_SDGS;}
@@ -255,7 +255,7 @@ namespace odxLib
 				m_PHYS_CONSTANT_VALUE = value;
 			}
 		}
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("PHYS-CONST_Type_Seq_Choice", "", (XmlObjectBase.XmlElementType)1, typeof(PHYS_CONST_Type_Seq_Choice), false)] public PHYS_CONST_Type_Seq_Choice PHYS_CONST_Type_Seq_Choice
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("PHYS-CONST_Type_Seq_Choice", "", XmlObjectBase.XmlElementType.PseudoElement, typeof(PHYS_CONST_Type_Seq_Choice), false)] public PHYS_CONST_Type_Seq_Choice PHYS_CONST_Type_Seq_Choice
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get{return m_PHYS_CONST_Type_Seq_Choice;}
