@@ -74,7 +74,7 @@ namespace odxLib
 
 		#region Attributes
 
-		[AttributeInfoPrimitive("LATEBOUND-DATAFILE", "", (LiquidTechnologies.Runtime.Conversions.ConversionType)24, null, (LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule)(3), "",
+		[AttributeInfoPrimitive("LATEBOUND-DATAFILE", "", LiquidTechnologies.Runtime.Conversions.ConversionType.type_boolean, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "",
 			-1, -1, "", "", "", "",
 			-1, -1, -1, null)]
 		public bool LATEBOUND_DATAFILE
@@ -89,7 +89,7 @@ namespace odxLib
 
 		#region Primitive Value
 
-		[PrimitiveValueInfo((LiquidTechnologies.Runtime.Conversions.ConversionType)(23), null, (LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule)(1), "", -1, -1, "", "", "", "", -1, -1, -1)]
+		[PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string PrimitiveValue
 		{
 			get { return _primitiveValue; }

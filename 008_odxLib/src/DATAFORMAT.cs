@@ -72,7 +72,7 @@ namespace odxLib
 			set { m_SELECTION = value; }
 		}
 
-		[AttributeInfoPrimitive("USER-SELECTION", "", true, (LiquidTechnologies.Runtime.Conversions.ConversionType)(23), null, (LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule)(1), "",
+		[AttributeInfoPrimitive("USER-SELECTION", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "",
 			-1, -1, "", "", "", "",
 			-1, -1, -1, null)]
 		public string USER_SELECTION

@@ -7,7 +7,7 @@ namespace odxLib
 /// <summary>
 /// A dynamic parameter supplied by the diagnostic tester. The value is determined at run time.
 /// </summary>
-[global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(((global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType)(0)), ((global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)(0)), "DYNAMIC", "", true, true, false)]
+[global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute((global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence), (global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element), "DYNAMIC", "", true, true, false)]
 public partial class DYNAMIC : XmlCommonBase, IPOSITIONABLE_PARAM {
     public DYNAMIC() : base("DYNAMIC") { }
     public DYNAMIC(string elementName) : base(elementName) { }
@@ -85,7 +85,7 @@ public partial class DYNAMIC : XmlCommonBase, IPOSITIONABLE_PARAM {
     /// <summary>
     /// Unique ID of the specified parameter.
     /// </summary>
-    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("OID", "", true, ((global::LiquidTechnologies.Runtime.Conversions.ConversionType)(23)), ((string)(null)), ((global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule)(1)), "", ((long)(-1)), ((long)(-1)), "", "", "", "", ((long)(-1)), ((long)(-1)), ((long)(-1)), ((string)(null)))]
+    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("OID", "", true, (global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string), ((string)(null)), (global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve), "", ((long)(-1)), ((long)(-1)), "", "", "", "", ((long)(-1)), ((long)(-1)), ((long)(-1)), ((string)(null)))]
     public string OID {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         get {
@@ -108,7 +108,7 @@ public partial class DYNAMIC : XmlCommonBase, IPOSITIONABLE_PARAM {
     /// <summary>
     /// Semantics of the parameter
     /// </summary>
-    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("SEMANTIC", "", true, ((global::LiquidTechnologies.Runtime.Conversions.ConversionType)(23)), ((string)(null)), ((global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule)(1)), "", ((long)(-1)), ((long)(-1)), "", "", "", "", ((long)(-1)), ((long)(-1)), ((long)(-1)), ((string)(null)))]
+    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("SEMANTIC", "", true, (global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string), ((string)(null)), (global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve), "", ((long)(-1)), ((long)(-1)), "", "", "", "", ((long)(-1)), ((long)(-1)), ((long)(-1)), ((string)(null)))]
     public string SEMANTIC {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         get {
@@ -130,7 +130,7 @@ public partial class DYNAMIC : XmlCommonBase, IPOSITIONABLE_PARAM {
     /// <summary>
     /// Name of the parameter
     /// </summary>
-    [global::LiquidTechnologies.Runtime.ElementInfoSeqPrimMndAttribute("SHORT-NAME", "", ((string)(null)), ((global::LiquidTechnologies.Runtime.Conversions.ConversionType)(23)), ((string)(null)), ((global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule)(1)), "[a-zA-Z0-9_]{1,128}", ((long)(-1)), ((long)(-1)), "", "", "", "", ((long)(-1)), ((long)(-1)), ((long)(-1)), ((string)(null)))]
+    [global::LiquidTechnologies.Runtime.ElementInfoSeqPrimMndAttribute("SHORT-NAME", "", ((string)(null)), (global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string), ((string)(null)), (global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve), "[a-zA-Z0-9_]{1,128}", ((long)(-1)), ((long)(-1)), "", "", "", "", ((long)(-1)), ((long)(-1)), ((long)(-1)), ((string)(null)))]
     public string SHORT_NAME {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         get {
@@ -153,7 +153,7 @@ public partial class DYNAMIC : XmlCommonBase, IPOSITIONABLE_PARAM {
     /// <summary>
     /// Long name of the parameter
     /// </summary>
-    [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "", ((global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)(0)), typeof(LONG_NAME))]
+    [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "", (global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element), typeof(LONG_NAME))]
     public LONG_NAME LONG_NAME {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         get {
@@ -177,7 +177,7 @@ public partial class DYNAMIC : XmlCommonBase, IPOSITIONABLE_PARAM {
     /// <summary>
     /// Description of the parameter
     /// </summary>
-    [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "", ((global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)(0)), typeof(DESCRIPTION))]
+    [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "", (global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element), typeof(DESCRIPTION))]
     public DESCRIPTION DESC {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         get {
@@ -200,7 +200,7 @@ public partial class DYNAMIC : XmlCommonBase, IPOSITIONABLE_PARAM {
     /// <summary>
     /// Special data groups
     /// </summary>
-    [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SDGS", "", ((global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)(0)), typeof(SDGS))]
+    [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SDGS", "", (global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element), typeof(SDGS))]
     public SDGS SDGS {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         get {
@@ -223,7 +223,7 @@ public partial class DYNAMIC : XmlCommonBase, IPOSITIONABLE_PARAM {
     /// <summary>
     /// Exact position of the parameter relative to the beginning of the PDU.
     /// </summary>
-    [global::LiquidTechnologies.Runtime.ElementInfoSeqPrimOptAttribute("BYTE-POSITION", "", true, ((string)(null)), ((global::LiquidTechnologies.Runtime.Conversions.ConversionType)(9)), ((string)(null)), ((global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule)(3)), "", ((long)(-1)), ((long)(-1)), "", "", "", "", ((long)(-1)), ((long)(-1)), ((long)(-1)), ((string)(null)))]
+    [global::LiquidTechnologies.Runtime.ElementInfoSeqPrimOptAttribute("BYTE-POSITION", "", true, ((string)(null)), (global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_unsignedInt), ((string)(null)), (global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse), "", ((long)(-1)), ((long)(-1)), "", "", "", "", ((long)(-1)), ((long)(-1)), ((long)(-1)), ((string)(null)))]
     public System.Nullable<uint> BYTE_POSITION {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         get {
@@ -246,7 +246,7 @@ public partial class DYNAMIC : XmlCommonBase, IPOSITIONABLE_PARAM {
     /// Bit position if this parameter does not necessarily start in bit zero of the first
     /// byte (i.e. when encoding or decoding bit fields).
     /// </summary>
-    [global::LiquidTechnologies.Runtime.ElementInfoSeqPrimOptAttribute("BIT-POSITION", "", true, ((string)(null)), ((global::LiquidTechnologies.Runtime.Conversions.ConversionType)(9)), ((string)(null)), ((global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule)(3)), "", ((long)(-1)), ((long)(-1)), "", "", "", "8", ((long)(-1)), ((long)(-1)), ((long)(-1)), ((string)(null)))]
+    [global::LiquidTechnologies.Runtime.ElementInfoSeqPrimOptAttribute("BIT-POSITION", "", true, ((string)(null)), (global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_unsignedInt), ((string)(null)), (global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse), "", ((long)(-1)), ((long)(-1)), "", "", "", "8", ((long)(-1)), ((long)(-1)), ((long)(-1)), ((string)(null)))]
     public System.Nullable<uint> BIT_POSITION {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         get {

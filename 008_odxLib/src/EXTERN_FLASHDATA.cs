@@ -119,7 +119,7 @@ public partial class EXTERN_FLASHDATA : XmlCommonBase, IFLASHDATA, LiquidTechnol
 /// Documentation:Element ID
 /// </summary>
 
-	[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("ID", "", (LiquidTechnologies.Runtime.Conversions.ConversionType)23, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+	[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("ID", "", LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 	public System.String ID
 	{
 		get {
@@ -140,7 +140,7 @@ public partial class EXTERN_FLASHDATA : XmlCommonBase, IFLASHDATA, LiquidTechnol
 /// Documentation:Element OID
 /// </summary>
 
-	[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("OID", "", true, (LiquidTechnologies.Runtime.Conversions.ConversionType)23, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+	[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("OID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 	public System.String OID
 	{
 		get {
@@ -165,7 +165,7 @@ public partial class EXTERN_FLASHDATA : XmlCommonBase, IFLASHDATA, LiquidTechnol
 /// Documentation:Element SHORT-NAME - The short name of the ODX object instance.
 /// </summary>
 
-	[LiquidTechnologies.Runtime.ElementInfoSeqPrimMndAttribute("SHORT-NAME", "", null, (LiquidTechnologies.Runtime.Conversions.ConversionType)23, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z0-9_]{1,128}", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+	[LiquidTechnologies.Runtime.ElementInfoSeqPrimMndAttribute("SHORT-NAME", "", null, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z0-9_]{1,128}", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 	public System.String SHORT_NAME
 	{
 		get {
@@ -236,7 +236,7 @@ public partial class EXTERN_FLASHDATA : XmlCommonBase, IFLASHDATA, LiquidTechnol
 /// Documentation:Property SIZE_LENGTH
 /// </summary>
 
-	[LiquidTechnologies.Runtime.ElementInfoSeqPrimOptAttribute("SIZE-LENGTH", "", true, null, (LiquidTechnologies.Runtime.Conversions.ConversionType)9, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+	[LiquidTechnologies.Runtime.ElementInfoSeqPrimOptAttribute("SIZE-LENGTH", "", true, null, LiquidTechnologies.Runtime.Conversions.ConversionType.type_unsignedInt, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 	public System.Nullable<System.UInt32> SIZE_LENGTH
 	{
 		get {
@@ -263,7 +263,7 @@ public partial class EXTERN_FLASHDATA : XmlCommonBase, IFLASHDATA, LiquidTechnol
 /// Documentation:Property ADDRESS_LENGTH
 /// </summary>
 
-	[LiquidTechnologies.Runtime.ElementInfoSeqPrimOptAttribute("ADDRESS-LENGTH", "", true, null, (LiquidTechnologies.Runtime.Conversions.ConversionType)9, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+	[LiquidTechnologies.Runtime.ElementInfoSeqPrimOptAttribute("ADDRESS-LENGTH", "", true, null, LiquidTechnologies.Runtime.Conversions.ConversionType.type_unsignedInt, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 	public System.Nullable<System.UInt32> ADDRESS_LENGTH
 	{
 		get {

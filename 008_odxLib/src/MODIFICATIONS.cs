@@ -73,7 +73,7 @@ namespace odxLib
         /// Conversion type 23 and the Preserve rule govern how the text is read from and written to
         /// XML.
         /// </summary>
-        [ElementInfoSeqPrimMnd("CHANGE", "", null, (Conversions.ConversionType)23, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [ElementInfoSeqPrimMnd("CHANGE", "", null, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string CHANGE
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -94,7 +94,7 @@ namespace odxLib
         /// <summary>
         /// The true flag marks REASON as optional in the element sequence.
         /// </summary>
-        [ElementInfoSeqPrimOpt("REASON", "", true, null, (Conversions.ConversionType)23, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [ElementInfoSeqPrimOpt("REASON", "", true, null, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string REASON
         {
             [MethodImpl(MethodImplOptions.NoInlining)]

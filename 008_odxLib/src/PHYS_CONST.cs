@@ -94,7 +94,7 @@ namespace odxLib
 				return "";
 			}
 		}
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("OID", "", true, (LiquidTechnologies.Runtime.Conversions.ConversionType)23, (string)null, (LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule)1, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, (string)null)] public string OID
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("OID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, (string)null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, (string)null)] public string OID
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get{return m_OID;}
@@ -113,7 +113,7 @@ namespace odxLib
 				}
 			}
 		}
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("SEMANTIC", "", true, (LiquidTechnologies.Runtime.Conversions.ConversionType)23, (string)null, (LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule)1, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, (string)null)] public string SEMANTIC
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("SEMANTIC", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, (string)null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, (string)null)] public string SEMANTIC
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get{return m_SEMANTIC;}
@@ -131,7 +131,7 @@ namespace odxLib
 				}
 			}
 		}
-		[LiquidTechnologies.Runtime.ElementInfoSeqPrimMndAttribute("SHORT-NAME", "", (string)null, (LiquidTechnologies.Runtime.Conversions.ConversionType)23, (string)null, (LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule)1, "[a-zA-Z0-9_]{1,128}", -1L, -1L, "", "", "", "", -1L, -1L, -1L, (string)null)] public string SHORT_NAME
+		[LiquidTechnologies.Runtime.ElementInfoSeqPrimMndAttribute("SHORT-NAME", "", (string)null, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, (string)null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z0-9_]{1,128}", -1L, -1L, "", "", "", "", -1L, -1L, -1L, (string)null)] public string SHORT_NAME
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get{return m_SHORT_NAME;}
@@ -203,7 +203,7 @@ namespace odxLib
 				}
 			}
 		}
-		[LiquidTechnologies.Runtime.ElementInfoSeqPrimOptAttribute("BYTE-POSITION", "", true, (string)null, (LiquidTechnologies.Runtime.Conversions.ConversionType)9, (string)null, (LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule)3, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, (string)null)] public uint? BYTE_POSITION
+		[LiquidTechnologies.Runtime.ElementInfoSeqPrimOptAttribute("BYTE-POSITION", "", true, (string)null, LiquidTechnologies.Runtime.Conversions.ConversionType.type_unsignedInt, (string)null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, (string)null)] public uint? BYTE_POSITION
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get{return m_BYTE_POSITION;}
@@ -222,7 +222,7 @@ namespace odxLib
 		/// BIT-POSITION carries an extra restriction of 8 in its metadata, which is checked only
 		/// when a value is set; null skips the check.
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqPrimOptAttribute("BIT-POSITION", "", true, (string)null, (LiquidTechnologies.Runtime.Conversions.ConversionType)9, (string)null, (LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule)3, "", -1L, -1L, "", "", "", "8", -1L, -1L, -1L, (string)null)] public uint? BIT_POSITION
+		[LiquidTechnologies.Runtime.ElementInfoSeqPrimOptAttribute("BIT-POSITION", "", true, (string)null, LiquidTechnologies.Runtime.Conversions.ConversionType.type_unsignedInt, (string)null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1L, -1L, "", "", "", "8", -1L, -1L, -1L, (string)null)] public uint? BIT_POSITION
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get{return m_BIT_POSITION;}
@@ -242,7 +242,7 @@ namespace odxLib
 				}
 			}
 		}
-		[LiquidTechnologies.Runtime.ElementInfoSeqPrimMndAttribute("PHYS-CONSTANT-VALUE", "", (string)null, (LiquidTechnologies.Runtime.Conversions.ConversionType)23, (string)null, (LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule)1, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, (string)null)] public string PHYS_CONSTANT_VALUE
+		[LiquidTechnologies.Runtime.ElementInfoSeqPrimMndAttribute("PHYS-CONSTANT-VALUE", "", (string)null, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, (string)null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, (string)null)] public string PHYS_CONSTANT_VALUE
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get{return m_PHYS_CONSTANT_VALUE;}

@@ -61,10 +61,10 @@ public partial class PROG_CODE : XmlCommonBase
 
 	protected override string TargetNamespace { get { return @""; } }
 
-	[global::LiquidTechnologies.Runtime.ElementInfoSeqPrimMndAttribute(@"CODE-FILE", @"", null, ((global::LiquidTechnologies.Runtime.Conversions.ConversionType)(23)), null, ((global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule)(1)), @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+	[global::LiquidTechnologies.Runtime.ElementInfoSeqPrimMndAttribute(@"CODE-FILE", @"", null, (global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string), null, (global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve), @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
 	public string CODE_FILE { get { return m_CODE_FILE; } set { value = global::LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); m_CODE_FILE = value; } }
 
-	[global::LiquidTechnologies.Runtime.ElementInfoSeqPrimOptAttribute(@"ENCRYPTION", @"", true, null, ((global::LiquidTechnologies.Runtime.Conversions.ConversionType)(23)), null, ((global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule)(1)), @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+	[global::LiquidTechnologies.Runtime.ElementInfoSeqPrimOptAttribute(@"ENCRYPTION", @"", true, null, (global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string), null, (global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve), @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
 	public string ENCRYPTION { get { return m_ENCRYPTION; } 
 		
 		set { 
@@ -77,13 +77,13 @@ public partial class PROG_CODE : XmlCommonBase
 		} 
 	}
 
-	[global::LiquidTechnologies.Runtime.ElementInfoSeqPrimMndAttribute(@"SYNTAX", @"", null, ((global::LiquidTechnologies.Runtime.Conversions.ConversionType)(23)), null, ((global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule)(1)), @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+	[global::LiquidTechnologies.Runtime.ElementInfoSeqPrimMndAttribute(@"SYNTAX", @"", null, (global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string), null, (global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve), @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
 	public string SYNTAX { get { return m_SYNTAX; } set { value = global::LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); m_SYNTAX = value; } }
 
-	[global::LiquidTechnologies.Runtime.ElementInfoSeqPrimMndAttribute(@"REVISION", @"", null, ((global::LiquidTechnologies.Runtime.Conversions.ConversionType)(23)), null, ((global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule)(1)), @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+	[global::LiquidTechnologies.Runtime.ElementInfoSeqPrimMndAttribute(@"REVISION", @"", null, (global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string), null, (global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve), @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
 	public string REVISION { get { return m_REVISION; } set { value = global::LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); m_REVISION = value; } }
 
-	[global::LiquidTechnologies.Runtime.ElementInfoSeqPrimOptAttribute(@"ENTRYPOINT", @"", true, null, ((global::LiquidTechnologies.Runtime.Conversions.ConversionType)(23)), null, ((global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule)(1)), @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+	[global::LiquidTechnologies.Runtime.ElementInfoSeqPrimOptAttribute(@"ENTRYPOINT", @"", true, null, (global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string), null, (global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve), @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
 	public string ENTRYPOINT { get { return m_ENTRYPOINT; } 
 		
 		set { 
