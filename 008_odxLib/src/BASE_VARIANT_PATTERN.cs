@@ -15,7 +15,7 @@ namespace odxLib
 		public BASE_VARIANT_PATTERN() : base("BASE-VARIANT-PATTERN") { }
 		public BASE_VARIANT_PATTERN(string elementName) : base(elementName) { }
 		// Hidden-string lookup: decodes nothing, the key stands for the text.
-		private static string __t(string key) { return key; }
+		private static string LookUpString(string key) { return key; }
 		/// <summary>
 		/// Init always creates the mandatory child, so a new instance already holds an empty
 		/// parameter set rather than null.
@@ -23,7 +23,7 @@ namespace odxLib
 		protected override void Init()
 		{
 
-			m_MATCHING_BASE_VARIANT_PARAMETERS = new MATCHING_BASE_VARIANT_PARAMETERS(__t("_2544"));
+			m_MATCHING_BASE_VARIANT_PARAMETERS = new MATCHING_BASE_VARIANT_PARAMETERS(LookUpString("_2544"));
 		}
 
 		public override object Clone()
@@ -57,9 +57,9 @@ namespace odxLib
 			{
 				// A null value throws here, so the null check below only guards the element-name
 				// step.
-				Throw_IfPropertyIsNull(value, __t("_53"));
+				Throw_IfPropertyIsNull(value, LookUpString("_53"));
 				if (value != null)
-					SetElementName(value, __t("_2544"));
+					SetElementName(value, LookUpString("_2544"));
 
 				m_MATCHING_BASE_VARIANT_PARAMETERS = value;
 			}

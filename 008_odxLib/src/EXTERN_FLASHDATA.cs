@@ -31,10 +31,10 @@ public partial class EXTERN_FLASHDATA : XmlCommonBase, IFLASHDATA, LiquidTechnol
 	/// Sets all fields of 'EXTERN_FLASHDATA' to their default values.
 	/// </summary>
 	protected override void Init() {
-		Init_Base_EXTERN_FLASHDATA_3();
+		Init_Base_EXTERN_FLASHDATA();
 	}
 
-	private void Init_Base_EXTERN_FLASHDATA_3() {
+	private void Init_Base_EXTERN_FLASHDATA() {
 		m_ID = "";
 		m_OID = null;
 		m_SHORT_NAME = "";
