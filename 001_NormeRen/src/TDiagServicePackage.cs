@@ -280,20 +280,20 @@ namespace NormeRen
           return TDiagServiceType.TD_UPLOAD_DOWNLOAD;
       }
       // An unknown ID shows a modal message box each time it is hit, then returns TD_UNDEF.
-      MessageBox.Show(nkJ5JlYD8sQBSr9PN6.oxVK7s4eLVhf5kCuuA.o2Dl0MNXxE(5026));
+      MessageBox.Show(ServicePackageStrings.Get(5026));
       return TDiagServiceType.TD_UNDEF;
     }
 
     public void LoadToTreeUI(System.Windows.Forms.TreeNode AParentNode)
     {
       // All six category nodes are created up front, so empty categories still appear.
-      TreeNode servicesNode = AParentNode.Nodes.Add(nkJ5JlYD8sQBSr9PN6.oxVK7s4eLVhf5kCuuA.o2Dl0MNXxE(5052));
-      TreeNode dataTransmissionNode = servicesNode.Nodes.Add(nkJ5JlYD8sQBSr9PN6.oxVK7s4eLVhf5kCuuA.o2Dl0MNXxE(5076));
-      TreeNode diagAndComNode = servicesNode.Nodes.Add(nkJ5JlYD8sQBSr9PN6.oxVK7s4eLVhf5kCuuA.o2Dl0MNXxE(5114));
-      TreeNode ioControlNode = servicesNode.Nodes.Add(nkJ5JlYD8sQBSr9PN6.oxVK7s4eLVhf5kCuuA.o2Dl0MNXxE(5196));
-      TreeNode remoteRoutineNode = servicesNode.Nodes.Add(nkJ5JlYD8sQBSr9PN6.oxVK7s4eLVhf5kCuuA.o2Dl0MNXxE(5240));
-      TreeNode storedDataNode = servicesNode.Nodes.Add(nkJ5JlYD8sQBSr9PN6.oxVK7s4eLVhf5kCuuA.o2Dl0MNXxE(5300));
-      TreeNode uploadDownloadNode = servicesNode.Nodes.Add(nkJ5JlYD8sQBSr9PN6.oxVK7s4eLVhf5kCuuA.o2Dl0MNXxE(5352));
+      TreeNode servicesNode = AParentNode.Nodes.Add(ServicePackageStrings.Get(5052));
+      TreeNode dataTransmissionNode = servicesNode.Nodes.Add(ServicePackageStrings.Get(5076));
+      TreeNode diagAndComNode = servicesNode.Nodes.Add(ServicePackageStrings.Get(5114));
+      TreeNode ioControlNode = servicesNode.Nodes.Add(ServicePackageStrings.Get(5196));
+      TreeNode remoteRoutineNode = servicesNode.Nodes.Add(ServicePackageStrings.Get(5240));
+      TreeNode storedDataNode = servicesNode.Nodes.Add(ServicePackageStrings.Get(5300));
+      TreeNode uploadDownloadNode = servicesNode.Nodes.Add(ServicePackageStrings.Get(5352));
 
       // Walks the merged list, so inherited services appear too, in the order the merge produced.
       for (int i = 0; i < FRealDiagComms.Count; i++)
@@ -333,15 +333,15 @@ namespace NormeRen
             break;
         }
         if (targetNode != null)
-          targetNode.Nodes.Add(string.Concat(service.FLongName, request.GetRequestPDU(), nkJ5JlYD8sQBSr9PN6.oxVK7s4eLVhf5kCuuA.o2Dl0MNXxE(5408), service.FInherited));
+          targetNode.Nodes.Add(string.Concat(service.FLongName, request.GetRequestPDU(), ServicePackageStrings.Get(5408), service.FInherited));
       }
 
-      AParentNode.Nodes.Add(nkJ5JlYD8sQBSr9PN6.oxVK7s4eLVhf5kCuuA.o2Dl0MNXxE(5414));
-      AParentNode.Nodes.Add(nkJ5JlYD8sQBSr9PN6.oxVK7s4eLVhf5kCuuA.o2Dl0MNXxE(5468));
-      AParentNode.Nodes.Add(nkJ5JlYD8sQBSr9PN6.oxVK7s4eLVhf5kCuuA.o2Dl0MNXxE(5508));
-      AParentNode.Nodes.Add(nkJ5JlYD8sQBSr9PN6.oxVK7s4eLVhf5kCuuA.o2Dl0MNXxE(5560));
-      AParentNode.Nodes.Add(nkJ5JlYD8sQBSr9PN6.oxVK7s4eLVhf5kCuuA.o2Dl0MNXxE(5600));
-      AParentNode.Nodes.Add(nkJ5JlYD8sQBSr9PN6.oxVK7s4eLVhf5kCuuA.o2Dl0MNXxE(5640));
+      AParentNode.Nodes.Add(ServicePackageStrings.Get(5414));
+      AParentNode.Nodes.Add(ServicePackageStrings.Get(5468));
+      AParentNode.Nodes.Add(ServicePackageStrings.Get(5508));
+      AParentNode.Nodes.Add(ServicePackageStrings.Get(5560));
+      AParentNode.Nodes.Add(ServicePackageStrings.Get(5600));
+      AParentNode.Nodes.Add(ServicePackageStrings.Get(5640));
     }
 
     public TDiagServicePackage()
