@@ -38,12 +38,12 @@ namespace NormeRen
                 if (!odxFactory.LoadDiagnosticDatabase(ref pOdxData, false, utilGlobal.StartupFibexFilePath,
                     ref num2))
                 {
-                    Console.WriteLine(QtuNqnnSrdtb2E2RGx.duVGf0eQuslUFtMHJK.rsx5eQrF5g(4316));
+                    Console.WriteLine(ConsoleStrings.Get(4316));
                     return;
                 }
                 if (pOdxData == null)
                 {
-                    Console.WriteLine(QtuNqnnSrdtb2E2RGx.duVGf0eQuslUFtMHJK.rsx5eQrF5g(4316));
+                    Console.WriteLine(ConsoleStrings.Get(4316));
                     return;
                 }
                 var text2 = pOdxData.FOdxJsonDataObject.ToJason();
@@ -53,13 +53,13 @@ namespace NormeRen
                     new FileStream(text, FileMode.Create, FileAccess.ReadWrite).Close();
                 }
                 File.WriteAllText(text, text2);
-                Console.WriteLine(QtuNqnnSrdtb2E2RGx.duVGf0eQuslUFtMHJK.rsx5eQrF5g(4298));
+                Console.WriteLine(ConsoleStrings.Get(4298));
             }
             catch (Exception ex)
             {
                 // Any load, serialisation or write failure is reported on the console instead of
                 // ending the process with an exception.
-                Console.WriteLine(QtuNqnnSrdtb2E2RGx.duVGf0eQuslUFtMHJK.rsx5eQrF5g(4332) + ex.Message);
+                Console.WriteLine(ConsoleStrings.Get(4332) + ex.Message);
             }
         }
     }

@@ -1,10 +1,10 @@
 // Stand-in for a hidden-string table that the first commit doesn't hold. It decodes nothing and holds no text:
 // a lookup returns its id as decimal text.
-namespace QtuNqnnSrdtb2E2RGx
+namespace NormeRen
 {
-    public static class duVGf0eQuslUFtMHJK
+    public static class ConsoleStrings
     {
-        public static string rsx5eQrF5g(int id)
+        public static string Get(int id)
         {
             return id.ToString(System.Globalization.CultureInfo.InvariantCulture);
         }
