@@ -24,35 +24,35 @@ namespace NormeRen
                     // list, so loading the same company data more than once adds nothing the
                     // second time. Team members of a skipped entry are not merged into the stored
                     // one.
-                    if (!CTsaAhqUZA(ADstCompDataObj.FCompanyDataList, S5uqTTNW0ROlN7q12Kh(acompDatas.COMPANY_DATA[i])))
+                    if (!IsCompanyDataExist(ADstCompDataObj.FCompanyDataList, GetCompanyDataId(acompDatas.COMPANY_DATA[i])))
                     {
                         TCompanyData lcompData = new TCompanyData();
-                        lcompData.FID = (string)S5uqTTNW0ROlN7q12Kh(acompDatas.COMPANY_DATA[i]);
+                        lcompData.FID = (string)GetCompanyDataId(acompDatas.COMPANY_DATA[i]);
                         // The long name falls back to an empty string when it is absent, so
                         // callers never see null here. The short name on the next line has no such
                         // fallback and may be null.
-                        lcompData.FLongName = (string)(qBZLEENSbeqUADjp6YS(acompDatas.COMPANY_DATA[i]) != null ? GetTextValue(qBZLEENSbeqUADjp6YS(acompDatas.COMPANY_DATA[i])) : "");
-                        lcompData.FShortName = (string)cQdE4ON5AnQjtTTGH8V(acompDatas.COMPANY_DATA[i]);
-                        if (K1AP0HNAgHcflNFV16Y(acompDatas.COMPANY_DATA[i]) != null)
+                        lcompData.FLongName = (string)(GetCompanyDataLongName(acompDatas.COMPANY_DATA[i]) != null ? GetTextValue(GetCompanyDataLongName(acompDatas.COMPANY_DATA[i])) : "");
+                        lcompData.FShortName = (string)GetCompanyDataShortName(acompDatas.COMPANY_DATA[i]);
+                        if (GetCompanyDataTeamMembers(acompDatas.COMPANY_DATA[i]) != null)
                         {
                             // A company without a team members element gets an empty member list,
                             // and no members are added.
-                            for (int j = 0; j < GetCount(((odxLib.TEAM_MEMBERS)K1AP0HNAgHcflNFV16Y(acompDatas.COMPANY_DATA[i])).TEAM_MEMBER); j++)
+                            for (int j = 0; j < GetCount(((odxLib.TEAM_MEMBERS)GetCompanyDataTeamMembers(acompDatas.COMPANY_DATA[i])).TEAM_MEMBER); j++)
                             {
                                 TTeamMember lteamMember = new TTeamMember();
-                                lteamMember.FID = (string)ugkViWNuM7qi41GJCks(((odxLib.TEAM_MEMBERS)K1AP0HNAgHcflNFV16Y(acompDatas.COMPANY_DATA[i])).TEAM_MEMBER[j]);
-                                if (NgumLvNDjm5JF84PrMa(((odxLib.TEAM_MEMBERS)K1AP0HNAgHcflNFV16Y(acompDatas.COMPANY_DATA[i])).TEAM_MEMBER[j]) != null)
+                                lteamMember.FID = (string)GetTeamMemberId(((odxLib.TEAM_MEMBERS)GetCompanyDataTeamMembers(acompDatas.COMPANY_DATA[i])).TEAM_MEMBER[j]);
+                                if (GetTeamMemberLongName(((odxLib.TEAM_MEMBERS)GetCompanyDataTeamMembers(acompDatas.COMPANY_DATA[i])).TEAM_MEMBER[j]) != null)
                                 {
                                     // The text element is unwrapped to its primitive value. The
                                     // else branch stores an empty string, which keeps member long
                                     // names free of null just like company long names.
-                                    lteamMember.FLongName = (string)GetTextValue(NgumLvNDjm5JF84PrMa(((odxLib.TEAM_MEMBERS)K1AP0HNAgHcflNFV16Y(acompDatas.COMPANY_DATA[i])).TEAM_MEMBER[j]));
+                                    lteamMember.FLongName = (string)GetTextValue(GetTeamMemberLongName(((odxLib.TEAM_MEMBERS)GetCompanyDataTeamMembers(acompDatas.COMPANY_DATA[i])).TEAM_MEMBER[j]));
                                 }
                                 else
                                 {
                                     lteamMember.FLongName = "";
                                 }
-                                lteamMember.FShortName = (string)hU0xlaNvrFJTCD2f9M1(((odxLib.TEAM_MEMBERS)K1AP0HNAgHcflNFV16Y(acompDatas.COMPANY_DATA[i])).TEAM_MEMBER[j]);
+                                lteamMember.FShortName = (string)GetTeamMemberShortName(((odxLib.TEAM_MEMBERS)GetCompanyDataTeamMembers(acompDatas.COMPANY_DATA[i])).TEAM_MEMBER[j]);
                                 lcompData.FTeamMembers.Add(lteamMember);
                             }
                         }
@@ -75,40 +75,40 @@ namespace NormeRen
             {
                 // The language is copied before the revisions are examined, so a second load
                 // overwrites the language while it only adds revisions not seen before.
-                ADstAdminObj.FLanguage = (string)zWDaGlNC1sx1TxWOaoP(AAdminData);
-                if (ttjtneNZe7FoPgnolBN(AAdminData) != null)
+                ADstAdminObj.FLanguage = (string)GetAdminDataLanguage(AAdminData);
+                if (GetAdminDataDocRevisions(AAdminData) != null)
                 {
-                    for (int i = 0; i < GetCount(((odxLib.DOC_REVISIONS)ttjtneNZe7FoPgnolBN(AAdminData)).DOC_REVISION); i++)
+                    for (int i = 0; i < GetCount(((odxLib.DOC_REVISIONS)GetAdminDataDocRevisions(AAdminData)).DOC_REVISION); i++)
                     {
-                        odxLib.DOC_REVISION lDocRevision = ((odxLib.DOC_REVISIONS)ttjtneNZe7FoPgnolBN(AAdminData)).DOC_REVISION[i];
+                        odxLib.DOC_REVISION lDocRevision = ((odxLib.DOC_REVISIONS)GetAdminDataDocRevisions(AAdminData)).DOC_REVISION[i];
                         // A revision counts as a duplicate only when both its label and its state
                         // match one already in the list, so the same label with a different state
                         // is added as a new entry. This keeps the method repeatable when the same
                         // admin data is loaded more than once.
-                        if (!(ContainsDocRevision(ADstAdminObj.FDocRevisions, (string)gqsInP87n7VXymorMA9(lDocRevision), (string)WVF3NjNMxPOE8ZKs099(lDocRevision))))
+                        if (!(ContainsDocRevision(ADstAdminObj.FDocRevisions, (string)GetDocRevisionLabel(lDocRevision), (string)GetDocRevisionState(lDocRevision))))
                         {
                             TDocRevision ldocRevisiond = new TDocRevision();
-                            ldocRevisiond.FRevisionLabel = (string)gqsInP87n7VXymorMA9(lDocRevision);
-                            ldocRevisiond.FState = (string)WVF3NjNMxPOE8ZKs099(lDocRevision);
-                            if (dQuF418lPGfIMU68v5O(lDocRevision) != null)
+                            ldocRevisiond.FRevisionLabel = (string)GetDocRevisionLabel(lDocRevision);
+                            ldocRevisiond.FState = (string)GetDocRevisionState(lDocRevision);
+                            if (GetDocRevisionTeamMemberRef(lDocRevision) != null)
                             {
                                 // The team member reference stays unset when the revision carries
                                 // no reference, so later readers have to allow for a null value
                                 // here.
-                                ldocRevisiond.FTeamMemberRef = (string)Kinlh2UKqkmIynyDR2w(dQuF418lPGfIMU68v5O(lDocRevision));
+                                ldocRevisiond.FTeamMemberRef = (string)GetLinkIdRef(GetDocRevisionTeamMemberRef(lDocRevision));
                             }
                             // The date value is converted with ToString, so its text follows the
                             // current culture's formatting and not the form it had in the source
                             // data.
-                            ldocRevisiond.FDate = s8gUZjNz5reuIwcsM0R(lDocRevision).ToString();
-                            ldocRevisiond.FTool = (string)hOB1428aRacCBxbZ9oE(lDocRevision);
-                            if (r2xX7d8R08URlWe5KKN(lDocRevision) != null)
+                            ldocRevisiond.FDate = GetDocRevisionDate(lDocRevision).ToString();
+                            ldocRevisiond.FTool = (string)GetDocRevisionTool(lDocRevision);
+                            if (GetDocRevisionModifications(lDocRevision) != null)
                             {
-                                for (int j = 0; j < GetCount(((odxLib.MODIFICATIONS)r2xX7d8R08URlWe5KKN(lDocRevision)).MODIFICATION); j++)
+                                for (int j = 0; j < GetCount(((odxLib.MODIFICATIONS)GetDocRevisionModifications(lDocRevision)).MODIFICATION); j++)
                                 {
                                     TModification lModification = new TModification();
-                                    lModification.FReason = (string)MwqC8N8JWZTEsZR61ZS(((odxLib.MODIFICATIONS)r2xX7d8R08URlWe5KKN(lDocRevision)).MODIFICATION[j]);
-                                    lModification.FChange = (string)NAiMHb8qPY9wiCgOZlF(((odxLib.MODIFICATIONS)r2xX7d8R08URlWe5KKN(lDocRevision)).MODIFICATION[j]);
+                                    lModification.FReason = (string)GetModificationReason(((odxLib.MODIFICATIONS)GetDocRevisionModifications(lDocRevision)).MODIFICATION[j]);
+                                    lModification.FChange = (string)GetModificationChange(((odxLib.MODIFICATIONS)GetDocRevisionModifications(lDocRevision)).MODIFICATION[j]);
                                     ldocRevisiond.FModifications.Add(lModification);
                                 }
                             }
