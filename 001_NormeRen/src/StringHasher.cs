@@ -8,16 +8,16 @@ namespace NormeRen
     {
         internal static uint ComputeStringHash(string s)
         {
-            uint num = 0;
+            uint hash = 0;
             if (s != null)
             {
-                num = 2166136261u;
+                hash = 2166136261u;
                 for (int i = 0; i < s.Length; i++)
                 {
-                    num = (s[i] ^ num) * 16777619;
+                    hash = (s[i] ^ hash) * 16777619;
                 }
             }
-            return num;
+            return hash;
         }
     }
 }

@@ -10,19 +10,19 @@ namespace NormeRen
         [STAThread]
         private static void Main(string[] args)
         {
-            var flag = true;
-            var text = "";
-            // Fewer than three arguments leave flag true, so the viewer window opens; extra
+            var showGui = true;
+            var outputFilePath = "";
+            // Fewer than three arguments leave showGui true, so the viewer window opens; extra
             // arguments beyond the third are ignored.
             if (args.Count<string>() >= 3)
             {
                 utilGlobal.StartupFibexFilePath = args[0].Trim();
-                text = args[1].Trim();
+                outputFilePath = args[1].Trim();
                 // The third argument must parse as a boolean; any other text throws a
                 // FormatException here, before the try block, so it is not caught below.
-                flag = Convert.ToBoolean(args[2].Trim());
+                showGui = Convert.ToBoolean(args[2].Trim());
             }
-            if (flag)
+            if (showGui)
             {
                 Application.EnableVisualStyles();
                 Application.SetCompatibleTextRenderingDefault(false);
@@ -32,11 +32,11 @@ namespace NormeRen
             try
             {
                 uOdx pOdxData = null;
-                var num2 = 0;
+                var istatus = 0;
                 // Failure can show up two ways, a false return or a null database, and both print
                 // the same message.
                 if (!odxFactory.LoadDiagnosticDatabase(ref pOdxData, false, utilGlobal.StartupFibexFilePath,
-                    ref num2))
+                    ref istatus))
                 {
                     Console.WriteLine(ConsoleStrings.Get(4316));
                     return;
@@ -46,13 +46,13 @@ namespace NormeRen
                     Console.WriteLine(ConsoleStrings.Get(4316));
                     return;
                 }
-                var text2 = pOdxData.FOdxJsonDataObject.ToJason();
-                if (!File.Exists(text))
+                var json = pOdxData.FOdxJsonDataObject.ToJason();
+                if (!File.Exists(outputFilePath))
                 {
                     // An existing output file is overwritten in full by WriteAllText.
-                    new FileStream(text, FileMode.Create, FileAccess.ReadWrite).Close();
+                    new FileStream(outputFilePath, FileMode.Create, FileAccess.ReadWrite).Close();
                 }
-                File.WriteAllText(text, text2);
+                File.WriteAllText(outputFilePath, json);
                 Console.WriteLine(ConsoleStrings.Get(4298));
             }
             catch (Exception ex)
