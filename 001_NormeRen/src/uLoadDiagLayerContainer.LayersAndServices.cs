@@ -125,16 +125,14 @@ namespace NormeRen
 
 
 		/// <summary>
-		/// Positional arguments: o=ID, s=SHORT_NAME, u=long name text, v=DESC, w=ADMIN_DATA,
-		/// x=FUNCT_CLASSS, y=COMPANY_DATAS, z=DIAG_DATA_DICTIONARY_SPEC, aa=DIAG_COMMS,
-		/// ab=REQUESTS, ac=POS_RESPONSES, ad=NEG_RESPONSES, ae=GLOBAL_NEG_RESPONSES,
-		/// af=COMPARAM_REFS, ag=IMPORT_REFS, ah=PARENT_REFS, ai=comparam spec ref. Callers must
-		/// keep this order, since every slot is object and a swap only fails at the cast.
+		/// Each parameter takes the layer element of its name; LONG_NAME is the long name text.
+		/// Callers must keep this order, since every slot is object and a swap only fails at the
+		/// cast.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private static TDiagServicePackage LoadDataPackage(object o, object s, object u, object v, object w, object x, 
-		                                                      object y, object z, object aa, object ab, object ac, object ad, 
-		                                                      object ae, object af, object ag, object ah, object ai) 
+		private static TDiagServicePackage LoadDataPackage(object ID, object SHORT_NAME, object LONG_NAME, object DESC, object ADMIN_DATA, object FUNCT_CLASSS, 
+		                                                      object COMPANY_DATAS, object DIAG_DATA_DICTIONARY_SPEC, object DIAG_COMMS, object REQUESTS, object POS_RESPONSES, object NEG_RESPONSES, 
+		                                                      object GLOBAL_NEG_RESPONSES, object COMPARAM_REFS, object IMPORT_REFS, object PARENT_REFS, object COMPARAM_SPEC_REF) 
 		{
 		
 			
@@ -145,37 +143,37 @@ namespace NormeRen
     
 			lResult = new TDiagServicePackage();
 		
-			lResult.FID= (string)o;
-			lResult.FShortName= (string)s;
+			lResult.FID= (string)ID;
+			lResult.FShortName= (string)SHORT_NAME;
 			
 			// The long name is set before the child loaders run because each of them stamps it
 			// into FInherited on every loaded item, marking which layer the item came from.
-			lResult.FLongName=(string)u;
+			lResult.FLongName=(string)LONG_NAME;
 			lResult.FParent=null;
 			// Only the first paragraph of the description is kept; a DESC with no P entries would
 			// throw here.
-			if (v != null)
-				lResult.FDesc = ((odxLib.DESCRIPTION)v).P[0].PrimitiveValue;
+			if (DESC != null)
+				lResult.FDesc = ((odxLib.DESCRIPTION)DESC).P[0].PrimitiveValue;
 
 
-			TRM.LoadAdminDatas(lResult.FAdminDatas,w);
-			TRM.LoadCompanyDatas(lResult.FCompanyDatas,y);		
+			TRM.LoadAdminDatas(lResult.FAdminDatas,ADMIN_DATA);
+			TRM.LoadCompanyDatas(lResult.FCompanyDatas,COMPANY_DATAS);		
 			// These casts throw InvalidCastException if a caller passes the wrong element type in
 			// a slot; a null argument casts to null and each loader then returns without adding
 			// anything.
-			TRM.LoadFunctClasses(lResult.FLongName, lResult.FFunctClasses, (odxLib.FUNCT_CLASSS)x);		  
-			TRM.LoadDiagDataDictionarySpec(lResult.FLongName, lResult.FDiagDataDictionarySpec, z);		
-			TRM.LoadRequests(lResult.FLongName, lResult.FRequests, (odxLib.REQUESTS)ab);
-			TRM.LoadPosResponses(lResult.FLongName, lResult.FPosResponses, (odxLib.POS_RESPONSES)ac);
-			TRM.LoadNegResponses(lResult.FLongName, lResult.FNegResponses, (odxLib.NEG_RESPONSES)ad);
-			TRM.LoadGlobalNegResponses(lResult.FLongName, lResult.FGlobalNegResponses, (odxLib.GLOBAL_NEG_RESPONSES)ae);
-			TRM.LoadDiagComms(lResult.FLongName, lResult.FDiagComms, (odxLib.DIAG_COMMS)aa);		  
-			TRM.LoadComParamRefs(lResult.FCOMParamRefs, (odxLib.COMPARAM_REFS)af);		  
-			TRM.LoadImportRefs(lResult.FImportRefs, (odxLib.IMPORT_REFS)ag);		  
-		    TRM.LoadParentRefs(lResult.FParentRefs, (odxLib.PARENT_REFS)ah);		  
+			TRM.LoadFunctClasses(lResult.FLongName, lResult.FFunctClasses, (odxLib.FUNCT_CLASSS)FUNCT_CLASSS);		  
+			TRM.LoadDiagDataDictionarySpec(lResult.FLongName, lResult.FDiagDataDictionarySpec, DIAG_DATA_DICTIONARY_SPEC);		
+			TRM.LoadRequests(lResult.FLongName, lResult.FRequests, (odxLib.REQUESTS)REQUESTS);
+			TRM.LoadPosResponses(lResult.FLongName, lResult.FPosResponses, (odxLib.POS_RESPONSES)POS_RESPONSES);
+			TRM.LoadNegResponses(lResult.FLongName, lResult.FNegResponses, (odxLib.NEG_RESPONSES)NEG_RESPONSES);
+			TRM.LoadGlobalNegResponses(lResult.FLongName, lResult.FGlobalNegResponses, (odxLib.GLOBAL_NEG_RESPONSES)GLOBAL_NEG_RESPONSES);
+			TRM.LoadDiagComms(lResult.FLongName, lResult.FDiagComms, (odxLib.DIAG_COMMS)DIAG_COMMS);		  
+			TRM.LoadComParamRefs(lResult.FCOMParamRefs, (odxLib.COMPARAM_REFS)COMPARAM_REFS);		  
+			TRM.LoadImportRefs(lResult.FImportRefs, (odxLib.IMPORT_REFS)IMPORT_REFS);		  
+		    TRM.LoadParentRefs(lResult.FParentRefs, (odxLib.PARENT_REFS)PARENT_REFS);		  
 			// Both public callers pass null here, so the comparam spec ref is only loaded when
 			// some other caller supplies one.
-			if (ai != null) TRM.LoadComParamSpecRef(lResult.FCOMParamSpecRef,ai);
+			if (COMPARAM_SPEC_REF != null) TRM.LoadComParamSpecRef(lResult.FCOMParamSpecRef,COMPARAM_SPEC_REF);
  
 
 			return lResult;
