@@ -125,13 +125,13 @@ namespace NormeRen
         /// Returns true when a stored revision has both the given label and the given state.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private static bool ContainsDocRevision(List<TDocRevision> ADocRevisions, string AID, string AState)
+        private static bool ContainsDocRevision(List<TDocRevision> ADocRevisions, string ARevisionLabel, string AState)
         {
             // The search is linear, so checking every revision of a large admin block costs time
             // proportional to the revisions already stored. Both fields are compared with string
             // equality, where two nulls count as equal.
             for (int i = 0; i < ADocRevisions.Count; i++)
-                if ((ADocRevisions[i].FRevisionLabel == AID) && (ADocRevisions[i].FState == AState))
+                if ((ADocRevisions[i].FRevisionLabel == ARevisionLabel) && (ADocRevisions[i].FState == AState))
                     return true;
             return false;
         }

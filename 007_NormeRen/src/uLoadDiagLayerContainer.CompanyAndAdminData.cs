@@ -49,14 +49,14 @@ namespace NormeRen
 			}
 		}//LoadCompanyData
 		
-		static bool checkExistingDocRevision(List<TDocRevision> ADocRevisions, object o, object s)
+		static bool checkExistingDocRevision(List<TDocRevision> ADocRevisions, object ARevisionLabel, object AState)
 		{
 			for(int i= 0; i < ADocRevisions.Count; i++)
 			{
 				// The casts to string assume the label and state arrive as strings or null; two
 				// null labels compare equal.
-				if (ADocRevisions[i].FRevisionLabel == (string)o
-				    && ADocRevisions[i].FState == (string)s)
+				if (ADocRevisions[i].FRevisionLabel == (string)ARevisionLabel
+				    && ADocRevisions[i].FState == (string)AState)
 				{
 					return true;
 				}
