@@ -22,8 +22,8 @@ namespace NormeRen {
 		/// DATA_OBJECT_PROPS. Swapping them fails the first cast.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void CallLoadDataObjectProps(object o, object s) {
-			LoadDataObjectProps((TDataObjectProps)o, (odxLib.DATA_OBJECT_PROPS)s);
+		internal static void CallLoadDataObjectProps(object ADstProps, object AProps) {
+			LoadDataObjectProps((TDataObjectProps)ADstProps, (odxLib.DATA_OBJECT_PROPS)AProps);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -59,8 +59,8 @@ namespace NormeRen {
 		/// through one path.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void CallLoadParams(object o, object s) {
-			LoadParams((TDiagPara)o, (odxLib.IPARAM)s);
+		internal static void CallLoadParams(object ADstPara, object AParam) {
+			LoadParams((TDiagPara)ADstPara, (odxLib.IPARAM)AParam);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -69,8 +69,8 @@ namespace NormeRen {
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void CallLoadUnitSpec(object o, object s) {
-			LoadUnitSpec((TUnitSpecs)o, (odxLib.UNIT_SPEC)s);
+		internal static void CallLoadUnitSpec(object ADstUnitSpecs, object AUnitSpec) {
+			LoadUnitSpec((TUnitSpecs)ADstUnitSpecs, (odxLib.UNIT_SPEC)AUnitSpec);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -384,8 +384,8 @@ namespace NormeRen {
 		/// ENV_DATA entries; referenced entries come through GetEnvDatasChoiceEnvDataRef instead.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void CallLoadEnvData(object o, object s) {
-			LoadEnvData((TEnvData)o, (odxLib.ENV_DATA)s);
+		internal static void CallLoadEnvData(object ADstEnvData, object AEnvData) {
+			LoadEnvData((TEnvData)ADstEnvData, (odxLib.ENV_DATA)AEnvData);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -432,8 +432,8 @@ namespace NormeRen {
 		/// fails the cast before the lookup runs.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static bool CheckBaseVariantExisting(object o, object s) {
-			return ((TBaseVariants)o).checkExisting((string)s);
+		internal static bool CheckBaseVariantExisting(object AVariants, object AID) {
+			return ((TBaseVariants)AVariants).checkExisting((string)AID);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

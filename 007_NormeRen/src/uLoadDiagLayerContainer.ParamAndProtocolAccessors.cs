@@ -292,9 +292,9 @@ namespace NormeRen
 		/// join.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static object ConcatThreeStrings(object o, object s, object u)
+		internal static object ConcatThreeStrings(object first, object second, object third)
 		{
-			return string.Concat((string)o, (string)s, (string)u);
+			return string.Concat((string)first, (string)second, (string)third);
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -325,9 +325,9 @@ namespace NormeRen
 		/// different.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static bool StringsDiffer(object o, object s)
+		internal static bool StringsDiffer(object first, object second)
 		{
-			return (string)o != (string)s;
+			return (string)first != (string)second;
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -397,9 +397,9 @@ namespace NormeRen
 		/// As with the three-part concat, null parts count as empty, so ("0x", null) gives "0x".
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static object ConcatTwoStrings(object o, object s)
+		internal static object ConcatTwoStrings(object first, object second)
 		{
-			return string.Concat((string)o, (string)s);
+			return string.Concat((string)first, (string)second);
 		}
 
 		/// <summary>
@@ -518,9 +518,9 @@ namespace NormeRen
 		/// else throws InvalidCastException before CheckExisting runs.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static bool EcuSharedDataExists(object o, object s)
+		internal static bool EcuSharedDataExists(object datas, object id)
 		{
-			return ((TECUSharedDatas)o).CheckExisting((string)s);
+			return ((TECUSharedDatas)datas).CheckExisting((string)id);
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -661,9 +661,9 @@ namespace NormeRen
 		/// entirely from its CheckExisting.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static bool ProtocolExists(object o, object s)
+		internal static bool ProtocolExists(object protocols, object id)
 		{
-			return ((TProtocols)o).CheckExisting((string)s);
+			return ((TProtocols)protocols).CheckExisting((string)id);
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
