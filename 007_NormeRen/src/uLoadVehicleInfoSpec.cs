@@ -40,12 +40,12 @@ namespace NormeRen
                     if (!checkInfoComponentExisting(ADstInfoComponents, lSrcInfoComponent.ID))
                     {
                         lDstInfoComponent = new TInfoComponent();
-                        lDstInfoComponent.FID = (string)(lSrcInfoComponent.ID);
-                        lDstInfoComponent.FShortName = (string)(lSrcInfoComponent.SHORT_NAME);
+                        lDstInfoComponent.FID = lSrcInfoComponent.ID;
+                        lDstInfoComponent.FShortName = lSrcInfoComponent.SHORT_NAME;
 
                         if (lSrcInfoComponent.LONG_NAME != null)
                         {
-                            lDstInfoComponent.FLongName = (string)(lSrcInfoComponent.LONG_NAME.PrimitiveValue);
+                            lDstInfoComponent.FLongName = lSrcInfoComponent.LONG_NAME.PrimitiveValue;
                         }
                         else
                         {
@@ -53,7 +53,7 @@ namespace NormeRen
                             lDstInfoComponent.FLongName = "";
                         }
 
-                        lDstInfoComponent.FXSIType = (string)(lSrcInfoComponent.GetType().Name);
+                        lDstInfoComponent.FXSIType = lSrcInfoComponent.GetType().Name;
 
                         ADstInfoComponents.FInfoComponentList.Add(lDstInfoComponent);
                     }
@@ -127,14 +127,14 @@ namespace NormeRen
                     if (!checkExisting(ADstVehicleInformations, lSrcVehicleInformation.SHORT_NAME, lSrcPVLinkRef))
                     {
                         lDstVehicleInformation = new TVehicleInformation();
-                        lDstVehicleInformation.FShortName = (string)(lSrcVehicleInformation.SHORT_NAME);
+                        lDstVehicleInformation.FShortName = lSrcVehicleInformation.SHORT_NAME;
                         lDstVehicleInformation.FLongName = lSrcPVLinkRef;
 
                         if (lSrcVehicleInformation.INFO_COMPONENT_REFS != null)
                         {
                             for (j = 0; j <= lSrcVehicleInformation.INFO_COMPONENT_REFS.INFO_COMPONENT_REF.Count - 1; j++)
                             {
-                                lDstVehicleInformation.FInformationComponentRefs.Add((string)(lSrcVehicleInformation.INFO_COMPONENT_REFS.INFO_COMPONENT_REF[j].ID_REF));
+                                lDstVehicleInformation.FInformationComponentRefs.Add(lSrcVehicleInformation.INFO_COMPONENT_REFS.INFO_COMPONENT_REF[j].ID_REF);
                             }
                         }
 
@@ -145,31 +145,31 @@ namespace NormeRen
 
                             if (lSrcVehicleConnector.LONG_NAME != null)
                             {
-                                lDstVehicleConnector.FLongName = (string)(lSrcVehicleConnector.LONG_NAME.PrimitiveValue);
+                                lDstVehicleConnector.FLongName = lSrcVehicleConnector.LONG_NAME.PrimitiveValue;
                             }
                             else
                             {
                                 lDstVehicleConnector.FLongName = "";
                             }
 
-                            lDstVehicleConnector.FShortName = (string)(lSrcVehicleConnector.SHORT_NAME);
+                            lDstVehicleConnector.FShortName = lSrcVehicleConnector.SHORT_NAME;
 
                             for (l = 0; l <= lSrcVehicleConnector.VEHICLE_CONNECTOR_PINS.VEHICLE_CONNECTOR_PIN.Count - 1; l++)
                             {
                                 lVechileConnectorPinODX = lSrcVehicleConnector.VEHICLE_CONNECTOR_PINS.VEHICLE_CONNECTOR_PIN[l];
                                 lVechileConnectorPin = new TVechileConnectorPin();
-                                lVechileConnectorPin.FID = (string)(lVechileConnectorPinODX.ID);
+                                lVechileConnectorPin.FID = lVechileConnectorPinODX.ID;
 
                                 if (lVechileConnectorPinODX.LONG_NAME != null)
                                 {
-                                    lVechileConnectorPin.FLongName = (string)(lVechileConnectorPinODX.LONG_NAME.PrimitiveValue);
+                                    lVechileConnectorPin.FLongName = lVechileConnectorPinODX.LONG_NAME.PrimitiveValue;
                                 }
                                 else
                                 {
                                     lVechileConnectorPin.FLongName = "";
                                 }
 
-                                lVechileConnectorPin.FShortName = (string)(lVechileConnectorPinODX.SHORT_NAME);
+                                lVechileConnectorPin.FShortName = lVechileConnectorPinODX.SHORT_NAME;
                                 lVechileConnectorPin.FPINNumber = lVechileConnectorPinODX.PIN_NUMBER;
 
                                 lDstVehicleConnector.FVehicleConnectorPins.Add(lVechileConnectorPin);
@@ -184,19 +184,19 @@ namespace NormeRen
                             {
                                 lLogicalLink = lSrcVehicleInformation.LOGICAL_LINKS.LOGICAL_LINK[m];
                                 var lDstLogicalLink = new TLogicalLink();
-                                lDstLogicalLink.FID = (string)(lLogicalLink.ID);
-                                lDstLogicalLink.FShortName = (string)(lLogicalLink.SHORT_NAME);
+                                lDstLogicalLink.FID = lLogicalLink.ID;
+                                lDstLogicalLink.FShortName = lLogicalLink.SHORT_NAME;
 
                                 if (lLogicalLink.LONG_NAME != null)
                                 {
-                                    lDstLogicalLink.FLongName = (string)(lLogicalLink.LONG_NAME.PrimitiveValue);
+                                    lDstLogicalLink.FLongName = lLogicalLink.LONG_NAME.PrimitiveValue;
                                 }
                                 else
                                 {
                                     lDstLogicalLink.FLongName = "";
                                 }
 
-                                lDstLogicalLink.FPhysicalVehicleLinkRef = (string)(lLogicalLink.PHYSICAL_VEHICLE_LINK_REF.ID_REF);
+                                lDstLogicalLink.FPhysicalVehicleLinkRef = lLogicalLink.PHYSICAL_VEHICLE_LINK_REF.ID_REF;
                                 uLoadDiagLayerContainer.LoadDocRef(lDstLogicalLink.FProtocolRef, lLogicalLink.PROTOCOL_REF);
 
                                 if (lLogicalLink.FUNCTIONAL_GROUP_REF != null)
@@ -215,7 +215,7 @@ namespace NormeRen
                                     {
                                         lSrcLinkComparamRef = lLogicalLink.LINK_COMPARAM_REFS.LINK_COMPARAM_REF[n];
                                         lDstLinkComparamRef = new TLinkCompramRef();
-                                        lDstLinkComparamRef.FIDRef = (string)(lSrcLinkComparamRef.ID_REF);
+                                        lDstLinkComparamRef.FIDRef = lSrcLinkComparamRef.ID_REF;
 
                                         if (lSrcLinkComparamRef.DOCTYPE != null)
                                         {
@@ -227,7 +227,7 @@ namespace NormeRen
                                             lDstLinkComparamRef.FDocType = EDocTypes.Undef;
                                         }
 
-                                        lDstLinkComparamRef.FDocRef = (string)(lSrcLinkComparamRef.DOCREF);
+                                        lDstLinkComparamRef.FDocRef = lSrcLinkComparamRef.DOCREF;
                                         lDstLogicalLink.FLinkComparamRefs.Add(lDstLinkComparamRef);
                                     }
                                 }
@@ -250,23 +250,23 @@ namespace NormeRen
                         {
                             lPhysVehLinkODX = lSrcVehicleInformation.PHYSICAL_VEHICLE_LINKS.PHYSICAL_VEHICLE_LINK[p];
                             lDstPhysVehLink = new TPhysicalVehicleLink();
-                            lDstPhysVehLink.FID = (string)(lPhysVehLinkODX.ID);
-                            lDstPhysVehLink.FShortName = (string)(lPhysVehLinkODX.SHORT_NAME);
+                            lDstPhysVehLink.FID = lPhysVehLinkODX.ID;
+                            lDstPhysVehLink.FShortName = lPhysVehLinkODX.SHORT_NAME;
 
                             if (lPhysVehLinkODX.LONG_NAME != null)
                             {
-                                lDstPhysVehLink.FLongName = (string)(lPhysVehLinkODX.LONG_NAME.PrimitiveValue);
+                                lDstPhysVehLink.FLongName = lPhysVehLinkODX.LONG_NAME.PrimitiveValue;
                             }
                             else
                             {
                                 lDstPhysVehLink.FLongName = "";
                             }
 
-                            lDstPhysVehLink.FType = (string)(lPhysVehLinkODX.TYPE);
+                            lDstPhysVehLink.FType = lPhysVehLinkODX.TYPE;
 
                             for (q = 0; q <= lPhysVehLinkODX.VEHICLE_CONNECTOR_PIN_REFS.VEHICLE_CONNECTOR_PIN_REF.Count - 1; q++)
                             {
-                                lDstPhysVehLink.FVehicleConnectorPinRefs.Add((string)(lPhysVehLinkODX.VEHICLE_CONNECTOR_PIN_REFS.VEHICLE_CONNECTOR_PIN_REF[q].ID_REF));
+                                lDstPhysVehLink.FVehicleConnectorPinRefs.Add(lPhysVehLinkODX.VEHICLE_CONNECTOR_PIN_REFS.VEHICLE_CONNECTOR_PIN_REF[q].ID_REF);
                             }
 
                             lDstVehicleInformation.FPhysicalVehicleLinks.Add(lDstPhysVehLink);
