@@ -9,13 +9,13 @@ namespace NormeRen
     //load the information components - it's necessary to avoid existing ones
     public class uLoadVehicleInfoSpec
     {
-        private static bool checkInfoComponentExisting(TInfoComponents ADstInfoComponents, object s)
+        private static bool checkInfoComponentExisting(TInfoComponents ADstInfoComponents, object AID)
         {
             var v = new int();
 
             for (v = 0; v <= ADstInfoComponents.FInfoComponentList.Count - 1; v++)
             {
-                if (ADstInfoComponents.FInfoComponentList[v].FID == (string)(s))
+                if (ADstInfoComponents.FInfoComponentList[v].FID == (string)(AID))
                 {
                     return true;
                 }
