@@ -8,52 +8,52 @@ namespace NormeRen
   {
     [MethodImpl(MethodImplOptions.NoInlining)]
     public static void LoadDataObjectProps(TDataObjectProps ADataObjectProps, DATA_OBJECT_PROPS ADATA_OBJECT_PROPS) {
-      int lIndex2;
-      DATA_OBJECT_PROP lDataObjectProp;
-      TDataObjectProp lDataObjectProp2;
+      int lIndex;
+      DATA_OBJECT_PROP lSrcDataObjectProp;
+      TDataObjectProp lDstDataObjectProp;
       odxLib.Enumerations.RADIX? lDisplayRadix;
 
       if (ADATA_OBJECT_PROPS == null) {
         return;
       }
 
-      for (lIndex2 = 0; lIndex2 < ADATA_OBJECT_PROPS.DATA_OBJECT_PROP.Count; lIndex2++) {
-        lDataObjectProp = ADATA_OBJECT_PROPS.DATA_OBJECT_PROP[lIndex2];
+      for (lIndex = 0; lIndex < ADATA_OBJECT_PROPS.DATA_OBJECT_PROP.Count; lIndex++) {
+        lSrcDataObjectProp = ADATA_OBJECT_PROPS.DATA_OBJECT_PROP[lIndex];
 
-        if (CheckExisting(ADataObjectProps, lDataObjectProp.ID)) {
+        if (CheckExisting(ADataObjectProps, lSrcDataObjectProp.ID)) {
           continue;
         }
 
-        lDataObjectProp2 = new TDataObjectProp();
-        ADataObjectProps.FDataObjectPropList.Add(lDataObjectProp2);
-        lDataObjectProp2.FID = lDataObjectProp.ID;
-        lDataObjectProp2.FShortName = lDataObjectProp.SHORT_NAME;
+        lDstDataObjectProp = new TDataObjectProp();
+        ADataObjectProps.FDataObjectPropList.Add(lDstDataObjectProp);
+        lDstDataObjectProp.FID = lSrcDataObjectProp.ID;
+        lDstDataObjectProp.FShortName = lSrcDataObjectProp.SHORT_NAME;
 
-        if (lDataObjectProp.LONG_NAME != null) {
-          lDataObjectProp2.FLongName = lDataObjectProp.LONG_NAME.PrimitiveValue;
+        if (lSrcDataObjectProp.LONG_NAME != null) {
+          lDstDataObjectProp.FLongName = lSrcDataObjectProp.LONG_NAME.PrimitiveValue;
         } else {
-          lDataObjectProp2.FLongName = "";
+          lDstDataObjectProp.FLongName = "";
         }
 
-        LoadDiagCodedType(lDataObjectProp2.FDiagCodedType, lDataObjectProp.DIAG_CODED_TYPE);
-        LoadCompuMethod(lDataObjectProp2.FCompMethod, lDataObjectProp.COMPU_METHOD, lDataObjectProp2.FDiagCodedType.FBaseDataType);
-        LoadConstraint(lDataObjectProp2.FInternalConstr, lDataObjectProp.INTERNAL_CONSTR);
+        LoadDiagCodedType(lDstDataObjectProp.FDiagCodedType, lSrcDataObjectProp.DIAG_CODED_TYPE);
+        LoadCompuMethod(lDstDataObjectProp.FCompMethod, lSrcDataObjectProp.COMPU_METHOD, lDstDataObjectProp.FDiagCodedType.FBaseDataType);
+        LoadConstraint(lDstDataObjectProp.FInternalConstr, lSrcDataObjectProp.INTERNAL_CONSTR);
 
-        lDataObjectProp2.FPhysicalType.FBaseDataType = (EPHYSICAL_DATA_TYPE)lDataObjectProp.PHYSICAL_TYPE.BASE_DATA_TYPE;
+        lDstDataObjectProp.FPhysicalType.FBaseDataType = (EPHYSICAL_DATA_TYPE)lSrcDataObjectProp.PHYSICAL_TYPE.BASE_DATA_TYPE;
 
-        lDisplayRadix = lDataObjectProp.PHYSICAL_TYPE.DISPLAY_RADIX;
+        lDisplayRadix = lSrcDataObjectProp.PHYSICAL_TYPE.DISPLAY_RADIX;
         if (lDisplayRadix.HasValue) {
-          lDataObjectProp2.FPhysicalType.FDisplayRadix = lDisplayRadix.Value.ToString();
+          lDstDataObjectProp.FPhysicalType.FDisplayRadix = lDisplayRadix.Value.ToString();
         }
       }
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     private static bool UnitSpecExists(object AUnitSpecs, object AID) {
-      int l1i;
+      int lIndex;
 
-      for (l1i = 0; l1i < ((TUnitSpecs) AUnitSpecs).FUnitSpecList.Count; l1i++) {
-        if (string.Equals(((TUnitSpecs) AUnitSpecs).FUnitSpecList[l1i].FID, (string) AID)) {
+      for (lIndex = 0; lIndex < ((TUnitSpecs) AUnitSpecs).FUnitSpecList.Count; lIndex++) {
+        if (string.Equals(((TUnitSpecs) AUnitSpecs).FUnitSpecList[lIndex].FID, (string) AID)) {
           return true;
         }
       }
@@ -63,9 +63,9 @@ namespace NormeRen
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     public static void LoadUnitSpec(TUnitSpecs ADstUnitSpecs, UNIT_SPEC ASrcUnitSpec) {
-      int l1i;
-      UNIT l1UnitSpec;
-      TUnitSpec l1;
+      int lIndex;
+      UNIT lSrcUnit;
+      TUnitSpec lDstUnitSpec;
 
       if (ASrcUnitSpec == null) {
         return;
@@ -75,25 +75,25 @@ namespace NormeRen
         return;
       }
 
-      for (l1i = 0; l1i < ASrcUnitSpec.UNITS.UNIT.Count; l1i++) {
-        l1UnitSpec = ASrcUnitSpec.UNITS.UNIT[l1i];
+      for (lIndex = 0; lIndex < ASrcUnitSpec.UNITS.UNIT.Count; lIndex++) {
+        lSrcUnit = ASrcUnitSpec.UNITS.UNIT[lIndex];
 
-        if (UnitSpecExists(ADstUnitSpecs, l1UnitSpec.ID)) {
+        if (UnitSpecExists(ADstUnitSpecs, lSrcUnit.ID)) {
           continue;
         }
 
-        l1 = new TUnitSpec();
-        ADstUnitSpecs.FUnitSpecList.Add(l1);
-        l1.FDisplayName = l1UnitSpec.DISPLAY_NAME;
-        l1.FID = l1UnitSpec.ID;
+        lDstUnitSpec = new TUnitSpec();
+        ADstUnitSpecs.FUnitSpecList.Add(lDstUnitSpec);
+        lDstUnitSpec.FDisplayName = lSrcUnit.DISPLAY_NAME;
+        lDstUnitSpec.FID = lSrcUnit.ID;
 
-        if (l1UnitSpec.LONG_NAME != null) {
-          l1.FLongName = l1UnitSpec.LONG_NAME.PrimitiveValue;
+        if (lSrcUnit.LONG_NAME != null) {
+          lDstUnitSpec.FLongName = lSrcUnit.LONG_NAME.PrimitiveValue;
         } else {
-          l1.FLongName = "";
+          lDstUnitSpec.FLongName = "";
         }
 
-        l1.FShortName = l1UnitSpec.SHORT_NAME;
+        lDstUnitSpec.FShortName = lSrcUnit.SHORT_NAME;
       }
     }
   }
