@@ -20,39 +20,39 @@ namespace NormeRen
         public static void LoadDiagDataDictionarySpec(string ALongName, TDiag_Data_Dictionary_Spec ADstDiagDictionarySpc, DIAG_DATA_DICTIONARY_SPEC ASrcDiagDictionarySpec)
         {
 
-            Int32 v1 = 0;
-            STRUCTURE v2;
-            TDataStructure v3 = new TDataStructure();
-            Nullable<UInt32> v4;
-            Int32 v5;
-            TDiagPara v6 = new TDiagPara();
-            Int32 v7;
-            END_OF_PDU_FIELD v8;
-            TEndOfPDUField v9 = new TEndOfPDUField();
-            Int32 v10;
-            MUX v11;
-            TMux v12 = new TMux();
-            Int32 v13 = 0, v14;
-            TCase v15;
-            Int32 v16;
-            DYNAMIC_LENGTH_FIELD v17;
-            TDynamicLengthField v18 = new TDynamicLengthField();
-            Int32 v19;
-            TABLE v20;
-            TTable v21 = new TTable();
-            Int32 v22;
-            TABLE_ChoiceA v23;
-            TTableRow v24 = new TTableRow();
-            TDocRefDef v25 = new TDocRefDef();
-            Int32 v26;
-            ENV_DATA_DESC v27;
-            TEnvDataDesc v28 = new TEnvDataDesc();
-            Int32 v29 = 0;
-            TDocRefDef v30 = new TDocRefDef();
-            TEnvData v31 = new TEnvData();
-            Int32 v32;
-            ENV_DATA v33;
-            TEnvData v34 = new TEnvData();
+            Int32 iStructure = 0;
+            STRUCTURE lSrcStructure;
+            TDataStructure lDstStructure = new TDataStructure();
+            Nullable<UInt32> lOptionalUInt;
+            Int32 iParam;
+            TDiagPara lDstParam = new TDiagPara();
+            Int32 iEndOfPduField;
+            END_OF_PDU_FIELD lSrcEndOfPduField;
+            TEndOfPDUField lDstEndOfPduField = new TEndOfPDUField();
+            Int32 iMux;
+            MUX lSrcMux;
+            TMux lDstMux = new TMux();
+            Int32 iCase = 0, lCaseCount;
+            TCase lDstCase;
+            Int32 iDynamicLengthField;
+            DYNAMIC_LENGTH_FIELD lSrcDynamicLengthField;
+            TDynamicLengthField lDstDynamicLengthField = new TDynamicLengthField();
+            Int32 iTable;
+            TABLE lSrcTable;
+            TTable lDstTable = new TTable();
+            Int32 iTableChoice;
+            TABLE_ChoiceA lTableChoice;
+            TTableRow lDstTableRow = new TTableRow();
+            TDocRefDef lDstTableRowRef = new TDocRefDef();
+            Int32 iEnvDataDesc;
+            ENV_DATA_DESC lSrcEnvDataDesc;
+            TEnvDataDesc lDstEnvDataDesc = new TEnvDataDesc();
+            Int32 iEnvDataRef = 0;
+            TDocRefDef lDstEnvDataRef = new TDocRefDef();
+            TEnvData lDstEnvData = new TEnvData();
+            Int32 iEnvData;
+            ENV_DATA lSrcEnvData;
+            TEnvData lUnusedEnvData = new TEnvData();
 
             if (ASrcDiagDictionarySpec == null)
                 return;
@@ -63,320 +63,320 @@ namespace NormeRen
                 // so the reused variable never aliases an entry already in a list. Dropping the
                 // reassignment would make every list entry the same object holding the last item's
                 // values.
-                for (v1 = 0; v1 < ASrcDiagDictionarySpec.STRUCTURES.STRUCTURE.Count; v1++)
+                for (iStructure = 0; iStructure < ASrcDiagDictionarySpec.STRUCTURES.STRUCTURE.Count; iStructure++)
                 {
-                    v2 = ASrcDiagDictionarySpec.STRUCTURES.STRUCTURE[v1];
+                    lSrcStructure = ASrcDiagDictionarySpec.STRUCTURES.STRUCTURE[iStructure];
 
 
-                    v3.FID = v2.ID;
-                    v3.FLongName = "";
-                    v3.FShortName = v2.SHORT_NAME;
+                    lDstStructure.FID = lSrcStructure.ID;
+                    lDstStructure.FLongName = "";
+                    lDstStructure.FShortName = lSrcStructure.SHORT_NAME;
 
                     // BYTE_SIZE is nullable; an absent size becomes 1, not 0.
-                    v4 = v2.BYTE_SIZE;
+                    lOptionalUInt = lSrcStructure.BYTE_SIZE;
 
-                    v3.FByteSize = v4.GetValueOrDefault(1);
+                    lDstStructure.FByteSize = lOptionalUInt.GetValueOrDefault(1);
 
-                    if (v2.LONG_NAME != null)
-                        v3.FLongName = v2.LONG_NAME.PrimitiveValue;
+                    if (lSrcStructure.LONG_NAME != null)
+                        lDstStructure.FLongName = lSrcStructure.LONG_NAME.PrimitiveValue;
 
 
-                    // Clearing is a guard for the reused instance; after the first pass v3 is
+                    // Clearing is a guard for the reused instance; after the first pass lDstStructure is
                     // always newly built.
-                    v3.FParams.Clear();
+                    lDstStructure.FParams.Clear();
 
                     // params_ is read without a null check, so a structure with no parameter block
                     // throws here.
-                    for (v5 = 0; v5 < v2.params_.PARAM.Count; v5++)
+                    for (iParam = 0; iParam < lSrcStructure.params_.PARAM.Count; iParam++)
                     {
                         // LoadParams fills the passed instance, so a new TDiagPara is made after
                         // each add for the same aliasing reason as the outer loop.
-                        LoadParams(v6, v2.params_.PARAM[v5]);
-                        v3.FParams.Add(v6);
+                        LoadParams(lDstParam, lSrcStructure.params_.PARAM[iParam]);
+                        lDstStructure.FParams.Add(lDstParam);
 
-                        v6 = new TDiagPara();
+                        lDstParam = new TDiagPara();
                     }
 
-                    ADstDiagDictionarySpc.FDataStructs.FDataStructureList.Add(v3);
+                    ADstDiagDictionarySpc.FDataStructs.FDataStructureList.Add(lDstStructure);
 
-                    v3 = new TDataStructure();
+                    lDstStructure = new TDataStructure();
                 }
             }
 
 
             if (ASrcDiagDictionarySpec.END_OF_PDU_FIELDS != null)
             {
-                for (v7 = 0; v7 < ASrcDiagDictionarySpec.END_OF_PDU_FIELDS.END_OF_PDU_FIELD.Count; v7++)
+                for (iEndOfPduField = 0; iEndOfPduField < ASrcDiagDictionarySpec.END_OF_PDU_FIELDS.END_OF_PDU_FIELD.Count; iEndOfPduField++)
                 {
-                    v8 = ASrcDiagDictionarySpec.END_OF_PDU_FIELDS.END_OF_PDU_FIELD[v7];
+                    lSrcEndOfPduField = ASrcDiagDictionarySpec.END_OF_PDU_FIELDS.END_OF_PDU_FIELD[iEndOfPduField];
 
-                    v9.FID = v8.ID;
-                    v9.FLongName = "";
-                    v9.FShortName = v8.SHORT_NAME;
+                    lDstEndOfPduField.FID = lSrcEndOfPduField.ID;
+                    lDstEndOfPduField.FLongName = "";
+                    lDstEndOfPduField.FShortName = lSrcEndOfPduField.SHORT_NAME;
 
                     // Absent item counts become 0, so a missing maximum reads the same as an
                     // explicit zero.
-                    v4 = v8.MIN_NUMBER_OF_ITEMS;
+                    lOptionalUInt = lSrcEndOfPduField.MIN_NUMBER_OF_ITEMS;
 
-                    v9.FMinNumberOfItems = v4.GetValueOrDefault();
+                    lDstEndOfPduField.FMinNumberOfItems = lOptionalUInt.GetValueOrDefault();
 
-                    v4 = v8.MAX_NUMBER_OF_ITEMS;
+                    lOptionalUInt = lSrcEndOfPduField.MAX_NUMBER_OF_ITEMS;
 
-                    v9.FMaxNumberOfItems = v4.GetValueOrDefault();
+                    lDstEndOfPduField.FMaxNumberOfItems = lOptionalUInt.GetValueOrDefault();
 
-                    v9.DopSNRef = "";
+                    lDstEndOfPduField.DopSNRef = "";
                     // BASIC_STRUCTURE_REF is dereferenced directly; a field without one throws.
-                    v9.FBasicStructRef.FIdRef = v8.FIELDData.FIELD_Type_Choice_Choice.BASIC_STRUCTURE_REF.ID_REF;
+                    lDstEndOfPduField.FBasicStructRef.FIdRef = lSrcEndOfPduField.FIELDData.FIELD_Type_Choice_Choice.BASIC_STRUCTURE_REF.ID_REF;
 
-                    if (v8.LONG_NAME != null)
-                        v9.FLongName = v8.LONG_NAME.PrimitiveValue;
+                    if (lSrcEndOfPduField.LONG_NAME != null)
+                        lDstEndOfPduField.FLongName = lSrcEndOfPduField.LONG_NAME.PrimitiveValue;
 
 
-                    ADstDiagDictionarySpc.FEndOfPDUFields.FEndOfPDUFieldList.Add(v9);
+                    ADstDiagDictionarySpc.FEndOfPDUFields.FEndOfPDUFieldList.Add(lDstEndOfPduField);
 
-                    v9 = new TEndOfPDUField();
+                    lDstEndOfPduField = new TEndOfPDUField();
                 }
             }
 
 
             if (ASrcDiagDictionarySpec.MUXS != null)
             {
-                for (v10 = 0; v10 < ASrcDiagDictionarySpec.MUXS.MUX.Count; v10++)
+                for (iMux = 0; iMux < ASrcDiagDictionarySpec.MUXS.MUX.Count; iMux++)
                 {
-                    v11 = ASrcDiagDictionarySpec.MUXS.MUX[v10];
+                    lSrcMux = ASrcDiagDictionarySpec.MUXS.MUX[iMux];
 
-                    v12.FID = v11.ID;
-                    v12.FLongName = "";
-                    v12.FShortName = v11.SHORT_NAME;
-                    v12.FSwitchKey.FDopRef.FIdRef = v11.SWITCH_KEY.DATA_OBJECT_PROP_REF.ID_REF;
+                    lDstMux.FID = lSrcMux.ID;
+                    lDstMux.FLongName = "";
+                    lDstMux.FShortName = lSrcMux.SHORT_NAME;
+                    lDstMux.FSwitchKey.FDopRef.FIdRef = lSrcMux.SWITCH_KEY.DATA_OBJECT_PROP_REF.ID_REF;
 
                     // Unlike the bit position, the byte position uses Value, so a switch key
                     // without BYTE_POSITION throws InvalidOperationException instead of defaulting
                     // to 0.
-                    v4 = v11.SWITCH_KEY.BYTE_POSITION;
-                    v12.FSwitchKey.FBytePosition = v4.Value;
+                    lOptionalUInt = lSrcMux.SWITCH_KEY.BYTE_POSITION;
+                    lDstMux.FSwitchKey.FBytePosition = lOptionalUInt.Value;
 
-                    v4 = v11.SWITCH_KEY.BIT_POSITION;
-                    v12.FSwitchKey.FBitPosition = v4.GetValueOrDefault();
+                    lOptionalUInt = lSrcMux.SWITCH_KEY.BIT_POSITION;
+                    lDstMux.FSwitchKey.FBitPosition = lOptionalUInt.GetValueOrDefault();
 
-                    if (v11.LONG_NAME != null)
-                        v12.FLongName = v11.LONG_NAME.PrimitiveValue;
+                    if (lSrcMux.LONG_NAME != null)
+                        lDstMux.FLongName = lSrcMux.LONG_NAME.PrimitiveValue;
 
 
                     // Without a DEFAULT_CASE, FDefaultCase keeps whatever the new TMux started
                     // with.
-                    if (v11.DEFAULT_CASE != null)
+                    if (lSrcMux.DEFAULT_CASE != null)
                     {
-                        v12.FDefaultCase.FLongName = "";
-                        v12.FDefaultCase.FShortName = v11.DEFAULT_CASE.SHORT_NAME;
-                        v12.FDefaultCase.FStrctureRef.FIdRef = v11.DEFAULT_CASE.DEFAULT_CASE_ChoiceA.STRUCTURE_REF.ID_REF;
-                        v12.FDefaultCase.FDopSNRef = "";
+                        lDstMux.FDefaultCase.FLongName = "";
+                        lDstMux.FDefaultCase.FShortName = lSrcMux.DEFAULT_CASE.SHORT_NAME;
+                        lDstMux.FDefaultCase.FStrctureRef.FIdRef = lSrcMux.DEFAULT_CASE.DEFAULT_CASE_ChoiceA.STRUCTURE_REF.ID_REF;
+                        lDstMux.FDefaultCase.FDopSNRef = "";
 
-                        if (v11.DEFAULT_CASE.LONG_NAME != null)
-                            v12.FDefaultCase.FLongName = v11.DEFAULT_CASE.LONG_NAME.PrimitiveValue;
+                        if (lSrcMux.DEFAULT_CASE.LONG_NAME != null)
+                            lDstMux.FDefaultCase.FLongName = lSrcMux.DEFAULT_CASE.LONG_NAME.PrimitiveValue;
                     }
 
-                    // A mux with no CASES element yields an empty case list; v14 stays 0 so the
+                    // A mux with no CASES element yields an empty case list; lCaseCount stays 0 so the
                     // loop never reads the null CASES.
-                    v14 = 0;
+                    lCaseCount = 0;
 
-                    if (v11.CASES != null)
-                        v14 = v11.CASES.case_.Count;
+                    if (lSrcMux.CASES != null)
+                        lCaseCount = lSrcMux.CASES.case_.Count;
 
-                    for (v13 = 0; v13 < v14; v13++)
+                    for (iCase = 0; iCase < lCaseCount; iCase++)
                     {
                         // Unlike the other sections, each case is a fresh object made at the top
                         // of the loop.
-                        v15 = new TCase();
-                        v15.FLongName = "";
-                        v15.FShortName = v11.CASES.case_[v13].SHORT_NAME;
-                        v15.FStrctureRef.FIdRef = v11.CASES.case_[v13].CASE_ChoiceA.STRUCTURE_REF.ID_REF;
-                        v15.FDopSNRef = "";
+                        lDstCase = new TCase();
+                        lDstCase.FLongName = "";
+                        lDstCase.FShortName = lSrcMux.CASES.case_[iCase].SHORT_NAME;
+                        lDstCase.FStrctureRef.FIdRef = lSrcMux.CASES.case_[iCase].CASE_ChoiceA.STRUCTURE_REF.ID_REF;
+                        lDstCase.FDopSNRef = "";
 
-                        if (v11.CASES.case_[v13].LONG_NAME != null)
-                            v15.FLongName = v11.CASES.case_[v13].LONG_NAME.PrimitiveValue;
+                        if (lSrcMux.CASES.case_[iCase].LONG_NAME != null)
+                            lDstCase.FLongName = lSrcMux.CASES.case_[iCase].LONG_NAME.PrimitiveValue;
 
                         // Limits are stored as text via ToString, whatever type the source limit
                         // has.
-                        v15.FLowerLimit = v11.CASES.case_[v13].LOWER_LIMIT.ToString();
+                        lDstCase.FLowerLimit = lSrcMux.CASES.case_[iCase].LOWER_LIMIT.ToString();
 
-                        v15.FUpperLimit = v11.CASES.case_[v13].UPPER_LIMIT.ToString();
+                        lDstCase.FUpperLimit = lSrcMux.CASES.case_[iCase].UPPER_LIMIT.ToString();
 
-                        v12.FCases.Add(v15);
+                        lDstMux.FCases.Add(lDstCase);
                     }
 
-                    ADstDiagDictionarySpc.FMuxs.FMuxList.Add(v12);
+                    ADstDiagDictionarySpc.FMuxs.FMuxList.Add(lDstMux);
 
-                    v12 = new TMux();
+                    lDstMux = new TMux();
                 }
             }
 
 
             if (ASrcDiagDictionarySpec.DYNAMIC_LENGTH_FIELDS != null)
             {
-                for (v16 = 0; v16 < ASrcDiagDictionarySpec.DYNAMIC_LENGTH_FIELDS.DYNAMIC_LENGTH_FIELD.Count; v16++)
+                for (iDynamicLengthField = 0; iDynamicLengthField < ASrcDiagDictionarySpec.DYNAMIC_LENGTH_FIELDS.DYNAMIC_LENGTH_FIELD.Count; iDynamicLengthField++)
                 {
-                    v17 = ASrcDiagDictionarySpec.DYNAMIC_LENGTH_FIELDS.DYNAMIC_LENGTH_FIELD[v16];
+                    lSrcDynamicLengthField = ASrcDiagDictionarySpec.DYNAMIC_LENGTH_FIELDS.DYNAMIC_LENGTH_FIELD[iDynamicLengthField];
 
-                    v18.FID = v17.ID;
-                    v18.FOffSet = v17.OFFSET;
-                    v18.FShortName = v17.SHORT_NAME;
-                    v18.FBasicStructRef.FIdRef = v17.FIELDData.FIELD_Type_Choice_Choice.BASIC_STRUCTURE_REF.ID_REF;
+                    lDstDynamicLengthField.FID = lSrcDynamicLengthField.ID;
+                    lDstDynamicLengthField.FOffSet = lSrcDynamicLengthField.OFFSET;
+                    lDstDynamicLengthField.FShortName = lSrcDynamicLengthField.SHORT_NAME;
+                    lDstDynamicLengthField.FBasicStructRef.FIdRef = lSrcDynamicLengthField.FIELDData.FIELD_Type_Choice_Choice.BASIC_STRUCTURE_REF.ID_REF;
 
                     // DETERMINE_NUMBER_OF_ITEMS and its DATA_OBJECT_PROP_REF are required; either missing
                     // throws.
-                    v18.FDetermineNumberOfItems.FBytePosition = v17.DETERMINE_NUMBER_OF_ITEMS.BYTE_POSITION;
-                    v18.FDetermineNumberOfItems.FDopRef.FIdRef = v17.DETERMINE_NUMBER_OF_ITEMS.DATA_OBJECT_PROP_REF.ID_REF;
+                    lDstDynamicLengthField.FDetermineNumberOfItems.FBytePosition = lSrcDynamicLengthField.DETERMINE_NUMBER_OF_ITEMS.BYTE_POSITION;
+                    lDstDynamicLengthField.FDetermineNumberOfItems.FDopRef.FIdRef = lSrcDynamicLengthField.DETERMINE_NUMBER_OF_ITEMS.DATA_OBJECT_PROP_REF.ID_REF;
 
-                    v18.FLongName = "";
-                    v18.FDopSNRef = "";
+                    lDstDynamicLengthField.FLongName = "";
+                    lDstDynamicLengthField.FDopSNRef = "";
 
-                    if (v17.LONG_NAME != null)
-                        v18.FLongName = v17.LONG_NAME.PrimitiveValue;
+                    if (lSrcDynamicLengthField.LONG_NAME != null)
+                        lDstDynamicLengthField.FLongName = lSrcDynamicLengthField.LONG_NAME.PrimitiveValue;
 
-                    ADstDiagDictionarySpc.FDynamicLengthFields.FDynamicLengthFieldList.Add(v18);
+                    ADstDiagDictionarySpc.FDynamicLengthFields.FDynamicLengthFieldList.Add(lDstDynamicLengthField);
 
-                    v18 = new TDynamicLengthField();
+                    lDstDynamicLengthField = new TDynamicLengthField();
                 }
             }
 
             if (ASrcDiagDictionarySpec.TABLES != null)
             {
-                for (v19 = 0; v19 < ASrcDiagDictionarySpec.TABLES.TABLE.Count; v19++)
+                for (iTable = 0; iTable < ASrcDiagDictionarySpec.TABLES.TABLE.Count; iTable++)
                 {
-                    v20 = ASrcDiagDictionarySpec.TABLES.TABLE[v19];
+                    lSrcTable = ASrcDiagDictionarySpec.TABLES.TABLE[iTable];
 
-                    v21.FID = v20.ID;
-                    v21.FLongName = "";
-                    v21.FShortName = v20.SHORT_NAME;
-                    v21.FKeyDOPRef.FIdRef = v20.KEY_DOP_REF.ID_REF;
+                    lDstTable.FID = lSrcTable.ID;
+                    lDstTable.FLongName = "";
+                    lDstTable.FShortName = lSrcTable.SHORT_NAME;
+                    lDstTable.FKeyDOPRef.FIdRef = lSrcTable.KEY_DOP_REF.ID_REF;
 
-                    if (v20.LONG_NAME != null)
-                        v21.FLongName = v20.LONG_NAME.PrimitiveValue;
+                    if (lSrcTable.LONG_NAME != null)
+                        lDstTable.FLongName = lSrcTable.LONG_NAME.PrimitiveValue;
 
 
                     // Clear is a guard for the reused instance; inline rows and row references go
                     // to separate lists.
-                    v21.FTableRows.Clear();
-                    v21.FTableRowRefs.Clear();
+                    lDstTable.FTableRows.Clear();
+                    lDstTable.FTableRowRefs.Clear();
 
                     // The count check only guards the loop, which itself stops at the count, so an
                     // empty choice list gives a table with no rows either way.
-                    v22 = v20.TABLE_ChoiceA.Count;
+                    iTableChoice = lSrcTable.TABLE_ChoiceA.Count;
 
-                    if (v22 > 0)
+                    if (iTableChoice > 0)
                     {
-                        for (v22 = 0; v22 < v20.TABLE_ChoiceA.Count; v22++)
+                        for (iTableChoice = 0; iTableChoice < lSrcTable.TABLE_ChoiceA.Count; iTableChoice++)
                         {
-                            v23 = v20.TABLE_ChoiceA[v22];
+                            lTableChoice = lSrcTable.TABLE_ChoiceA[iTableChoice];
 
                             // An entry may hold an inline row, a reference, or both; each non-null
                             // part is copied independently.
-                            if (v23.TABLE_ROW != null)
+                            if (lTableChoice.TABLE_ROW != null)
                             {
-                                v24.FID = v23.TABLE_ROW.ID;
-                                v24.FLongName = "";
-                                v24.FShortName = v23.TABLE_ROW.SHORT_NAME;
+                                lDstTableRow.FID = lTableChoice.TABLE_ROW.ID;
+                                lDstTableRow.FLongName = "";
+                                lDstTableRow.FShortName = lTableChoice.TABLE_ROW.SHORT_NAME;
                                 // FKey is blanked and then overwritten from KEY below, so the row
                                 // ends with the source key even when it is null.
-                                v24.FKey = "";
+                                lDstTableRow.FKey = "";
 
 
-                                if (v23.TABLE_ROW.LONG_NAME != null)
-                                    v24.FLongName = v23.TABLE_ROW.LONG_NAME.PrimitiveValue;
+                                if (lTableChoice.TABLE_ROW.LONG_NAME != null)
+                                    lDstTableRow.FLongName = lTableChoice.TABLE_ROW.LONG_NAME.PrimitiveValue;
 
 
-                                v24.FStructureRef.FIdRef = v23.TABLE_ROW.TABLE_ROW_ChoiceA.TABLE_ROW_ChoiceA_ChoiceA.STRUCTURE_REF.ID_REF;
+                                lDstTableRow.FStructureRef.FIdRef = lTableChoice.TABLE_ROW.TABLE_ROW_ChoiceA.TABLE_ROW_ChoiceA_ChoiceA.STRUCTURE_REF.ID_REF;
 
-                                v24.FKey = v23.TABLE_ROW.KEY;
+                                lDstTableRow.FKey = lTableChoice.TABLE_ROW.KEY;
 
-                                v24.FSNRef = "";
+                                lDstTableRow.FSNRef = "";
 
-                                v21.FTableRows.Add(v24);
+                                lDstTable.FTableRows.Add(lDstTableRow);
 
-                                v24 = new TTableRow();
+                                lDstTableRow = new TTableRow();
                             }
 
-                            if (v23.TABLE_ROW_REF != null)
+                            if (lTableChoice.TABLE_ROW_REF != null)
                             {
-                                v25.FIdRef = v23.TABLE_ROW_REF.ID_REF;
+                                lDstTableRowRef.FIdRef = lTableChoice.TABLE_ROW_REF.ID_REF;
 
-                                v21.FTableRowRefs.Add(v25);
+                                lDstTable.FTableRowRefs.Add(lDstTableRowRef);
 
-                                v25 = new TDocRefDef();
+                                lDstTableRowRef = new TDocRefDef();
                             }
                         }
                     }
 
-                    ADstDiagDictionarySpc.FTables.FTableList.Add(v21);
+                    ADstDiagDictionarySpc.FTables.FTableList.Add(lDstTable);
 
-                    v21 = new TTable();
+                    lDstTable = new TTable();
                 }
             }
 
             if (ASrcDiagDictionarySpec.ENV_DATA_DESCS != null)
             {
-                for (v26 = 0; v26 < ASrcDiagDictionarySpec.ENV_DATA_DESCS.ENV_DATA_DESC.Count; v26++)
+                for (iEnvDataDesc = 0; iEnvDataDesc < ASrcDiagDictionarySpec.ENV_DATA_DESCS.ENV_DATA_DESC.Count; iEnvDataDesc++)
                 {
-                    v27 = ASrcDiagDictionarySpec.ENV_DATA_DESCS.ENV_DATA_DESC[v26];
+                    lSrcEnvDataDesc = ASrcDiagDictionarySpec.ENV_DATA_DESCS.ENV_DATA_DESC[iEnvDataDesc];
 
-                    v28.FID = v27.ID;
-                    v28.FLongName = "";
-                    v28.FShortName = v27.SHORT_NAME;
-                    v28.FParamSNRef = v27.ENV_DATA_DESC_Type_Seq_Choice.PARAM_SNREF.SHORT_NAME;
+                    lDstEnvDataDesc.FID = lSrcEnvDataDesc.ID;
+                    lDstEnvDataDesc.FLongName = "";
+                    lDstEnvDataDesc.FShortName = lSrcEnvDataDesc.SHORT_NAME;
+                    lDstEnvDataDesc.FParamSNRef = lSrcEnvDataDesc.ENV_DATA_DESC_Type_Seq_Choice.PARAM_SNREF.SHORT_NAME;
 
-                    if (v27.LONG_NAME != null)
-                        v28.FLongName = v27.LONG_NAME.PrimitiveValue;
+                    if (lSrcEnvDataDesc.LONG_NAME != null)
+                        lDstEnvDataDesc.FLongName = lSrcEnvDataDesc.LONG_NAME.PrimitiveValue;
 
 
-                    v28.FEnvDatas.Clear();
-                    v28.FEnvDataRefs.Clear();
+                    lDstEnvDataDesc.FEnvDatas.Clear();
+                    lDstEnvDataDesc.FEnvDataRefs.Clear();
 
                     // ENV_DATA_REFS is dereferenced without a null check, so a description with no
                     // ENV_DATA_REFS element throws.
-                    v29 = v27.ENV_DATA_REFS.ENV_DATA_REF.Count;
+                    iEnvDataRef = lSrcEnvDataDesc.ENV_DATA_REFS.ENV_DATA_REF.Count;
 
                     // Reassigns the same value set just above; neither assignment changes the
                     // result.
-                    v28.FParamSNRef = v27.ENV_DATA_DESC_Type_Seq_Choice.PARAM_SNREF.SHORT_NAME;
+                    lDstEnvDataDesc.FParamSNRef = lSrcEnvDataDesc.ENV_DATA_DESC_Type_Seq_Choice.PARAM_SNREF.SHORT_NAME;
 
-                    if (v29 > 0)
+                    if (iEnvDataRef > 0)
                     {
                         // The description holds references to its environment data only.
-                        for (v29 = 0; v29 < v27.ENV_DATA_REFS.ENV_DATA_REF.Count; v29++)
+                        for (iEnvDataRef = 0; iEnvDataRef < lSrcEnvDataDesc.ENV_DATA_REFS.ENV_DATA_REF.Count; iEnvDataRef++)
                         {
-                            v30.FIdRef = v27.ENV_DATA_REFS.ENV_DATA_REF[v29].ID_REF;
+                            lDstEnvDataRef.FIdRef = lSrcEnvDataDesc.ENV_DATA_REFS.ENV_DATA_REF[iEnvDataRef].ID_REF;
 
-                            v28.FEnvDataRefs.Add(v30);
+                            lDstEnvDataDesc.FEnvDataRefs.Add(lDstEnvDataRef);
 
-                            v30 = new TDocRefDef();
+                            lDstEnvDataRef = new TDocRefDef();
                         }
                     }
 
-                    ADstDiagDictionarySpc.FEnvDataDescs.FEnvDataDescList.Add(v28);
+                    ADstDiagDictionarySpc.FEnvDataDescs.FEnvDataDescList.Add(lDstEnvDataDesc);
 
-                    v28 = new TEnvDataDesc();
+                    lDstEnvDataDesc = new TEnvDataDesc();
                 }
             }
 
             if (ASrcDiagDictionarySpec.ENV_DATAS != null)
             {
-                for (v32 = 0; v32 < ASrcDiagDictionarySpec.ENV_DATAS.ENV_DATA.Count; v32++)
+                for (iEnvData = 0; iEnvData < ASrcDiagDictionarySpec.ENV_DATAS.ENV_DATA.Count; iEnvData++)
                 {
-                    v33 = ASrcDiagDictionarySpec.ENV_DATAS.ENV_DATA[v32];
+                    lSrcEnvData = ASrcDiagDictionarySpec.ENV_DATAS.ENV_DATA[iEnvData];
 
-                    if (v33 != null)
+                    if (lSrcEnvData != null)
                     {
-                        v31.FID = v33.ID;
-                        v31.FLongName = "";
-                        v31.FShortName = v33.SHORT_NAME;
+                        lDstEnvData.FID = lSrcEnvData.ID;
+                        lDstEnvData.FLongName = "";
+                        lDstEnvData.FShortName = lSrcEnvData.SHORT_NAME;
 
-                        if (v33.LONG_NAME != null)
-                            v31.FLongName = v33.LONG_NAME.PrimitiveValue;
+                        if (lSrcEnvData.LONG_NAME != null)
+                            lDstEnvData.FLongName = lSrcEnvData.LONG_NAME.PrimitiveValue;
 
-                        ADstDiagDictionarySpc.FEnvDatas.FEnvDataList.Add(v31);
+                        ADstDiagDictionarySpc.FEnvDatas.FEnvDataList.Add(lDstEnvData);
 
-                        v31 = new TEnvData();
+                        lDstEnvData = new TEnvData();
                     }
                 }
             }
