@@ -94,15 +94,15 @@ namespace NormeRen
 
 			for (int i = 0; i < AItemList.Count; i++)
 			{
-				var ch1 = this.lstViewPropList.Columns.Add(AItemList[i]);
+				var column = this.lstViewPropList.Columns.Add(AItemList[i]);
 
 				if (i < AItemList.Count - 1)
 				{
-					ch1.Width = 160;
+					column.Width = 160;
 				}
 				else
 				{
-					ch1.Width = 200;
+					column.Width = 200;
 					this.lstViewPropList.AutoResizeColumn(i, ColumnHeaderAutoResizeStyle.HeaderSize);
 				}
 			}
