@@ -27,9 +27,9 @@ namespace NormeRen
             { 
                 odxDoc = new XmlDocument(); odxDoc.Load((string)AFileName); 
                 if ( odxDoc == null ) break; 
-                root = (XmlNode)(odxDoc.DocumentElement); if ( root == null ) break;
+                root = odxDoc.DocumentElement; if ( root == null ) break;
                 if ( root.Attributes[(@"5946")] == null ) return false;
-                if ( (string)root.Attributes[(@"5946")].Value != (@"5976") ) AVersionNum = 3;
+                if ( root.Attributes[(@"5946")].Value != (@"5976") ) AVersionNum = 3;
             } while ( false );
             if ( AVersionNum != 3 )
                 return true;

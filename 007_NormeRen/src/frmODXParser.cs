@@ -113,7 +113,7 @@ namespace NormeRen
             if (ODX == null)
                 return;
 
-            string jsonStr = (string)ODX.FOdxJsonDataObject.ToJason();
+            string jsonStr = ODX.FOdxJsonDataObject.ToJason();
             // The output name is derived from the opened file, e.g. "C:\db\ecu.fibex" gives
             // "ODX_ecu_from_LTN_pretty_v2.txt" in the current directory.
             String saveAsJsonFile = "ODX_" +

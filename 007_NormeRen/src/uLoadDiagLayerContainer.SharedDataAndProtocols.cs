@@ -153,13 +153,13 @@ namespace NormeRen
                 // copy throws, a partly filled entry stays in the list.
                 ADstECUSharedDatasObj.FECUSharedDataList.Add(MeldadexECUSharedData);
 
-                MeldadexECUSharedData.FID = (string)SrcECUSharedData.ID;
-                MeldadexECUSharedData.FShortName = (string)SrcECUSharedData.SHORT_NAME;
+                MeldadexECUSharedData.FID = SrcECUSharedData.ID;
+                MeldadexECUSharedData.FShortName = SrcECUSharedData.SHORT_NAME;
 
                 // A missing long name becomes an empty string, and that string is passed on to
                 // LoadDiagDataDictionarySpec below.
                 if (SrcECUSharedData.LONG_NAME != null)
-                    MeldadexECUSharedData.FLongName = (string)SrcECUSharedData.LONG_NAME.PrimitiveValue;
+                    MeldadexECUSharedData.FLongName = SrcECUSharedData.LONG_NAME.PrimitiveValue;
                 else
                     MeldadexECUSharedData.FLongName = "";
 
@@ -191,11 +191,11 @@ namespace NormeRen
                 DTCDOP = ADTCDops.DTC_DOP[i];
                 MeldadexDTCDOP = new TDTC_DOP();
                 ADstDTCDOPsObj.FDTCDopList.Add(MeldadexDTCDOP);
-                MeldadexDTCDOP.FID = (string)DTCDOP.ID;
-                MeldadexDTCDOP.FShortName = (string)DTCDOP.SHORT_NAME;
+                MeldadexDTCDOP.FID = DTCDOP.ID;
+                MeldadexDTCDOP.FShortName = DTCDOP.SHORT_NAME;
 
                 if (DTCDOP.LONG_NAME != null)
-                    MeldadexDTCDOP.FLongName = (string)DTCDOP.LONG_NAME.PrimitiveValue;
+                    MeldadexDTCDOP.FLongName = DTCDOP.LONG_NAME.PrimitiveValue;
                 else
                     MeldadexDTCDOP.FLongName = "";
 
@@ -224,13 +224,13 @@ namespace NormeRen
                     {
                         MeldadexDTC = new TDTC();
                         MeldadexDTCDOP.FDTCs.Add(MeldadexDTC);
-                        MeldadexDTC.FID = (string)dtc.ID;
-                        MeldadexDTC.FShortName = (string)dtc.SHORT_NAME;
+                        MeldadexDTC.FID = dtc.ID;
+                        MeldadexDTC.FShortName = dtc.SHORT_NAME;
                         // The trouble code is cast to int, so a source value beyond int range
                         // would not survive the cast unchanged.
                         MeldadexDTC.FTroubleCode = (int)dtc.TROUBLE_CODE;
-                        MeldadexDTC.FDisplayTroubleCode = (string)dtc.DISPLAY_TROUBLE_CODE;
-                        MeldadexDTC.FText = (string)dtc.text_.PrimitiveValue;
+                        MeldadexDTC.FDisplayTroubleCode = dtc.DISPLAY_TROUBLE_CODE;
+                        MeldadexDTC.FText = dtc.text_.PrimitiveValue;
                         LoadSDGs(MeldadexDTC.FSDGList, dtc.SDGS);
                     }
                 }
@@ -277,7 +277,7 @@ namespace NormeRen
 
                 ADstProtocolObj.FProtocolList.Add(loadProtocolOrBasevariantOrECUSharedData(SrcProtocol.ID,
                     SrcProtocol.SHORT_NAME,
-                    SrcProtocol.LONG_NAME != null ? (string)SrcProtocol.LONG_NAME.PrimitiveValue : "",
+                    SrcProtocol.LONG_NAME != null ? SrcProtocol.LONG_NAME.PrimitiveValue : "",
                     SrcProtocol.DESC,
                     SrcProtocol.ADMIN_DATA,
                     SrcProtocol.FUNCT_CLASSS,
