@@ -55,8 +55,7 @@ namespace NormeRen
                     // When the output file already exists it is overwritten.
                     if (!File.Exists(outputFilePath))
                     {
-                        FileStream fs = new FileStream(outputFilePath, FileMode.Create, FileAccess.ReadWrite);
-                        fs.Close();
+                        new FileStream(outputFilePath, FileMode.Create, FileAccess.ReadWrite).Close();
                     }
                     File.WriteAllText(outputFilePath, json);
                     Console.WriteLine(StringResources.Get(4384));
