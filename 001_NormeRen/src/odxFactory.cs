@@ -136,7 +136,7 @@ namespace NormeRen
                 uOdxObject.UpdateSource((odxLib.ODX)obj);
             else
                 uOdxObject = new uOdx((odxLib.ODX)obj);
-            uOdxObject.LoadOdxSourceData((bool)(ACreateNew));
+            uOdxObject.LoadOdxSourceData(ACreateNew);
         }
 
         #endregion

@@ -199,7 +199,7 @@ namespace NormeRen
                 tmpParentRef.FIDRef = tmpSrcParentRef.ID_REF;
                 // Stores the runtime type name of the source object, which tells apart the
                 // concrete kinds behind IPARENT_REF.
-                tmpParentRef.FXSIType = ((object)tmpSrcParentRef).GetType().ToString();
+                tmpParentRef.FXSIType = tmpSrcParentRef.GetType().ToString();
                 ADstParentRefs.Add(tmpParentRef);
             }
         }
