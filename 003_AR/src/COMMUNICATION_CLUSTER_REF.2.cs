@@ -1,6 +1,0 @@
-using LiquidTechnologies.Runtime;
-using static LiquidTechnologies.Runtime.Conversions;
-
-namespace AR
-{
-}
