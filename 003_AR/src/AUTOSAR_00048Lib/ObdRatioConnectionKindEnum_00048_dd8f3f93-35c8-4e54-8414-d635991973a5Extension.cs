@@ -1,6 +1,0 @@
-using LiquidTechnologies.Runtime;
-using AR;
-
-namespace AUTOSAR_00048Lib
-{
-}
