@@ -81,7 +81,7 @@ namespace AR
 		{
 			get
 			{
-				return (string)m_S;
+				return m_S;
 			}
 
 			set
@@ -108,7 +108,7 @@ namespace AR
 		{
 			get
 			{
-				return (string)m_T;
+				return m_T;
 			}
 
 			set

@@ -160,7 +160,7 @@ using AUTOSAR_00048Lib;
 				else
 				{
 					value = WhitespaceUtils.Preserve(value);
-					this.m_S = (string) value;
+					this.m_S = value;
 				}
 			}
 		}
@@ -198,7 +198,7 @@ using AUTOSAR_00048Lib;
 					// or a date with a time plus Z or a +hh:mm or -hh:mm offset.
 					CheckAttributeRestriction(1, value);
 					value = WhitespaceUtils.Preserve(value);
-					this.m_T = (string) value;
+					this.m_T = value;
 				}
 			}
 		}
@@ -237,7 +237,7 @@ using AUTOSAR_00048Lib;
 					// does not.
 					CheckAttributeRestriction(2, value);
 					value = WhitespaceUtils.Preserve(value);
-					this.m_BASE = (string) value;
+					this.m_BASE = value;
 				}
 			}
 		}
@@ -273,7 +273,7 @@ using AUTOSAR_00048Lib;
 				{
 					// BLUEPRINT_VALUE has no pattern, so only null is treated specially.
 					value = WhitespaceUtils.Preserve(value);
-					this.m_BLUEPRINT_VALUE = (string) value;
+					this.m_BLUEPRINT_VALUE = value;
 				}
 			}
 		}
@@ -312,7 +312,7 @@ using AUTOSAR_00048Lib;
 					// matches.
 					CheckAttributeRestriction(4, value);
 					value = WhitespaceUtils.Preserve(value);
-					this.m_INDEX = (string) value;
+					this.m_INDEX = value;
 				}
 			}
 		}

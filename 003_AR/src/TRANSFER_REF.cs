@@ -83,7 +83,7 @@ namespace AR
 		{
 			get
 			{
-				return (string) "http://autosar.org/schema/r4.0";
+				return "http://autosar.org/schema/r4.0";
 			}
 		}
 		/// <summary>

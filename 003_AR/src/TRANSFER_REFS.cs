@@ -48,7 +48,7 @@ namespace AR
 		}
 		protected override string TargetNamespace                         {
 			get { 
-				return (string) "http://autosar.org/schema/r4.0";			
+				return "http://autosar.org/schema/r4.0";			
 			}
 		}                                    
 		/// <summary>
