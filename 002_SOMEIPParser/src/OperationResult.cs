@@ -89,59 +89,59 @@ namespace SOMEIPParser
 			{
 				case 0:
 				{
-					return lFTh7FiDZGDJe1OxcN.Djon69XdrKKTXaJeZI.pTv0lCBL87(0);
+					return ParserStrings.Get(0);
 				}
 				case -1:
 				{
-					return lFTh7FiDZGDJe1OxcN.Djon69XdrKKTXaJeZI.pTv0lCBL87(18);
+					return ParserStrings.Get(18);
 				}
 				case -2:
 				{
-					return lFTh7FiDZGDJe1OxcN.Djon69XdrKKTXaJeZI.pTv0lCBL87(48);
+					return ParserStrings.Get(48);
 				}
 				case -3:
 				{
-					return lFTh7FiDZGDJe1OxcN.Djon69XdrKKTXaJeZI.pTv0lCBL87(84);
+					return ParserStrings.Get(84);
 				}
 				case -4:
 				{
-					return lFTh7FiDZGDJe1OxcN.Djon69XdrKKTXaJeZI.pTv0lCBL87(146);
+					return ParserStrings.Get(146);
 				}
 				case -5:
 				{
-					return lFTh7FiDZGDJe1OxcN.Djon69XdrKKTXaJeZI.pTv0lCBL87(174);
+					return ParserStrings.Get(174);
 				}
 				case -6:
 				{
-					return lFTh7FiDZGDJe1OxcN.Djon69XdrKKTXaJeZI.pTv0lCBL87(204);
+					return ParserStrings.Get(204);
 				}
 				case -7:
 				{
-					return lFTh7FiDZGDJe1OxcN.Djon69XdrKKTXaJeZI.pTv0lCBL87(242);
+					return ParserStrings.Get(242);
 				}
 				case -8:
 				{
-					return lFTh7FiDZGDJe1OxcN.Djon69XdrKKTXaJeZI.pTv0lCBL87(288);
+					return ParserStrings.Get(288);
 				}
 				case -9:
 				{
-					return lFTh7FiDZGDJe1OxcN.Djon69XdrKKTXaJeZI.pTv0lCBL87(316);
+					return ParserStrings.Get(316);
 				}
 				case -10:
 				{
-					return lFTh7FiDZGDJe1OxcN.Djon69XdrKKTXaJeZI.pTv0lCBL87(348);
+					return ParserStrings.Get(348);
 				}
 				case -11:
 				{
-					return lFTh7FiDZGDJe1OxcN.Djon69XdrKKTXaJeZI.pTv0lCBL87(378);
+					return ParserStrings.Get(378);
 				}
 				case -100:
 				{
-					return lFTh7FiDZGDJe1OxcN.Djon69XdrKKTXaJeZI.pTv0lCBL87(408);
+					return ParserStrings.Get(408);
 				}
 				default:
 				{
-					return lFTh7FiDZGDJe1OxcN.Djon69XdrKKTXaJeZI.pTv0lCBL87(446);
+					return ParserStrings.Get(446);
 				}
 			}
 		}
@@ -152,7 +152,7 @@ namespace SOMEIPParser
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void InitializeRuntime()
 		{
-			CQ3vrPpkvSN8YVUTwU.aI9pFC4WR4IfWcuG2n.RiuPDZ6zQKLqr();
+			ParserRuntime.Initialize();
 		}
 	}
 }

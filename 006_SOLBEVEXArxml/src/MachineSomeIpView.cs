@@ -89,7 +89,7 @@ namespace SOLBEVEX.Arxml
         {
             // Indexing the backward link table throws if the connector has no entry for this tag.
             // SomeIpCommConnector only yields connectors that have one.
-            foreach (var item in e.BackwardLinkedReferecne[AlmcAsIXZqMMIIkGmV.Df0iqBrP8G1LWbqEAp.nlEh8otqag(762)])
+            foreach (var item in e.BackwardLinkedReferecne[ArxmlStrings.Get(762)])
             {
                 yield return (SomeipServiceInstanceToMachineMappingType)item;
             }
@@ -101,7 +101,7 @@ namespace SOLBEVEX.Arxml
             {
                 // Filtering is by element tag before the cast, so the cast below cannot see a
                 // required instance.
-                if (string.Equals(e.Tag, AlmcAsIXZqMMIIkGmV.Df0iqBrP8G1LWbqEAp.nlEh8otqag(694)) == false) continue;
+                if (string.Equals(e.Tag, ArxmlStrings.Get(694)) == false) continue;
 
                 ProvidedSomeipServiceInstanceType item = (ProvidedSomeipServiceInstanceType)e;
                 yield return item;
@@ -112,7 +112,7 @@ namespace SOLBEVEX.Arxml
         {
             foreach (var e in GetConnectorServiceInstances())
             {
-                if (string.Equals(e.Tag, AlmcAsIXZqMMIIkGmV.Df0iqBrP8G1LWbqEAp.nlEh8otqag(626)) == false) continue;
+                if (string.Equals(e.Tag, ArxmlStrings.Get(626)) == false) continue;
 
                 RequiredSomeipServiceInstanceType item = (RequiredSomeipServiceInstanceType)e;
                 yield return item;
@@ -127,7 +127,7 @@ namespace SOLBEVEX.Arxml
         {
             if (this.mach_design.CommunicationConnectors != null)
             {
-                var runtag = AlmcAsIXZqMMIIkGmV.Df0iqBrP8G1LWbqEAp.nlEh8otqag(762);
+                var runtag = ArxmlStrings.Get(762);
                 // The foreach cast throws InvalidCastException if the collection holds a connector
                 // of another type.
                 foreach (EthernetCommunicationConnectorType conn in this.mach_design.CommunicationConnectors.Values)
@@ -158,12 +158,12 @@ namespace SOLBEVEX.Arxml
 
         private static bool IsProvidedInstance(object e)
         {
-            return ArObject.IsTagMatched((ArObject)e, AlmcAsIXZqMMIIkGmV.Df0iqBrP8G1LWbqEAp.nlEh8otqag(694));
+            return ArObject.IsTagMatched((ArObject)e, ArxmlStrings.Get(694));
         }
 
         private static bool IsRequiredInstance(object e)
         {
-            return ArObject.IsTagMatched((ArObject)e, AlmcAsIXZqMMIIkGmV.Df0iqBrP8G1LWbqEAp.nlEh8otqag(626));
+            return ArObject.IsTagMatched((ArObject)e, ArxmlStrings.Get(626));
         }
 
         public bool Convert(string ecu_name, ref Dictionary<string, VSomeIpNodeJson> nodes,
@@ -211,7 +211,7 @@ namespace SOLBEVEX.Arxml
                     foreach (ArObject insts in GetMappedServiceInstances(somei))
                     {
                         var app = new VSomeIpNodeJson.ApplicationType();
-                        app.Id = AlmcAsIXZqMMIIkGmV.Df0iqBrP8G1LWbqEAp.nlEh8otqag(462);
+                        app.Id = ArxmlStrings.Get(462);
                         app.Name = insts.ShortName;
                         node.Applications.Add(app);
 
@@ -243,12 +243,12 @@ namespace SOLBEVEX.Arxml
                             // Model times are scaled by 1000 and written as text, so an offer
                             // cycle delay of 0.5 becomes "500".
                             sd.CyclicOfferDelay = (sd_srv_conf.OfferCycleDelay * 1000d).ToString();
-                            sd.Enable = AlmcAsIXZqMMIIkGmV.Df0iqBrP8G1LWbqEAp.nlEh8otqag(474);
+                            sd.Enable = ArxmlStrings.Get(474);
                             sd.InitialDelayMax = (sd_srv_conf.InitialFindBehavior.InitialDelayMaxValue * 1000d).ToString();
                             sd.InitialDelayMin = (sd_srv_conf.InitialFindBehavior.InitialDelayMinValue * 1000d).ToString();
-                            sd.Multicast = AlmcAsIXZqMMIIkGmV.Df0iqBrP8G1LWbqEAp.nlEh8otqag(462);
-                            sd.Port = AlmcAsIXZqMMIIkGmV.Df0iqBrP8G1LWbqEAp.nlEh8otqag(486);
-                            sd.Protocol = AlmcAsIXZqMMIIkGmV.Df0iqBrP8G1LWbqEAp.nlEh8otqag(500);
+                            sd.Multicast = ArxmlStrings.Get(462);
+                            sd.Port = ArxmlStrings.Get(486);
+                            sd.Protocol = ArxmlStrings.Get(500);
                             sd.RepetitionsBaseDelay = (sd_srv_conf.InitialFindBehavior.InitialRepetitionsBaseDelay * 1000d).ToString();
                             // The repetition count and TTL are written unscaled.
                             sd.RepetitionsMax = sd_srv_conf.InitialFindBehavior.InitialRepititionsMax.ToString();
@@ -260,7 +260,7 @@ namespace SOLBEVEX.Arxml
                         {
                             var eg_json = new VSomeIpNodeJson.EventGroupType();
                             eg_json.EventGroup = egl.EventGroupId.ToString();
-                            string owner_tag = AlmcAsIXZqMMIIkGmV.Df0iqBrP8G1LWbqEAp.nlEh8otqag(2306);
+                            string owner_tag = ArxmlStrings.Get(2306);
                             if (egl.BackwardLinkedReferecne.ContainsKey(owner_tag))
                             {
                                 HashSet<ArObject> owners = egl.BackwardLinkedReferecne[owner_tag];
@@ -283,8 +283,8 @@ namespace SOLBEVEX.Arxml
                                     // An event with an EventRef set gets one flag value and one
                                     // without gets the other. The values themselves come from the
                                     // string table.
-                                    ev_json.IsField = ev.EventRef != null ? AlmcAsIXZqMMIIkGmV.Df0iqBrP8G1LWbqEAp.nlEh8otqag(1772) : AlmcAsIXZqMMIIkGmV.Df0iqBrP8G1LWbqEAp.nlEh8otqag(474);
-                                    ev_json.IsReliable = AlmcAsIXZqMMIIkGmV.Df0iqBrP8G1LWbqEAp.nlEh8otqag(2364).Equals(ev.TransportProtocol) ? AlmcAsIXZqMMIIkGmV.Df0iqBrP8G1LWbqEAp.nlEh8otqag(474) : AlmcAsIXZqMMIIkGmV.Df0iqBrP8G1LWbqEAp.nlEh8otqag(1772);
+                                    ev_json.IsField = ev.EventRef != null ? ArxmlStrings.Get(1772) : ArxmlStrings.Get(474);
+                                    ev_json.IsReliable = ArxmlStrings.Get(2364).Equals(ev.TransportProtocol) ? ArxmlStrings.Get(474) : ArxmlStrings.Get(1772);
                                     service.Events.Add(ev_json);
                                 }
                             }
@@ -317,7 +317,7 @@ namespace SOLBEVEX.Arxml
                         node.EndpointName = nep.ShortName;
                         // The channel is found by building a reference to the endpoint's parent. A
                         // failed lookup leaves VLANs without an entry.
-                        ArObjRefMark channel_ref = new ArObjRefMark(AlmcAsIXZqMMIIkGmV.Df0iqBrP8G1LWbqEAp.nlEh8otqag(510), nep.ParentUri);
+                        ArObjRefMark channel_ref = new ArObjRefMark(ArxmlStrings.Get(510), nep.ParentUri);
                         ArObject channel_obj;
                         ArObject hint = null;
                         if (ArObjectPool.GetInstance().GetArObject(out channel_obj, channel_ref, in hint))
@@ -346,7 +346,7 @@ namespace SOLBEVEX.Arxml
                     }
                     node.ServiceDiscovery.Port = sdt.SomeipServiceDiscoveryPort.ToString();
                 }
-                node.Routing.Name = AlmcAsIXZqMMIIkGmV.Df0iqBrP8G1LWbqEAp.nlEh8otqag(462);
+                node.Routing.Name = ArxmlStrings.Get(462);
                 nodes.Add(conn_id, node);
             }
 
@@ -560,7 +560,7 @@ namespace SOLBEVEX.Arxml
             if (null != item.SdClientConfigRef && item.ForwardLinkedReferences.ContainsKey(item.SdClientConfigRef))
             {
                 var t = (SomeipSdClientServiceInstanceConfigType)item.ForwardLinkedReferences[item.SdClientConfigRef];
-                sd_srv_conf = new SomeipSdServerServiceInstanceConfigType("", AlmcAsIXZqMMIIkGmV.Df0iqBrP8G1LWbqEAp.nlEh8otqag(1022));
+                sd_srv_conf = new SomeipSdServerServiceInstanceConfigType("", ArxmlStrings.Get(1022));
                 sd_srv_conf.InitialFindBehavior = t.InitialFindBehavior;
                 sd_srv_conf.ServiceFindTimeToLive = t.ServiceFindTimeToLive;
             }

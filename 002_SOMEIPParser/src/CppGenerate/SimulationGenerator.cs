@@ -20,8 +20,8 @@ namespace SOMEIPParser.CppGenerate
         /// </summary>
         public int Generate(SOMEIPParser.CppBuild.CppInstruction instruction, SOLBEVEX.Arxml.TsSomeip.TsSomeipJson someipJson)
         {
-            string outputDir = Path.Combine(directories[lFTh7FiDZGDJe1OxcN.Djon69XdrKKTXaJeZI.pTv0lCBL87(1368)], lFTh7FiDZGDJe1OxcN.Djon69XdrKKTXaJeZI.pTv0lCBL87(1624), lFTh7FiDZGDJe1OxcN.Djon69XdrKKTXaJeZI.pTv0lCBL87(1648));
-            System.Console.WriteLine(lFTh7FiDZGDJe1OxcN.Djon69XdrKKTXaJeZI.pTv0lCBL87(1676));
+            string outputDir = Path.Combine(directories[ParserStrings.Get(1368)], ParserStrings.Get(1624), ParserStrings.Get(1648));
+            System.Console.WriteLine(ParserStrings.Get(1676));
             buildResult = 0;
 
             foreach (SOLBEVEX.Arxml.TsSomeip.TsEcu ecu in someipJson.Ecus)
@@ -34,8 +34,8 @@ namespace SOMEIPParser.CppGenerate
                         data.Participant = participant;
                         data.TsSomipJson = someipJson;
                         data.ParticipantName = participant.Name;
-                        data.ParticipantSomeipAppName = string.Concat(new string[] { ecu.Name, lFTh7FiDZGDJe1OxcN.Djon69XdrKKTXaJeZI.pTv0lCBL87(1696), channel.Name, lFTh7FiDZGDJe1OxcN.Djon69XdrKKTXaJeZI.pTv0lCBL87(1696), participant.Name });
-                        data.ServiceStatusEnvName = participant.Service.ServinceInterface.Name + lFTh7FiDZGDJe1OxcN.Djon69XdrKKTXaJeZI.pTv0lCBL87(1702);
+                        data.ParticipantSomeipAppName = string.Concat(new string[] { ecu.Name, ParserStrings.Get(1696), channel.Name, ParserStrings.Get(1696), participant.Name });
+                        data.ServiceStatusEnvName = participant.Service.ServinceInterface.Name + ParserStrings.Get(1702);
                         // Participants are keyed by name only; a second participant with the same
                         // name on another ECU or channel is skipped entirely, peer included.
                         if (!generatedParticipants.Contains(data.ParticipantName))
@@ -59,28 +59,28 @@ namespace SOMEIPParser.CppGenerate
                                 peerSource = new SOMEIPParser.CppGenerate.Simulation.TypeProvidedParticipantSource();
                             }
 
-                            System.Console.WriteLine(lFTh7FiDZGDJe1OxcN.Djon69XdrKKTXaJeZI.pTv0lCBL87(1720) + participant.Name);
+                            System.Console.WriteLine(ParserStrings.Get(1720) + participant.Name);
                             // Copies every top-level file of the template directory into the
                             // participant's folder; subdirectories are not copied, and existing
                             // files are overwritten.
-                            PrepareParticipantDirectory(instruction, directories[lFTh7FiDZGDJe1OxcN.Djon69XdrKKTXaJeZI.pTv0lCBL87(1368)], participant);
+                            PrepareParticipantDirectory(instruction, directories[ParserStrings.Get(1368)], participant);
                             GenerateParticipant(instruction, outputDir, participant, data, header, source);
                             // The configuration file is written only for the original participant,
                             // after its project is built, and describes the original role, not the
                             // peer's.
-                            using (StreamWriter writer = new StreamWriter(Path.Combine(Path.Combine(outputDir, participant.Name), lFTh7FiDZGDJe1OxcN.Djon69XdrKKTXaJeZI.pTv0lCBL87(1736))))
+                            using (StreamWriter writer = new StreamWriter(Path.Combine(Path.Combine(outputDir, participant.Name), ParserStrings.Get(1736))))
                             {
-                                string role = participant.IsProvider ? lFTh7FiDZGDJe1OxcN.Djon69XdrKKTXaJeZI.pTv0lCBL87(1786) : lFTh7FiDZGDJe1OxcN.Djon69XdrKKTXaJeZI.pTv0lCBL87(1764);
-                                writer.WriteLine(lFTh7FiDZGDJe1OxcN.Djon69XdrKKTXaJeZI.pTv0lCBL87(1806) + role);
-                                writer.WriteLine(lFTh7FiDZGDJe1OxcN.Djon69XdrKKTXaJeZI.pTv0lCBL87(1820) + participant.Service.ServinceInterface.Name);
-                                writer.WriteLine(lFTh7FiDZGDJe1OxcN.Djon69XdrKKTXaJeZI.pTv0lCBL87(1848) + participant.Service.ServinceInterface.ServiceId.ToString());
-                                writer.WriteLine(lFTh7FiDZGDJe1OxcN.Djon69XdrKKTXaJeZI.pTv0lCBL87(1872) + channel.NetworkEndpoint.IpAddress);
+                                string role = participant.IsProvider ? ParserStrings.Get(1786) : ParserStrings.Get(1764);
+                                writer.WriteLine(ParserStrings.Get(1806) + role);
+                                writer.WriteLine(ParserStrings.Get(1820) + participant.Service.ServinceInterface.Name);
+                                writer.WriteLine(ParserStrings.Get(1848) + participant.Service.ServinceInterface.ServiceId.ToString());
+                                writer.WriteLine(ParserStrings.Get(1872) + channel.NetworkEndpoint.IpAddress);
                             }
 
                             // The participant object is mutated in place, so the shared model now
                             // holds the peer's name and flipped role; later code reading this
                             // participant sees the peer, not the original.
-                            participant.Name = participant.Name + lFTh7FiDZGDJe1OxcN.Djon69XdrKKTXaJeZI.pTv0lCBL87(1882);
+                            participant.Name = participant.Name + ParserStrings.Get(1882);
                             // Flipping the role makes the second GenerateParticipant call emit the
                             // opposite init and deinit statements, matching the peer header and
                             // source chosen above.
@@ -88,17 +88,17 @@ namespace SOMEIPParser.CppGenerate
                             data.ParticipantName = participant.Name;
                             // Rebuilt with the new name so the peer gets its own application name
                             // and its own environment lookup in GenerateParticipant.
-                            data.ParticipantSomeipAppName = string.Concat(new string[] { ecu.Name, lFTh7FiDZGDJe1OxcN.Djon69XdrKKTXaJeZI.pTv0lCBL87(1696), channel.Name, lFTh7FiDZGDJe1OxcN.Djon69XdrKKTXaJeZI.pTv0lCBL87(1696), participant.Name });
+                            data.ParticipantSomeipAppName = string.Concat(new string[] { ecu.Name, ParserStrings.Get(1696), channel.Name, ParserStrings.Get(1696), participant.Name });
                             // Must run before GenerateParticipant so the peer's directory exists
                             // and holds the template files before its header and source are
                             // written.
-                            PrepareParticipantDirectory(instruction, directories[lFTh7FiDZGDJe1OxcN.Djon69XdrKKTXaJeZI.pTv0lCBL87(1368)], participant);
+                            PrepareParticipantDirectory(instruction, directories[ParserStrings.Get(1368)], participant);
                             GenerateParticipant(instruction, outputDir, participant, data, peerHeader, peerSource);
                         }
                     }
                 }
 
-                System.Console.WriteLine(lFTh7FiDZGDJe1OxcN.Djon69XdrKKTXaJeZI.pTv0lCBL87(1900));
+                System.Console.WriteLine(ParserStrings.Get(1900));
             }
 
             return buildResult;
@@ -110,7 +110,7 @@ namespace SOMEIPParser.CppGenerate
         /// </summary>
         private string PrepareParticipantDirectory(SOMEIPParser.CppBuild.CppInstruction instruction, string templateDir, SOLBEVEX.Arxml.TsSomeip.TsParticipant participant, string subDir = "")
         {
-            string targetDir = Path.Combine(new string[] { templateDir, lFTh7FiDZGDJe1OxcN.Djon69XdrKKTXaJeZI.pTv0lCBL87(1624), lFTh7FiDZGDJe1OxcN.Djon69XdrKKTXaJeZI.pTv0lCBL87(1648), participant.Name, subDir });
+            string targetDir = Path.Combine(new string[] { templateDir, ParserStrings.Get(1624), ParserStrings.Get(1648), participant.Name, subDir });
             if (!Directory.Exists(targetDir))
             {
                 Directory.CreateDirectory(targetDir);
@@ -135,8 +135,8 @@ namespace SOMEIPParser.CppGenerate
             header.MyData = data;
             source.MyData = data;
 
-            string headerPath = Path.Combine(outputDir, data.ParticipantName, data.ParticipantName + lFTh7FiDZGDJe1OxcN.Djon69XdrKKTXaJeZI.pTv0lCBL87(1924));
-            string sourcePath = Path.Combine(outputDir, data.ParticipantName, data.ParticipantName + lFTh7FiDZGDJe1OxcN.Djon69XdrKKTXaJeZI.pTv0lCBL87(1932));
+            string headerPath = Path.Combine(outputDir, data.ParticipantName, data.ParticipantName + ParserStrings.Get(1924));
+            string sourcePath = Path.Combine(outputDir, data.ParticipantName, data.ParticipantName + ParserStrings.Get(1932));
             // The clone keeps each participant's build settings independent; clearing SourceFiles
             // on the shared instruction would affect every later participant.
             SOMEIPParser.CppBuild.CppInstruction participantInstruction = (SOMEIPParser.CppBuild.CppInstruction)instruction.Clone();
@@ -148,7 +148,7 @@ namespace SOMEIPParser.CppGenerate
             // participant name.
             if (projectSuffix == "")
             {
-                projectSuffix = lFTh7FiDZGDJe1OxcN.Djon69XdrKKTXaJeZI.pTv0lCBL87(1944);
+                projectSuffix = ParserStrings.Get(1944);
             }
 
             participantInstruction.ProjectName = data.ParticipantName + projectSuffix;
@@ -170,7 +170,7 @@ namespace SOMEIPParser.CppGenerate
             SOMEIPParser.CppBuild.CppTemplateData templateData = new SOMEIPParser.CppBuild.CppTemplateData();
             // The include holds only the file name, relying on the header sitting next to the
             // generated source in the project folder.
-            string include = Path.Combine(new string[] { data.ParticipantName + lFTh7FiDZGDJe1OxcN.Djon69XdrKKTXaJeZI.pTv0lCBL87(1924) });
+            string include = Path.Combine(new string[] { data.ParticipantName + ParserStrings.Get(1924) });
             templateData.Includes.Add(include);
             // An environment entry is added only when the instruction has one for this exact
             // application name; otherwise none is added and generation continues.
@@ -180,34 +180,34 @@ namespace SOMEIPParser.CppGenerate
                 templateData.Envs.Add(env.Item1, env.Item2);
             }
 
-            SOMEIPParser.CppBuild.CppVarialbeData variable = new SOMEIPParser.CppBuild.CppVarialbeData(data.ParticipantName, lFTh7FiDZGDJe1OxcN.Djon69XdrKKTXaJeZI.pTv0lCBL87(1954) + data.ParticipantName, data.ParticipantName + lFTh7FiDZGDJe1OxcN.Djon69XdrKKTXaJeZI.pTv0lCBL87(1960) + data.ParticipantSomeipAppName + lFTh7FiDZGDJe1OxcN.Djon69XdrKKTXaJeZI.pTv0lCBL87(1968), "");
+            SOMEIPParser.CppBuild.CppVarialbeData variable = new SOMEIPParser.CppBuild.CppVarialbeData(data.ParticipantName, ParserStrings.Get(1954) + data.ParticipantName, data.ParticipantName + ParserStrings.Get(1960) + data.ParticipantSomeipAppName + ParserStrings.Get(1968), "");
             templateData.Variables.Add(variable);
-            templateData.InitFuncStatements.Add(lFTh7FiDZGDJe1OxcN.Djon69XdrKKTXaJeZI.pTv0lCBL87(1976) + directories[lFTh7FiDZGDJe1OxcN.Djon69XdrKKTXaJeZI.pTv0lCBL87(876)] + lFTh7FiDZGDJe1OxcN.Djon69XdrKKTXaJeZI.pTv0lCBL87(2086));
-            templateData.InitFuncStatements.Add(variable.Name + lFTh7FiDZGDJe1OxcN.Djon69XdrKKTXaJeZI.pTv0lCBL87(2100));
+            templateData.InitFuncStatements.Add(ParserStrings.Get(1976) + directories[ParserStrings.Get(876)] + ParserStrings.Get(2086));
+            templateData.InitFuncStatements.Add(variable.Name + ParserStrings.Get(2100));
             // Init and deinit statements differ by role, so IsProvider must be set correctly
             // before this method runs.
             if (participant.IsProvider)
             {
-                templateData.InitFuncStatements.Add(variable.Name + lFTh7FiDZGDJe1OxcN.Djon69XdrKKTXaJeZI.pTv0lCBL87(2120));
+                templateData.InitFuncStatements.Add(variable.Name + ParserStrings.Get(2120));
             }
             else
             {
-                templateData.InitFuncStatements.Add(variable.Name + lFTh7FiDZGDJe1OxcN.Djon69XdrKKTXaJeZI.pTv0lCBL87(2156));
+                templateData.InitFuncStatements.Add(variable.Name + ParserStrings.Get(2156));
             }
 
-            templateData.InitFuncStatements.Add(variable.Name + lFTh7FiDZGDJe1OxcN.Djon69XdrKKTXaJeZI.pTv0lCBL87(2196));
-            templateData.DeInitFuncStatements.Add(variable.Name + lFTh7FiDZGDJe1OxcN.Djon69XdrKKTXaJeZI.pTv0lCBL87(2218));
+            templateData.InitFuncStatements.Add(variable.Name + ParserStrings.Get(2196));
+            templateData.DeInitFuncStatements.Add(variable.Name + ParserStrings.Get(2218));
             if (participant.IsProvider)
             {
-                templateData.DeInitFuncStatements.Add(variable.Name + lFTh7FiDZGDJe1OxcN.Djon69XdrKKTXaJeZI.pTv0lCBL87(2238));
+                templateData.DeInitFuncStatements.Add(variable.Name + ParserStrings.Get(2238));
             }
             else
             {
-                templateData.DeInitFuncStatements.Add(variable.Name + lFTh7FiDZGDJe1OxcN.Djon69XdrKKTXaJeZI.pTv0lCBL87(2282));
+                templateData.DeInitFuncStatements.Add(variable.Name + ParserStrings.Get(2282));
             }
 
-            templateData.DeInitFuncStatements.Add(variable.Name + lFTh7FiDZGDJe1OxcN.Djon69XdrKKTXaJeZI.pTv0lCBL87(2322));
-            templateData.StepFuncStatements.Add(variable.Name + lFTh7FiDZGDJe1OxcN.Djon69XdrKKTXaJeZI.pTv0lCBL87(2342));
+            templateData.DeInitFuncStatements.Add(variable.Name + ParserStrings.Get(2322));
+            templateData.StepFuncStatements.Add(variable.Name + ParserStrings.Get(2342));
             int result = BuildProject(participantInstruction, projectDir, templateData);
             if (result != 0 && buildResult == 0)
             {

@@ -87,10 +87,10 @@ namespace SOMEIPParserDotNET
         internal static bool AlwaysFalse() { return false; }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void EnsureInitialized() { CQ3vrPpkvSN8YVUTwU.aI9pFC4WR4IfWcuG2n.RiuPDZ6zQKLqr(); }
+        internal static void EnsureInitialized() { SOMEIPParser.ParserRuntime.Initialize(); }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static RuntimeTypeHandle GetTypeHandle(int token) { return pjpf4oFgMo7POV0hrW.mFX3ZEn6wCrKInhBtj.Y1tPDZMNrejF2(token); }
+        internal static RuntimeTypeHandle GetTypeHandle(int token) { return SOMEIPParser.ParserTypeTokens.GetTypeHandle(token); }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static Type GetTypeFromHandle(RuntimeTypeHandle e) { return System.Type.GetTypeFromHandle(e); }

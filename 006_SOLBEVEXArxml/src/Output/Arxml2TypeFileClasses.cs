@@ -21,14 +21,14 @@ namespace SOLBEVEX.Arxml.Output
             }
             set
             {
-                if ((value == AlmcAsIXZqMMIIkGmV.Df0iqBrP8G1LWbqEAp.nlEh8otqag(4044)))
+                if ((value == ArxmlStrings.Get(4044)))
                 {
-                    this.destName = AlmcAsIXZqMMIIkGmV.Df0iqBrP8G1LWbqEAp.nlEh8otqag(4060);
+                    this.destName = ArxmlStrings.Get(4060);
                     return;
                 }
-                if ((value == AlmcAsIXZqMMIIkGmV.Df0iqBrP8G1LWbqEAp.nlEh8otqag(4008)))
+                if ((value == ArxmlStrings.Get(4008)))
                 {
-                    this.destName = AlmcAsIXZqMMIIkGmV.Df0iqBrP8G1LWbqEAp.nlEh8otqag(4022);
+                    this.destName = ArxmlStrings.Get(4022);
                     return;
                 }
                 this.destName = value;
@@ -99,18 +99,18 @@ namespace SOLBEVEX.Arxml.Output
 
         public virtual string TransformText()
         {
-            if (!AlmcAsIXZqMMIIkGmV.Df0iqBrP8G1LWbqEAp.aYKhPoqsv1(80))
+            if (!ArxmlStrings.GetFlag(80))
             {
-                this.Write(AlmcAsIXZqMMIIkGmV.Df0iqBrP8G1LWbqEAp.nlEh8otqag(3822));
+                this.Write(ArxmlStrings.Get(3822));
                 this.Write(this.ToStringHelper.ToStringWithCulture(this.MyData.DestName));
-                this.Write(AlmcAsIXZqMMIIkGmV.Df0iqBrP8G1LWbqEAp.nlEh8otqag(4082));
+                this.Write(ArxmlStrings.Get(4082));
                 this.Write(this.ToStringHelper.ToStringWithCulture(this.MyData.ArgNames[0]));
-                this.Write(AlmcAsIXZqMMIIkGmV.Df0iqBrP8G1LWbqEAp.nlEh8otqag(3900));
+                this.Write(ArxmlStrings.Get(3900));
             }
             this.Write(this.ToStringHelper.ToStringWithCulture(this.MyData.DestName));
-            this.Write(AlmcAsIXZqMMIIkGmV.Df0iqBrP8G1LWbqEAp.nlEh8otqag(4130));
+            this.Write(ArxmlStrings.Get(4130));
             this.Write(this.ToStringHelper.ToStringWithCulture(this.MyData.DestName));
-            this.Write(AlmcAsIXZqMMIIkGmV.Df0iqBrP8G1LWbqEAp.nlEh8otqag(3960));
+            this.Write(ArxmlStrings.Get(3960));
             return this.GenerationEnvironment.ToString();
         }
     }
@@ -135,13 +135,13 @@ namespace SOLBEVEX.Arxml.Output
 
         public virtual string TransformText()
         {
-            this.Write(AlmcAsIXZqMMIIkGmV.Df0iqBrP8G1LWbqEAp.nlEh8otqag(4184));
+            this.Write(ArxmlStrings.Get(4184));
             this.Write(this.ToStringHelper.ToStringWithCulture(this.MyData.DestName));
-            this.Write(AlmcAsIXZqMMIIkGmV.Df0iqBrP8G1LWbqEAp.nlEh8otqag(3804));
+            this.Write(ArxmlStrings.Get(3804));
             this.Write(this.ToStringHelper.ToStringWithCulture(this.MyData.ArgNames[0]));
-            this.Write(AlmcAsIXZqMMIIkGmV.Df0iqBrP8G1LWbqEAp.nlEh8otqag(3804));
+            this.Write(ArxmlStrings.Get(3804));
             this.Write(this.ToStringHelper.ToStringWithCulture(this.MyData.TransformPropName));
-            this.Write(AlmcAsIXZqMMIIkGmV.Df0iqBrP8G1LWbqEAp.nlEh8otqag(3812));
+            this.Write(ArxmlStrings.Get(3812));
             return this.GenerationEnvironment.ToString();
         }
     }
@@ -166,32 +166,32 @@ namespace SOLBEVEX.Arxml.Output
 
         public virtual string TransformText()
         {
-            if (!AlmcAsIXZqMMIIkGmV.Df0iqBrP8G1LWbqEAp.aYKhPoqsv1(84))
+            if (!ArxmlStrings.GetFlag(84))
             {
-                this.Write(AlmcAsIXZqMMIIkGmV.Df0iqBrP8G1LWbqEAp.nlEh8otqag(3822));
+                this.Write(ArxmlStrings.Get(3822));
                 this.Write(this.ToStringHelper.ToStringWithCulture(this.MyData.DestName));
-                this.Write(AlmcAsIXZqMMIIkGmV.Df0iqBrP8G1LWbqEAp.nlEh8otqag(4230));
+                this.Write(ArxmlStrings.Get(4230));
                 if ((this.MyData.ArraySize > 0u))
                 {
-                    this.Write(AlmcAsIXZqMMIIkGmV.Df0iqBrP8G1LWbqEAp.nlEh8otqag(4238));
+                    this.Write(ArxmlStrings.Get(4238));
                     this.Write(this.ToStringHelper.ToStringWithCulture(this.MyData.ArgNames[0]));
-                    this.Write(AlmcAsIXZqMMIIkGmV.Df0iqBrP8G1LWbqEAp.nlEh8otqag(4280));
+                    this.Write(ArxmlStrings.Get(4280));
                     this.Write(this.ToStringHelper.ToStringWithCulture(this.MyData.ArraySize));
-                    this.Write(AlmcAsIXZqMMIIkGmV.Df0iqBrP8G1LWbqEAp.nlEh8otqag(3900));
+                    this.Write(ArxmlStrings.Get(3900));
                     this.Write(this.ToStringHelper.ToStringWithCulture(this.MyData.DestName));
                 }
                 else
                 {
-                    this.Write(AlmcAsIXZqMMIIkGmV.Df0iqBrP8G1LWbqEAp.nlEh8otqag(4238));
+                    this.Write(ArxmlStrings.Get(4238));
                     this.Write(this.ToStringHelper.ToStringWithCulture(this.MyData.ArgNames[0]));
-                    this.Write(AlmcAsIXZqMMIIkGmV.Df0iqBrP8G1LWbqEAp.nlEh8otqag(3900));
+                    this.Write(ArxmlStrings.Get(3900));
                     this.Write(this.ToStringHelper.ToStringWithCulture(this.MyData.DestName));
                 }
             }
-            this.Write(AlmcAsIXZqMMIIkGmV.Df0iqBrP8G1LWbqEAp.nlEh8otqag(4286));
-            this.Write(AlmcAsIXZqMMIIkGmV.Df0iqBrP8G1LWbqEAp.nlEh8otqag(4296));
+            this.Write(ArxmlStrings.Get(4286));
+            this.Write(ArxmlStrings.Get(4296));
             this.Write(this.ToStringHelper.ToStringWithCulture(this.MyData.DestName));
-            this.Write(AlmcAsIXZqMMIIkGmV.Df0iqBrP8G1LWbqEAp.nlEh8otqag(3960));
+            this.Write(ArxmlStrings.Get(3960));
             return this.GenerationEnvironment.ToString();
         }
     }
@@ -216,13 +216,13 @@ namespace SOLBEVEX.Arxml.Output
 
         public virtual string TransformText()
         {
-            this.Write(AlmcAsIXZqMMIIkGmV.Df0iqBrP8G1LWbqEAp.nlEh8otqag(4342));
+            this.Write(ArxmlStrings.Get(4342));
             this.Write(this.ToStringHelper.ToStringWithCulture(this.MyData.DestName));
-            this.Write(AlmcAsIXZqMMIIkGmV.Df0iqBrP8G1LWbqEAp.nlEh8otqag(3804));
+            this.Write(ArxmlStrings.Get(3804));
             this.Write(this.ToStringHelper.ToStringWithCulture(this.MyData.ArgNames[0]));
-            this.Write(AlmcAsIXZqMMIIkGmV.Df0iqBrP8G1LWbqEAp.nlEh8otqag(3804));
+            this.Write(ArxmlStrings.Get(3804));
             this.Write(this.ToStringHelper.ToStringWithCulture(this.MyData.TransformPropName));
-            this.Write(AlmcAsIXZqMMIIkGmV.Df0iqBrP8G1LWbqEAp.nlEh8otqag(3812));
+            this.Write(ArxmlStrings.Get(3812));
             return this.GenerationEnvironment.ToString();
         }
     }

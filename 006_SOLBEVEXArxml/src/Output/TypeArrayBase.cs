@@ -86,7 +86,7 @@ namespace SOLBEVEX.Arxml.Output {
         /// </summary>
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void Write(string textToAppend) {
-            if (AlmcAsIXZqMMIIkGmV.Df0iqBrP8G1LWbqEAp.aYKhPoqsv1(116)) {
+            if (ArxmlStrings.GetFlag(116)) {
                 return;
             }
             // Null or empty text leaves the buffer and the newline flag as they are.
@@ -183,7 +183,7 @@ namespace SOLBEVEX.Arxml.Output {
         public void PushIndent(string indent) {
             // A null indent is rejected so that the text and the recorded lengths stay in step.
             if ((indent == null)) {
-                throw new System.ArgumentNullException(AlmcAsIXZqMMIIkGmV.Df0iqBrP8G1LWbqEAp.nlEh8otqag(2374));
+                throw new System.ArgumentNullException(ArxmlStrings.Get(2374));
             }
             // The current indent is the joined text of every pushed indent, so each level adds on
             // top of the ones below it.
@@ -252,10 +252,10 @@ namespace SOLBEVEX.Arxml.Output {
             public string ToStringWithCulture(object objectToConvert) {
                 // Null values are rejected rather than written out as empty text.
                 if ((objectToConvert == null)) {
-                    throw new System.ArgumentNullException(AlmcAsIXZqMMIIkGmV.Df0iqBrP8G1LWbqEAp.nlEh8otqag(6006));
+                    throw new System.ArgumentNullException(ArxmlStrings.Get(6006));
                 }
-                System.Reflection.MethodInfo methInfo = objectToConvert.GetType().GetMethod(AlmcAsIXZqMMIIkGmV.Df0iqBrP8G1LWbqEAp.nlEh8otqag(6040), new System.Type[] {
-                            System.Type.GetTypeFromHandle(ICjPVNYsPROpTmxYkk.zCiWsIxjJvMVlh5ayD.HyJs8ESR16MX5(16777506))});
+                System.Reflection.MethodInfo methInfo = objectToConvert.GetType().GetMethod(ArxmlStrings.Get(6040), new System.Type[] {
+                            System.Type.GetTypeFromHandle(ArxmlTypeTokens.GetTypeHandle(16777506))});
                 // Types with no ToString overload that takes a format provider fall back to plain
                 // ToString, so the chosen culture does not affect them.
                 if ((methInfo == null)) {
@@ -268,7 +268,7 @@ namespace SOLBEVEX.Arxml.Output {
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public ToStringInstanceHelper() {
-                rxT4Ab6c6d2S1KU413.RJha60Nh9jseQJoJCw.Cq6s8Enz1J4I7();
+                ArxmlRuntime.Initialize();
                 // The invariant culture is the default, so numbers and dates come out the same on
                 // every machine unless a provider is set.
                 formatProviderField = global::System.Globalization.CultureInfo.InvariantCulture;
@@ -290,7 +290,7 @@ namespace SOLBEVEX.Arxml.Output {
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public TypeArrayBase() {
-            rxT4Ab6c6d2S1KU413.RJha60Nh9jseQJoJCw.Cq6s8Enz1J4I7();
+            ArxmlRuntime.Initialize();
             // The indent starts as empty rather than null, because Write reads its Length.
             currentIndentField = "";
             toStringHelperField = new TypeArrayBase.ToStringInstanceHelper();

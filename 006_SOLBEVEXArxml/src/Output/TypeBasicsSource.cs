@@ -17,17 +17,17 @@ namespace SOLBEVEX.Arxml.Output {
 		
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public virtual string TransformText() {
-            this.Write(AlmcAsIXZqMMIIkGmV.Df0iqBrP8G1LWbqEAp.nlEh8otqag(4530));
+            this.Write(ArxmlStrings.Get(4530));
             this.Write(this.ToStringHelper.ToStringWithCulture(this.MyData.DestName));
-            this.Write(AlmcAsIXZqMMIIkGmV.Df0iqBrP8G1LWbqEAp.nlEh8otqag(3804));
+            this.Write(ArxmlStrings.Get(3804));
             this.Write(this.ToStringHelper.ToStringWithCulture(this.MyData.TransformPropName));
-            this.Write(AlmcAsIXZqMMIIkGmV.Df0iqBrP8G1LWbqEAp.nlEh8otqag(3812));
+            this.Write(ArxmlStrings.Get(3812));
             return this.GenerationEnvironment.ToString();
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public TypeBasicsSource() {
-			rxT4Ab6c6d2S1KU413.RJha60Nh9jseQJoJCw.Cq6s8Enz1J4I7();
+			ArxmlRuntime.Initialize();
 		}
     }
 }

@@ -17,19 +17,19 @@ namespace SOLBEVEX.Arxml.Output {
 		
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public virtual string TransformText() {
-            this.Write(AlmcAsIXZqMMIIkGmV.Df0iqBrP8G1LWbqEAp.nlEh8otqag(3822));
+            this.Write(ArxmlStrings.Get(3822));
             this.Write(this.ToStringHelper.ToStringWithCulture(this.MyData.DestName));
-            this.Write(AlmcAsIXZqMMIIkGmV.Df0iqBrP8G1LWbqEAp.nlEh8otqag(4386));
+            this.Write(ArxmlStrings.Get(4386));
             this.Write(this.ToStringHelper.ToStringWithCulture(this.MyData.DestName));
-            this.Write(AlmcAsIXZqMMIIkGmV.Df0iqBrP8G1LWbqEAp.nlEh8otqag(4434));
+            this.Write(ArxmlStrings.Get(4434));
             this.Write(this.ToStringHelper.ToStringWithCulture(this.MyData.DestName));
-            this.Write(AlmcAsIXZqMMIIkGmV.Df0iqBrP8G1LWbqEAp.nlEh8otqag(3960));
+            this.Write(ArxmlStrings.Get(3960));
             return this.GenerationEnvironment.ToString();
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public TypeStringHeader() {
-			rxT4Ab6c6d2S1KU413.RJha60Nh9jseQJoJCw.Cq6s8Enz1J4I7();
+			ArxmlRuntime.Initialize();
 		}
     }
 }

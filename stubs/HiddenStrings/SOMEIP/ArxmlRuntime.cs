@@ -1,10 +1,10 @@
 // Stand-in for a helper of the obfuscator's string-table runtime, which the first commit doesn't hold.
 // It decodes nothing and holds no text: a start-up touch that does nothing.
-namespace rxT4Ab6c6d2S1KU413
+namespace SOLBEVEX.Arxml
 {
-    public static class RJha60Nh9jseQJoJCw
+    public static class ArxmlRuntime
     {
-        public static void Cq6s8Enz1J4I7()
+        public static void Initialize()
         {
         }
     }

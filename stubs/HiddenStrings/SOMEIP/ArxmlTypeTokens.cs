@@ -3,11 +3,11 @@
 // answers every token with the handle of System.Object, so a caller's reflection lookup by a leftover id finds
 // nothing and takes its fallback, as it does with any non-null type. An empty handle would make
 // Type.GetTypeFromHandle return null and Type.GetMethod(name, types) throw.
-namespace ICjPVNYsPROpTmxYkk
+namespace SOLBEVEX.Arxml
 {
-    public static class zCiWsIxjJvMVlh5ayD
+    public static class ArxmlTypeTokens
     {
-        public static System.RuntimeTypeHandle HyJs8ESR16MX5(int token)
+        public static System.RuntimeTypeHandle GetTypeHandle(int token)
         {
             return typeof(object).TypeHandle;
         }

@@ -3,11 +3,11 @@
 // answers every token with the handle of System.Object, so a caller's reflection lookup by a leftover id finds
 // nothing and takes its fallback, as it does with any non-null type. An empty handle would make
 // Type.GetTypeFromHandle return null and Type.GetMethod(name, types) throw.
-namespace pjpf4oFgMo7POV0hrW
+namespace SOMEIPParser
 {
-    public static class mFX3ZEn6wCrKInhBtj
+    public static class ParserTypeTokens
     {
-        public static System.RuntimeTypeHandle Y1tPDZMNrejF2(int token)
+        public static System.RuntimeTypeHandle GetTypeHandle(int token)
         {
             return typeof(object).TypeHandle;
         }
