@@ -43,7 +43,7 @@ namespace SOMEIPParser
         public OperationResult(int e, string o)
 		{
 			OperationResult.InitializeRuntime();
-			LoU7j7IVDOkT71ocDY(this);
+			ConstructorHook(this);
 			// The explicit message is stored as given, with no lookup, so it may differ from the
 			// table text for the same code.
 			this.Code = e;
@@ -54,7 +54,7 @@ namespace SOMEIPParser
 		public OperationResult(int e)
 		{
 			OperationResult.InitializeRuntime();
-			LoU7j7IVDOkT71ocDY(this);
+			ConstructorHook(this);
 			this.Code = e;
 			// The message is fixed at construction; setting Code afterwards does not update
 			// Message.
@@ -65,7 +65,7 @@ namespace SOMEIPParser
 		public OperationResult()
 		{
 			OperationResult.InitializeRuntime();
-			LoU7j7IVDOkT71ocDY(this);
+			ConstructorHook(this);
 			// A result built with no arguments is a success result carrying the table text for
 			// code zero.
 			this.Code = 0;
@@ -147,7 +147,7 @@ namespace SOMEIPParser
 		}
 
 		// Stands in for an obfuscator hook the first commit doesn't hold; does nothing.
-		private static void LoU7j7IVDOkT71ocDY(object o) { }
+		private static void ConstructorHook(object o) { }
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void InitializeRuntime()

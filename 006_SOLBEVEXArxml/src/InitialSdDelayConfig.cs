@@ -49,10 +49,10 @@ namespace SOLBEVEX.Arxml
 			this.InitialDelayMaxValue = -1.0;
 			this.InitialDelayMinValue = -1.0;
 			this.InitialRepetitionsBaseDelay = -1.0;
-			HxGwb7Vhl2Y9LPvLbKs(this);
+			ConstructorHook(this);
 		}
 
 		// Stands in for an obfuscator hook the first commit doesn't hold; does nothing.
-		private static void HxGwb7Vhl2Y9LPvLbKs(object o) { }
+		private static void ConstructorHook(object o) { }
 	}
 }

@@ -35,7 +35,7 @@ namespace SOMEIPParserDotNET
             // Runs before anything else in the constructor, so the shared setup is done before the
             // instance is handed on.
             EnsureInitialized();
-            hYdDI4qbw7p32wW1wQL(this);
+            ConstructorHook(this);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -99,7 +99,7 @@ namespace SOMEIPParserDotNET
         internal static object GetManifestModule(object e) { return ((System.Reflection.Assembly)e).ManifestModule; }
 
         // Stands in for an obfuscator hook the first commit doesn't hold; does nothing.
-        private static void hYdDI4qbw7p32wW1wQL(object o) { }
+        private static void ConstructorHook(object o) { }
 
         internal delegate void ObjectAction(Object o);
     }

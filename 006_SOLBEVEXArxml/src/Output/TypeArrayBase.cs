@@ -272,10 +272,10 @@ namespace SOLBEVEX.Arxml.Output {
                 // The invariant culture is the default, so numbers and dates come out the same on
                 // every machine unless a provider is set.
                 formatProviderField = global::System.Globalization.CultureInfo.InvariantCulture;
-                Kda0VdkKVnlroXGkAA8(this);
+                ConstructorHook(this);
             }
             // Stands in for an obfuscator hook the first commit doesn't hold; does nothing.
-            private static void Kda0VdkKVnlroXGkAA8(object o) { }
+            private static void ConstructorHook(object o) { }
         }
 
         private global::SOLBEVEX.Arxml.Output.TypeArrayBase.ToStringInstanceHelper toStringHelperField;
@@ -294,9 +294,9 @@ namespace SOLBEVEX.Arxml.Output {
             // The indent starts as empty rather than null, because Write reads its Length.
             currentIndentField = "";
             toStringHelperField = new TypeArrayBase.ToStringInstanceHelper();
-            lTUYHbYoBBgLuMnF1Wm(this);
+            ConstructorHook(this);
         }
         // Stands in for an obfuscator hook the first commit doesn't hold; does nothing.
-        private static void lTUYHbYoBBgLuMnF1Wm(object o) { }
+        private static void ConstructorHook(object o) { }
     }
 }
