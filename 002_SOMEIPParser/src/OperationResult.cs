@@ -40,25 +40,25 @@ namespace SOMEIPParser
 		}
 				        
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public OperationResult(int e, string o)
+        public OperationResult(int code, string message)
 		{
 			OperationResult.InitializeRuntime();
 			ConstructorHook(this);
 			// The explicit message is stored as given, with no lookup, so it may differ from the
 			// table text for the same code.
-			this.Code = e;
-			this.Message = o;
+			this.Code = code;
+			this.Message = message;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public OperationResult(int e)
+		public OperationResult(int code)
 		{
 			OperationResult.InitializeRuntime();
 			ConstructorHook(this);
-			this.Code = e;
+			this.Code = code;
 			// The message is fixed at construction; setting Code afterwards does not update
 			// Message.
-			this.Message = OperationResult.GetMessage(e);
+			this.Message = OperationResult.GetMessage(code);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -81,11 +81,11 @@ namespace SOMEIPParser
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static string GetMessage(int e)
+		public static string GetMessage(int code)
 		{
 			// Only the codes 0, -1 to -11 and -100 have their own text; any other code, positive
 			// or negative, gets the shared default text.
-			switch (e)
+			switch (code)
 			{
 				case 0:
 				{

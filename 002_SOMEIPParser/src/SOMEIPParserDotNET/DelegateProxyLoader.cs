@@ -9,17 +9,17 @@ namespace SOMEIPParserDotNET
         internal static System.Object s_module;
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void InitializeDelegates(System.Int32 typemdt)
+        internal static void InitializeDelegates(System.Int32 typeRow)
         {
-            // 33554432 is 0x02000000, the TypeDef table tag, so typemdt is a row number: 5 gives
+            // 33554432 is 0x02000000, the TypeDef table tag, so typeRow is a row number: 5 gives
             // token 0x02000005.
-            Type t = ResolveType(s_module, 33554432 + typemdt);
+            Type t = ResolveType(s_module, 33554432 + typeRow);
             // Every public field of the type gets a delegate. A type with no such fields leaves
             // nothing set.
-            FieldInfo[] flda = t.GetFields();
-            for (int c = 0; c < flda.Length; c++)
+            FieldInfo[] fields = t.GetFields();
+            for (int c = 0; c < fields.Length; c++)
             {
-                FieldInfo f = flda[c];
+                FieldInfo f = fields[c];
                 // A field token (0x04 table) plus 0x06000000 gives a 0x0A MemberRef token, keeping
                 // the row number: field 0x04000005 resolves member 0x0A000005.
                 var v = (MethodInfo)ResolveMethod(s_module, GetMetadataToken(f) + 100663296);
@@ -50,34 +50,34 @@ namespace SOMEIPParserDotNET
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static Type ResolveType(object e, int o)
+        internal static Type ResolveType(object module, int token)
         {
-            return ((System.Reflection.Module)e).ResolveType(o);
+            return ((System.Reflection.Module)module).ResolveType(token);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static int GetMetadataToken(object e)
+        internal static int GetMetadataToken(object member)
         {
-            return ((System.Reflection.MemberInfo)e).MetadataToken;
+            return ((System.Reflection.MemberInfo)member).MetadataToken;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static object ResolveMethod(object e, int o)
+        internal static object ResolveMethod(object module, int token)
         {
-            return ((System.Reflection.Module)e).ResolveMethod(o);
+            return ((System.Reflection.Module)module).ResolveMethod(token);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static object CreateDelegate(Type e, object o)
+        internal static object CreateDelegate(Type delegateType, object method)
         {
             // Uses the static-method overload with no target, so the method must be static.
-            return System.Delegate.CreateDelegate(e, (MethodInfo)o);
+            return System.Delegate.CreateDelegate(delegateType, (MethodInfo)method);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void SetFieldValue(object e, object o, object s)
+        internal static void SetFieldValue(object field, object target, object value)
         {
-            ((System.Reflection.FieldInfo)e).SetValue(o, s);
+            ((System.Reflection.FieldInfo)field).SetValue(target, value);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -93,10 +93,10 @@ namespace SOMEIPParserDotNET
         internal static RuntimeTypeHandle GetTypeHandle(int token) { return SOMEIPParser.ParserTypeTokens.GetTypeHandle(token); }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static Type GetTypeFromHandle(RuntimeTypeHandle e) { return System.Type.GetTypeFromHandle(e); }
+        internal static Type GetTypeFromHandle(RuntimeTypeHandle handle) { return System.Type.GetTypeFromHandle(handle); }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static object GetManifestModule(object e) { return ((System.Reflection.Assembly)e).ManifestModule; }
+        internal static object GetManifestModule(object assembly) { return ((System.Reflection.Assembly)assembly).ManifestModule; }
 
         // Stands in for an obfuscator hook the first commit doesn't hold; does nothing.
         private static void ConstructorHook(object o) { }
