@@ -60,9 +60,9 @@ namespace SOLBEVEX.Arxml
         /// An instance referenced by several mappings is yielded once per reference, so callers can
         /// see duplicates.
         /// </summary>
-        private IEnumerable<ArObject> GetServiceInstancesOfConnector(EthernetCommunicationConnectorType e)
+        private IEnumerable<ArObject> GetServiceInstancesOfConnector(EthernetCommunicationConnectorType conn)
         {
-            foreach (var mapping in GetConnectorMappings(e))
+            foreach (var mapping in GetConnectorMappings(conn))
             {
                 foreach (var inst_ref in mapping.ServiceInstanceRefs)
                 {
@@ -85,11 +85,11 @@ namespace SOLBEVEX.Arxml
             yield break;
         }
 
-        private IEnumerable<SomeipServiceInstanceToMachineMappingType> GetConnectorMappings(EthernetCommunicationConnectorType e)
+        private IEnumerable<SomeipServiceInstanceToMachineMappingType> GetConnectorMappings(EthernetCommunicationConnectorType conn)
         {
             // Indexing the backward link table throws if the connector has no entry for this tag.
             // SomeIpCommConnector only yields connectors that have one.
-            foreach (var item in e.BackwardLinkedReferecne[ArxmlStrings.Get(762)])
+            foreach (var item in conn.BackwardLinkedReferecne[ArxmlStrings.Get(762)])
             {
                 yield return (SomeipServiceInstanceToMachineMappingType)item;
             }
@@ -140,14 +140,14 @@ namespace SOLBEVEX.Arxml
         }
 
         /// <summary>
-        /// Returns the first discovery config whose multicast address parent path equals e, or null
-        /// when none does.
+        /// Returns the first discovery config whose multicast address parent path equals parentUri,
+        /// or null when none does.
         /// </summary>
-        SomeipServcieDiscoveryType FindServiceDiscovery(string e)
+        SomeipServcieDiscoveryType FindServiceDiscovery(string parentUri)
         {
             foreach (SomeipServcieDiscoveryType item in this.mach_design.ServiceDiscoverConfigs)
             {
-                if (ArObject.TrimShortNameFromUri(item.MulticastSdIpAddressRef.Uri).Equals(e))
+                if (ArObject.TrimShortNameFromUri(item.MulticastSdIpAddressRef.Uri).Equals(parentUri))
                 {
                     return item;
                 }
@@ -156,14 +156,14 @@ namespace SOLBEVEX.Arxml
             return null;
         }
 
-        private static bool IsProvidedInstance(object e)
+        private static bool IsProvidedInstance(object instance)
         {
-            return ArObject.IsTagMatched((ArObject)e, ArxmlStrings.Get(694));
+            return ArObject.IsTagMatched((ArObject)instance, ArxmlStrings.Get(694));
         }
 
-        private static bool IsRequiredInstance(object e)
+        private static bool IsRequiredInstance(object instance)
         {
-            return ArObject.IsTagMatched((ArObject)e, ArxmlStrings.Get(626));
+            return ArObject.IsTagMatched((ArObject)instance, ArxmlStrings.Get(626));
         }
 
         public bool Convert(string ecu_name, ref Dictionary<string, VSomeIpNodeJson> nodes,
@@ -608,11 +608,11 @@ namespace SOLBEVEX.Arxml
         /// Returns 0 when the reference is null or unresolved, so 0 cannot be told apart from a
         /// real interface id of 0.
         /// </summary>
-        static uint get_interface_id(object e, object insts_key)
+        static uint get_interface_id(object instance, object insts_key)
         {
             uint v = 0;
-            if ((ArObjRefMark)insts_key != null && ((ArObject)e).ForwardLinkedReferences.ContainsKey((ArObjRefMark)insts_key))
-                v = ((SomeipServiceInterfaceDeploymentType)((ArObject)e).ForwardLinkedReferences[(ArObjRefMark)insts_key]).ServiceInterfaceId;
+            if ((ArObjRefMark)insts_key != null && ((ArObject)instance).ForwardLinkedReferences.ContainsKey((ArObjRefMark)insts_key))
+                v = ((SomeipServiceInterfaceDeploymentType)((ArObject)instance).ForwardLinkedReferences[(ArObjRefMark)insts_key]).ServiceInterfaceId;
 
             return v;
         }
@@ -620,15 +620,15 @@ namespace SOLBEVEX.Arxml
         /// Returns false only when the deployment reference itself is missing. A resolved
         /// deployment whose interface does not resolve still returns true, with m left null.
         /// </summary>
-        static bool get_service_ifm(object e, object insts_key, out SomeipServiceInterfaceDeploymentType deploy, out ServiceInterfaceType m)
+        static bool get_service_ifm(object instance, object insts_key, out SomeipServiceInterfaceDeploymentType deploy, out ServiceInterfaceType m)
         {
             ArObjRefMark service_ifm_id;
             deploy = null;
             m = null;
-            if ((ArObjRefMark)insts_key == null || !((ArObject)e).ForwardLinkedReferences.ContainsKey((ArObjRefMark)insts_key))
+            if ((ArObjRefMark)insts_key == null || !((ArObject)instance).ForwardLinkedReferences.ContainsKey((ArObjRefMark)insts_key))
                 return false;
 
-            deploy = (SomeipServiceInterfaceDeploymentType)((ArObject)e).ForwardLinkedReferences[(ArObjRefMark)insts_key];
+            deploy = (SomeipServiceInterfaceDeploymentType)((ArObject)instance).ForwardLinkedReferences[(ArObjRefMark)insts_key];
             if (deploy != null)
             {
                 service_ifm_id = deploy.ServiceInterfaceRef;
