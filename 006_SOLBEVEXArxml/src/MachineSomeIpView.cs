@@ -13,7 +13,7 @@ namespace SOLBEVEX.Arxml
     /// </summary>
     public class MachineSomeIpView
     {
-        public string ShortName => (string)((ArObject)mach_design).ShortName;
+        public string ShortName => mach_design.ShortName;
         public interface ISomeIpApDataEventAdapter
         {
             bool OnEthernetCommunicationConnector(string conn_name, EthernetCommunicationConnectorType conn);
