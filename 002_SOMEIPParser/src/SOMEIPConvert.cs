@@ -15,7 +15,7 @@ namespace SOMEIPParser
 {
     class SOMEIPConvert
     {
-        readonly object iniPath;
+        readonly string iniPath;
 
         private SOMEIPConvert(string archive)
         {
@@ -75,11 +75,11 @@ namespace SOMEIPParser
         /// Init, Load and DoStruct run in this order before any ToJson, ToTsJson or ToTsSomeip call
         /// reads the parsed model.
         /// </summary>
-        static void ConvertArxml(object source, IDictionary<string, string> dirs, in CppInstruction instruction)
+        static void ConvertArxml(string source, IDictionary<string, string> dirs, in CppInstruction instruction)
         {
             var arParse = new ArApSomeIp(dirs);
-            ((ArSomeIp)arParse).Init();
-            ((ArSomeIp)arParse).Load((string)source);
+            arParse.Init();
+            arParse.Load(source);
             arParse.DoStruct();
 
             // The path is registered even though the file is deleted next, because AddEnvTypes
@@ -101,7 +101,7 @@ namespace SOMEIPParser
                 writer.Write("{}");
             }
 
-            foreach (var node in ((ArSomeIp)arParse).ToJson("Output", (ArSomeIp.OutputFlag)4))
+            foreach (var node in arParse.ToJson("Output", ArSomeIp.OutputFlag.PerParticipant))
             {
                 var outputDir = dirs["Inputs"];
                 // dirs["Inputs"] is already a full path, and Path.Combine returns its second
@@ -136,10 +136,10 @@ namespace SOMEIPParser
             // starts empty.
             using (var tsjsonStream = new StreamWriter(tsjsonPath, true))
             {
-                tsjsonStream.Write(((ArSomeIp)arParse).ToTsJson());
+                tsjsonStream.Write(arParse.ToTsJson());
             }
 
-            TsSomeipJson tsSomeip = ((ArSomeIp)arParse).ToTsSomeip();
+            TsSomeipJson tsSomeip = arParse.ToTsSomeip();
             new SimulationGenerator(dirs).Generate(instruction, tsSomeip);
 
             var csvPath = Path.Combine(dirs["Inputs"], "SOMEIPRepository.csv");
@@ -157,30 +157,30 @@ namespace SOMEIPParser
         /// Appends one line to envPath and returns the same entry keyed by name. For example, name
         /// "A" with type path "p" gives the line "enum A p" and the value ("enum A", "p").
         /// </summary>
-        static IDictionary<string, Tuple<string, string>> AddEnvTypes(object envPath, object name, object typePath)
+        static IDictionary<string, Tuple<string, string>> AddEnvTypes(string envPath, string name, string typePath)
         {
             var v = new Dictionary<string, Tuple<string, string>>();
-            using (var ozw = new StreamWriter((string)envPath, true))
+            using (var ozw = new StreamWriter(envPath, true))
             {
                 string line;
                 // An empty type path gives the "type_alias <name>;" form of the line instead.
-                if (((string)typePath).Equals(""))
+                if (typePath.Equals(""))
                 {
-                    line = string.Concat("type_alias ", (string)name, ";");
+                    line = string.Concat("type_alias ", name, ";");
                 }
                 else
                 {
-                    line = string.Concat("enum ", (string)name, " ", (string)typePath);
+                    line = string.Concat("enum ", name, " ", typePath);
                 }
                 ozw.WriteLine(line);
-                v.Add((string)name, new Tuple<string, string>(string.Concat("enum ", (string)name), (string)typePath));
+                v.Add(name, new Tuple<string, string>(string.Concat("enum ", name), typePath));
             }
             return v;
         }
 
-        static IDictionary<string, string> PrepareDirectories(object outputRoot)
+        static IDictionary<string, string> PrepareDirectories(string outputRoot)
         {
-            var exeDir = Path.Combine((string)outputRoot, "SomeIP");
+            var exeDir = Path.Combine(outputRoot, "SomeIP");
             if (Directory.Exists(exeDir))
             {
                 Directory.Delete(exeDir, true);
@@ -206,9 +206,9 @@ namespace SOMEIPParser
         /// Any exception from filling the instruction is turned into code -100 with the exception
         /// message.
         /// </summary>
-        static OperationResult ReadInstruction(object archive, out CppInstruction instruction)
+        static OperationResult ReadInstruction(string archive, out CppInstruction instruction)
         {
-            IniData data = new FileIniDataParser().ReadFile((string)archive);
+            IniData data = new FileIniDataParser().ReadFile(archive);
             instruction = new CppInstruction();
             try
             {
@@ -222,11 +222,11 @@ namespace SOMEIPParser
             return new OperationResult();
         }
 
-        static OperationResult CopyOutputFiles(object targetDir, in CppInstruction instruction)
+        static OperationResult CopyOutputFiles(string targetDir, in CppInstruction instruction)
         {
-            if (!Directory.Exists((string)targetDir))
+            if (!Directory.Exists(targetDir))
             {
-                Directory.CreateDirectory((string)targetDir);
+                Directory.CreateDirectory(targetDir);
             }
 
             // Union drops duplicate paths. Targets are flattened to the file name, so two sources
@@ -234,16 +234,16 @@ namespace SOMEIPParser
             // copied last is kept.
             foreach (var file in instruction.OutputConfig.HeaderFiles.Union(instruction.OutputConfig.SourceFiles).ToList())
             {
-                string to = Path.Combine((string)targetDir, Path.GetFileName(file));
+                string to = Path.Combine(targetDir, Path.GetFileName(file));
                 File.Copy(file, to, true);
             }
             return new OperationResult();
         }
 
-        static OperationResult WriteInstruction(object archive, in CppInstruction instruction)
+        static OperationResult WriteInstruction(string archive, in CppInstruction instruction)
         {
             var parser = new FileIniDataParser();
-            IniData data = parser.ReadFile((string)archive);
+            IniData data = parser.ReadFile(archive);
             try
             {
                 // Each list is stored as one comma-joined value; an empty list gives an empty
@@ -252,7 +252,7 @@ namespace SOMEIPParser
                 data["Environment"]["Python"] = string.Join(",", (IEnumerable<string>)instruction.OutputConfig.ConfigFiles);
                 data["Environment"]["Header"] = string.Join(",", (IEnumerable<string>)instruction.OutputConfig.HeaderFiles);
                 data["Environment"]["Source"] = string.Join(",", (IEnumerable<string>)instruction.OutputConfig.SourceFiles);
-                parser.WriteFile((string)archive, data, (Encoding)null);
+                parser.WriteFile(archive, data, (Encoding)null);
             }
             catch (Exception exception)
             {
@@ -265,7 +265,7 @@ namespace SOMEIPParser
         /// The message is taken from the code, and the code is written back to the SomeIP section
         /// alongside it.
         /// </summary>
-        public static OperationResult WriteResult(int code, object iniPath)
+        public static OperationResult WriteResult(int code, string iniPath)
         {
             if (code != 0)
             {
@@ -276,10 +276,10 @@ namespace SOMEIPParser
             FileIniDataParser parser = new FileIniDataParser();
             // This needs the settings file to exist, which Main ensures before any result is
             // written.
-            IniData data = parser.ReadFile((string)iniPath);
+            IniData data = parser.ReadFile(iniPath);
             data["SomeIP"]["ExecuteResult"] = result.Message;
             data["SomeIP"]["ErrorCode"] = result.Code.ToString();
-            parser.WriteFile((string)iniPath, data, (Encoding)null);
+            parser.WriteFile(iniPath, data, (Encoding)null);
             return result;
         }
 
