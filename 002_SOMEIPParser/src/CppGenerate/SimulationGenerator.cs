@@ -140,7 +140,7 @@ namespace SOMEIPParser.CppGenerate
             // The clone keeps each participant's build settings independent; clearing SourceFiles
             // on the shared instruction would affect every later participant.
             SOMEIPParser.CppBuild.CppInstruction participantInstruction = (SOMEIPParser.CppBuild.CppInstruction)instruction.Clone();
-            SOMEIPParser.CppBuild.CppInstruction.InputInstruction inputConfig = (SOMEIPParser.CppBuild.CppInstruction.InputInstruction)participantInstruction.InputConfig;
+            SOMEIPParser.CppBuild.CppInstruction.InputInstruction inputConfig = participantInstruction.InputConfig;
             // Each project compiles exactly one generated source file.
             inputConfig.SourceFiles.Clear();
             inputConfig.SourceFiles.Add(sourcePath);
