@@ -160,7 +160,7 @@ namespace SOMEIPParser
         static IDictionary<string, Tuple<string, string>> AddEnvTypes(string envPath, string name, string typePath)
         {
             var v = new Dictionary<string, Tuple<string, string>>();
-            using (var ozw = new StreamWriter(envPath, true))
+            using (var writer = new StreamWriter(envPath, true))
             {
                 string line;
                 // An empty type path gives the "type_alias <name>;" form of the line instead.
@@ -172,7 +172,7 @@ namespace SOMEIPParser
                 {
                     line = string.Concat("enum ", name, " ", typePath);
                 }
-                ozw.WriteLine(line);
+                writer.WriteLine(line);
                 v.Add(name, new Tuple<string, string>(string.Concat("enum ", name), typePath));
             }
             return v;

@@ -234,16 +234,16 @@ namespace SOLBEVEX.Arxml
                             var sysruri = isig.SystemSignalRef;
                             // Only the first system mapping that refers back to the system signal
                             // is searched for a matching sender-receiver mapping.
-                            SystemType.SystemMappingType syspptrt = (SystemType.SystemMappingType)(((SystemSignalType)isig.ForwardLinkedReferences[sysruri])
+                            SystemType.SystemMappingType systemMapping = (SystemType.SystemMappingType)(((SystemSignalType)isig.ForwardLinkedReferences[sysruri])
                                 .BackwardLinkedReferecne[SystemType.SystemMappingType.TAG].First());
-                            foreach (var cCMap in syspptrt.SenderReceiverToSignalMappings)
+                            foreach (var cCMap in systemMapping.SenderReceiverToSignalMappings)
                             {
                                 if (!sysruri.Equals(cCMap.SystemSignalRef))
                                 {
                                     continue;
                                 }
                                 var VariableDataPrototypeTyperuri = cCMap.DataElementIRef;
-                                VariableDataPrototypeType VariableDataPrototypeType = (VariableDataPrototypeType)syspptrt.ForwardLinkedReferences[VariableDataPrototypeTyperuri];
+                                VariableDataPrototypeType VariableDataPrototypeType = (VariableDataPrototypeType)systemMapping.ForwardLinkedReferences[VariableDataPrototypeTyperuri];
                                 var typTruri = VariableDataPrototypeType.TypeTRef;
                                 DataTypeMappingSetType typMap = (DataTypeMappingSetType)VariableDataPrototypeType.ForwardLinkedReferences[typTruri]
                                     .BackwardLinkedReferecne[DataTypeMappingSetType.TAG].First();

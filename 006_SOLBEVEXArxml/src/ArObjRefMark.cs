@@ -57,10 +57,10 @@ namespace SOLBEVEX.Arxml
 
             // Reads PrimitiveValue by reflection on the run-time type, so a derived reference type
             // that hides the property is read through its own version.
-            var qq = iref.GetType().GetProperty("PrimitiveValue").GetValue(iref, null);
-            if (qq != null)
+            var refValue = iref.GetType().GetProperty("PrimitiveValue").GetValue(iref, null);
+            if (refValue != null)
             {
-                Tag = qq.ToString().Replace("/AUTOSAR", "");
+                Tag = refValue.ToString().Replace("/AUTOSAR", "");
 
                 // The pool indexes implementation data types under the "-V" tag, so the reference
                 // tag is rewritten to match it.

@@ -158,12 +158,12 @@ namespace SOLBEVEX.Arxml {
 			if(value.ProvidedServiceInstaces == null)
 				return true;
 
-			foreach(var remClusterSid in value.ProvidedServiceInstaces) {
-				foreach(var methodGroupRef in remClusterSid.Value.RoutingGroupsRefs) {
+			foreach(var providedInstance in value.ProvidedServiceInstaces) {
+				foreach(var methodGroupRef in providedInstance.Value.RoutingGroupsRefs) {
 					SomeIpMethodRoutingGroupsRefs.Add(methodGroupRef);
 				}
 
-				foreach(var eventGroup in remClusterSid.Value.EventHandlers) {
+				foreach(var eventGroup in providedInstance.Value.EventHandlers) {
 					foreach(var eventGroupRef in eventGroup.Value.RoutingGroupsRefs) {
 						SomeIpEventRoutingGroupsRefs.Add(eventGroupRef);
 					}
