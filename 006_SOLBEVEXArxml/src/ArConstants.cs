@@ -28,7 +28,7 @@ namespace SOLBEVEX.Arxml
         /// <summary>
         /// Tag of the IMPLEMENTATION-DATA-TYPE-ELEMENT objects.
         /// </summary>
-        public const string XMLns_Can = "IMPLEMENTATION-DATA-TYPE-ELEMENT";
+        public const string IMPLEMENTATION_DATA_TYPE_ELEMENT_TAG = "IMPLEMENTATION-DATA-TYPE-ELEMENT";
     }
 
     public static class argObject
@@ -36,7 +36,7 @@ namespace SOLBEVEX.Arxml
         /// <summary>
         /// Tag under which the physical channel of a network endpoint is looked up.
         /// </summary>
-        public const string ARG_XPATH = "ETHERNET-PHYSICAL-CHANNEL";
+        public const string ETHERNET_PHYSICAL_CHANNEL_TAG = "ETHERNET-PHYSICAL-CHANNEL";
     }
 
     public static class ServiceInterfaceTypeExt

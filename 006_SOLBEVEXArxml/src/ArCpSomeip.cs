@@ -410,7 +410,7 @@ namespace SOLBEVEX.Arxml
                                 // The VLAN is taken from the physical channel that is the parent
                                 // of the network endpoint; if the pool has no object at that path,
                                 // no VLAN is added.
-                                ArObjRefMark _ep_phy_ref = new ArObjRefMark(argObject.ARG_XPATH, network_phy.ParentUri);                               
+                                ArObjRefMark _ep_phy_ref = new ArObjRefMark(argObject.ETHERNET_PHYSICAL_CHANNEL_TAG, network_phy.ParentUri);                               
                                 if (ArObjectPool.GetInstance().GetArObject(out _ep_phy, _ep_phy_ref, null))
                                 {
                                     EthernetPhysicalChannel _ep_phy_conv = (EthernetPhysicalChannel)_ep_phy;

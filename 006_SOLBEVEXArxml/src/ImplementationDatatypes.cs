@@ -55,7 +55,7 @@ namespace SOLBEVEX.Arxml
             if (idt.SUB_ELEMENTS != null)
             foreach (var subElement in idt.SUB_ELEMENTS.IMPLEMENTATION_DATA_TYPE_ELEMENT)
             {
-                ImplementationDataTypeElementType m = new ImplementationDataTypeElementType(Uri, CONSTS.XMLns_Can);
+                ImplementationDataTypeElementType m = new ImplementationDataTypeElementType(Uri, CONSTS.IMPLEMENTATION_DATA_TYPE_ELEMENT_TAG);
                 // A sub-element that fails to convert is left out rather than failing the whole
                 // type.
                 if (!m.FromXmlObjBase(subElement))
@@ -117,7 +117,7 @@ namespace SOLBEVEX.Arxml
             if (idte.SUB_ELEMENTS != null)
             foreach (var subElement in idte.SUB_ELEMENTS.IMPLEMENTATION_DATA_TYPE_ELEMENT)
             {
-                ImplementationDataTypeElementType m = new ImplementationDataTypeElementType(Uri, CONSTS.XMLns_Can);
+                ImplementationDataTypeElementType m = new ImplementationDataTypeElementType(Uri, CONSTS.IMPLEMENTATION_DATA_TYPE_ELEMENT_TAG);
                 // Recursion: each nested element repeats this same conversion on its own children.
                 if (!m.From(subElement))
                 {
