@@ -103,8 +103,7 @@ namespace SOLBEVEX.Arxml
                 // required instance.
                 if (string.Equals(e.Tag, ArxmlStrings.Get(694)) == false) continue;
 
-                ProvidedSomeipServiceInstanceType item = (ProvidedSomeipServiceInstanceType)e;
-                yield return item;
+                yield return (ProvidedSomeipServiceInstanceType)e;
             }
         }
 
@@ -114,8 +113,7 @@ namespace SOLBEVEX.Arxml
             {
                 if (string.Equals(e.Tag, ArxmlStrings.Get(626)) == false) continue;
 
-                RequiredSomeipServiceInstanceType item = (RequiredSomeipServiceInstanceType)e;
-                yield return item;
+                yield return (RequiredSomeipServiceInstanceType)e;
             }
         }
 
