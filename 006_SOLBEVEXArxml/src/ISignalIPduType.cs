@@ -23,9 +23,8 @@ namespace SOLBEVEX.Arxml
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected override bool From(XmlCommonBase obj)
         {
-            // The cast goes through object first, so a mismatched node throws InvalidCastException
-            // here.
-            AR.I_SIGNAL_I_PDU pdu = (AR.I_SIGNAL_I_PDU)(object)obj;
+            // A mismatched node throws InvalidCastException here.
+            AR.I_SIGNAL_I_PDU pdu = (AR.I_SIGNAL_I_PDU)obj;
             return FromTyped(pdu);
         }
 
@@ -109,9 +108,8 @@ namespace SOLBEVEX.Arxml
             [MethodImpl(MethodImplOptions.NoInlining)]
             protected override bool From(XmlCommonBase obj)
             {
-                // The cast goes through object first, so a node of another element type throws
-                // InvalidCastException.
-                AR.I_SIGNAL_TO_I_PDU_MAPPING pdu_mapping = (AR.I_SIGNAL_TO_I_PDU_MAPPING)(object)obj;
+                // A node of another element type throws InvalidCastException.
+                AR.I_SIGNAL_TO_I_PDU_MAPPING pdu_mapping = (AR.I_SIGNAL_TO_I_PDU_MAPPING)obj;
                 return FromTyped(pdu_mapping);
             }
 
