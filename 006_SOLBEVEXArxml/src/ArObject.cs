@@ -102,7 +102,7 @@ namespace SOLBEVEX.Arxml
                 AR.IDENTIFIER id = (AR.IDENTIFIER)pi.GetValue(c, null);
                 if(null != id)
                 {
-                    return (string)id.PrimitiveValue;
+                    return id.PrimitiveValue;
                 }
             }
 
@@ -163,7 +163,7 @@ namespace SOLBEVEX.Arxml
         protected bool InjectReferecneBy(ArObject obj)
         {
             // Throws if the referring object has a null tag, since it becomes a dictionary key.
-            var key = (string)obj.Tag;
+            var key = obj.Tag;
 
             if (false == this.BackwardLinkedReferecne.ContainsKey(key))
             {

@@ -30,13 +30,13 @@ namespace SOLBEVEX.Arxml
         protected bool FromTyped(AR.GENERAL_PURPOSE_PDU pdu)
         {
             // SHORT-NAME
-            this.ShortName = (string)pdu?.SHORT_NAME?.PrimitiveValue;
+            this.ShortName = pdu?.SHORT_NAME?.PrimitiveValue;
 
             // CATEGORY
-            this.Category = (string)pdu?.CATEGORY?.PrimitiveValue;
+            this.Category = pdu?.CATEGORY?.PrimitiveValue;
 
             // LENGTH
-            this.Length = ArConvert.ConvertStringToInt((string)pdu.LENGTH.PrimitiveValue, 0);
+            this.Length = ArConvert.ConvertStringToInt(pdu.LENGTH.PrimitiveValue, 0);
 
             return true;
         }

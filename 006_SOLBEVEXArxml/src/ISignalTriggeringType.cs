@@ -52,7 +52,7 @@ namespace SOLBEVEX.Arxml
 			}
 			else
 			{
-				ShortName = (string)isignal_trig.SHORT_NAME.PrimitiveValue;
+				ShortName = isignal_trig.SHORT_NAME.PrimitiveValue;
 			}
 			if (isignal_trig.I_SIGNAL_PORT_REFS != null)
 			foreach (AR.I_SIGNAL_PORT_REF portRef in isignal_trig.I_SIGNAL_PORT_REFS.I_SIGNAL_PORT_REF)

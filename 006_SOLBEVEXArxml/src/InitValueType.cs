@@ -43,7 +43,7 @@ namespace SOLBEVEX.Arxml
 			}
 			else
 			{
-				ShortLabel = (string)c.SHORT_LABEL.PrimitiveValue;
+				ShortLabel = c.SHORT_LABEL.PrimitiveValue;
 			}
 			string valueText;
 			if (c.VALUE == null)
@@ -52,7 +52,7 @@ namespace SOLBEVEX.Arxml
 			}
 			else
 			{
-				valueText = (string)c.VALUE.PrimitiveValue;
+				valueText = c.VALUE.PrimitiveValue;
 			}
 			// A missing value text falls back through the default argument 0 to an integer value.
 			Value = ArConvert.ConvertStringToInt(valueText, 0);

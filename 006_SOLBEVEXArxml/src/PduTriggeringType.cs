@@ -32,7 +32,7 @@ namespace SOLBEVEX.Arxml
         protected bool FromTyped(AR.PDU_TRIGGERING pdu_triggering)
         {
             // SHORT-NAME
-            this.ShortName = (string)pdu_triggering?.SHORT_NAME?.PrimitiveValue;
+            this.ShortName = pdu_triggering?.SHORT_NAME?.PrimitiveValue;
 
             // I-PDU-PORT-REFS
             if (pdu_triggering?.I_PDU_PORT_REFS != null)

@@ -62,7 +62,7 @@ namespace SOLBEVEX.Arxml.AP
             }
             if (instance.REQUIRED_MINOR_VERSION != null)
             {
-                RequiredMinorVersion = ArConvert.ConvertStringToUInt((string)instance.REQUIRED_MINOR_VERSION.PrimitiveValue);
+                RequiredMinorVersion = ArConvert.ConvertStringToUInt(instance.REQUIRED_MINOR_VERSION.PrimitiveValue);
             }
             else
             {
@@ -73,7 +73,7 @@ namespace SOLBEVEX.Arxml.AP
             // The instance id is read only when the element is present.
             if (instance.REQUIRED_SERVICE_INSTANCE_ID != null)
             {
-                ReqiredServiceInstanceId = ArConvert.ConvertStringToUInt((string)instance.REQUIRED_SERVICE_INSTANCE_ID.PrimitiveValue);
+                ReqiredServiceInstanceId = ArConvert.ConvertStringToUInt(instance.REQUIRED_SERVICE_INSTANCE_ID.PrimitiveValue);
             }
             SdClientConfigRef = new ArObjRefMark(instance.SD_CLIENT_CONFIG_REF);
             return true;

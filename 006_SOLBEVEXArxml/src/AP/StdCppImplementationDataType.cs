@@ -77,10 +77,10 @@ namespace SOLBEVEX.Arxml.AP
             {
                 // The current IsOptional value is passed as the fallback, so an absent or
                 // unparsable IS-OPTIONAL leaves the flag unchanged (false on a new element).
-                IsOptional = ArConvert.ConvertStringToBool((string)(type.IS_OPTIONAL?.PrimitiveValue), IsOptional);
+                IsOptional = ArConvert.ConvertStringToBool(type.IS_OPTIONAL?.PrimitiveValue, IsOptional);
 
-                Category = (string)(type.CATEGORY?.PrimitiveValue);
-                Namespace = (string)(type.Namespace);
+                Category = type.CATEGORY?.PrimitiveValue;
+                Namespace = type.Namespace;
 
                 // A mark is created even when TYPE-REFERENCE is absent, so GetReferencedShortNames
                 // always yields exactly one entry for an element.
@@ -135,11 +135,11 @@ namespace SOLBEVEX.Arxml.AP
         protected bool FromTyped(AR.STD_CPP_IMPLEMENTATION_DATA_TYPE type)
         {
             // Category               : CATEGORY_STRING
-            Category = (string)type.CATEGORY?.PrimitiveValue;
+            Category = type.CATEGORY?.PrimitiveValue;
 
             // ArraySize              : POSITIVE_INTEGER_VALUE_VARIATION_POINT
             if (null != type.ARRAY_SIZE)
-                ArraySize = ArConvert.ConvertStringToUInt((string)type.ARRAY_SIZE?.PrimitiveValue, 0u);
+                ArraySize = ArConvert.ConvertStringToUInt(type.ARRAY_SIZE?.PrimitiveValue, 0u);
 
             // NAMESPACES [optional]  : SYMBOL_PROPS
             if (null != type.NAMESPACES)
@@ -177,7 +177,7 @@ namespace SOLBEVEX.Arxml.AP
             }
 
             // TYPE_EMITTER [optional] : NMTOKEN_STRING
-            TypeEmitter = (string)type.TYPE_EMITTER?.PrimitiveValue;
+            TypeEmitter = type.TYPE_EMITTER?.PrimitiveValue;
 
             // TYPE_REFERENCE_REF     : REFERENCE
             TypeReferenceRef = new ArObjRefMark((AR.IREF)type.TYPE_REFERENCE_REF);
