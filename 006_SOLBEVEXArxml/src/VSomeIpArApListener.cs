@@ -186,8 +186,8 @@ namespace SOLBEVEX.Arxml
         bool ProcesServiceFindMetadata(SomeipSdClientServiceInstanceConfigType sdc, ref VSomeIpNodeJson.ServiceDiscoveryType sd)
         {
             var dd2 = new SomeipSdServerServiceInstanceConfigType("", "ConstantDelayConfig");
-            dd2.InitialFindBehavior = sdc.InitialFindBehavior as InitialSdDelayConfig;
-            dd2.ServiceFindTimeToLive = (uint)sdc.ServiceFindTimeToLive; 
+            dd2.InitialFindBehavior = sdc.InitialFindBehavior;
+            dd2.ServiceFindTimeToLive = sdc.ServiceFindTimeToLive; 
             return ProcesServiceFindMetadata(dd2, ref sd);
         }
 
