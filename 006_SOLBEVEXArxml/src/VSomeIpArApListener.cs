@@ -185,10 +185,10 @@ namespace SOLBEVEX.Arxml
         /// </summary>
         bool ProcesServiceFindMetadata(SomeipSdClientServiceInstanceConfigType sdc, ref VSomeIpNodeJson.ServiceDiscoveryType sd)
         {
-            var dd2 = new SomeipSdServerServiceInstanceConfigType("", "ConstantDelayConfig");
-            dd2.InitialFindBehavior = sdc.InitialFindBehavior;
-            dd2.ServiceFindTimeToLive = sdc.ServiceFindTimeToLive; 
-            return ProcesServiceFindMetadata(dd2, ref sd);
+            var serverConfig = new SomeipSdServerServiceInstanceConfigType("", "ConstantDelayConfig");
+            serverConfig.InitialFindBehavior = sdc.InitialFindBehavior;
+            serverConfig.ServiceFindTimeToLive = sdc.ServiceFindTimeToLive; 
+            return ProcesServiceFindMetadata(serverConfig, ref sd);
         }
 
         bool FillEventGroups(SomeipServiceInterfaceDeploymentType.SomeipEventGroupType eg_type, in VSomeIpNodeJson.ServicesType vsrv)
