@@ -17,9 +17,9 @@ namespace SOMEIPParser
     {
         readonly string iniPath;
 
-        private SOMEIPConvert(string archive)
+        private SOMEIPConvert(string iniFile)
         {
-            iniPath = archive;
+            iniPath = iniFile;
         }
 
         static int Main(string[] args)
@@ -34,21 +34,21 @@ namespace SOMEIPParser
 
             var source = args[0];
             var outputRoot = Path.GetFullPath(args[1]);
-            var archive = Path.GetFullPath(args[2]);
+            var iniFile = Path.GetFullPath(args[2]);
             Console.WriteLine("Input file: {0}, output directory: {1}", source, outputRoot);
-            if (!File.Exists(archive))
+            if (!File.Exists(iniFile))
             {
-                Console.WriteLine("Parameter Error!Input file does not exist: " + archive + " or ini file does not exist: " + args[2]);
+                Console.WriteLine("Parameter Error!Input file does not exist: " + iniFile + " or ini file does not exist: " + args[2]);
                 // An empty settings file is created here so that the reads and writes of it below
                 // have a file to open; the run then continues rather than stopping.
-                File.CreateText(archive).Close();
+                File.CreateText(iniFile).Close();
             }
 
-            var impl = new SOMEIPConvert(archive);
+            var impl = new SOMEIPConvert(iniFile);
             CppInstruction instruction;
             // ReadInstruction needs the settings file from the step above, so these two steps
             // cannot be reordered.
-            if (!ReadInstruction(archive, out instruction).IsSuccess())
+            if (!ReadInstruction(iniFile, out instruction).IsSuccess())
             {
                 Console.WriteLine("Output instruction error!");
                 return impl.Finish(-7).Code;
@@ -60,7 +60,7 @@ namespace SOMEIPParser
             ConvertArxml(source, dirs, instruction);
             // This runs after ConvertArxml because the file lists it writes are filled in during
             // the conversion.
-            var writeResult = WriteInstruction(archive, instruction);
+            var writeResult = WriteInstruction(iniFile, instruction);
             if (!writeResult.IsSuccess())
             {
                 Console.WriteLine("Write instruction error!");
@@ -206,9 +206,9 @@ namespace SOMEIPParser
         /// Any exception from filling the instruction is turned into code -100 with the exception
         /// message.
         /// </summary>
-        static OperationResult ReadInstruction(string archive, out CppInstruction instruction)
+        static OperationResult ReadInstruction(string iniFile, out CppInstruction instruction)
         {
-            IniData data = new FileIniDataParser().ReadFile(archive);
+            IniData data = new FileIniDataParser().ReadFile(iniFile);
             instruction = new CppInstruction();
             try
             {
@@ -240,10 +240,10 @@ namespace SOMEIPParser
             return new OperationResult();
         }
 
-        static OperationResult WriteInstruction(string archive, in CppInstruction instruction)
+        static OperationResult WriteInstruction(string iniFile, in CppInstruction instruction)
         {
             var parser = new FileIniDataParser();
-            IniData data = parser.ReadFile(archive);
+            IniData data = parser.ReadFile(iniFile);
             try
             {
                 // Each list is stored as one comma-joined value; an empty list gives an empty
@@ -252,7 +252,7 @@ namespace SOMEIPParser
                 data["Environment"]["Python"] = string.Join(",", (IEnumerable<string>)instruction.OutputConfig.ConfigFiles);
                 data["Environment"]["Header"] = string.Join(",", (IEnumerable<string>)instruction.OutputConfig.HeaderFiles);
                 data["Environment"]["Source"] = string.Join(",", (IEnumerable<string>)instruction.OutputConfig.SourceFiles);
-                parser.WriteFile(archive, data, (Encoding)null);
+                parser.WriteFile(iniFile, data, (Encoding)null);
             }
             catch (Exception exception)
             {
