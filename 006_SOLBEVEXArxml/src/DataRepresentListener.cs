@@ -171,7 +171,7 @@ namespace SOLBEVEX.Arxml
             return p;
         }
 
-        TypeTransformProp TollCache(ApSomeipTransformationPropsType prop)
+        TypeTransformProp CacheTransformProp(ApSomeipTransformationPropsType prop)
         {
             TypeTransformProp p;
             // The cache is keyed by short name, not by URI.
@@ -195,7 +195,7 @@ namespace SOLBEVEX.Arxml
         {
             if (prop != null)
             {
-                TollCache(prop);
+                CacheTransformProp(prop);
             }
             TypeStructHeader hd = new TypeStructHeader();
             TypeStructSource cpp = new TypeStructSource();
