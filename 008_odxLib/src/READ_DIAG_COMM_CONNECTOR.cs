@@ -165,7 +165,7 @@ namespace odxLib
     internal static void InitializeRuntime()
     {
       // Shared runtime start-up hook; both classes call the same routine.
-      tY6oXN0cx6ED4q41ID.jWid3ecDZMfWDaX4NU.cSIPB2Xz7tPYU();
+      OdxLibRuntime.Initialize();
     }
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     internal static bool AlwaysTrue() => true;
@@ -357,7 +357,7 @@ namespace odxLib
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     internal static void InitializeRuntime()
     {
-      tY6oXN0cx6ED4q41ID.jWid3ecDZMfWDaX4NU.cSIPB2Xz7tPYU();
+      OdxLibRuntime.Initialize();
     }
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     internal static bool AlwaysTrue() => true;

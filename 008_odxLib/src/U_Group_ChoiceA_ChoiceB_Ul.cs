@@ -51,7 +51,7 @@ namespace odxLib {
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void EnsureRegistered() {
-            tY6oXN0cx6ED4q41ID.jWid3ecDZMfWDaX4NU.cSIPB2Xz7tPYU();
+            OdxLibRuntime.Initialize();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -219,7 +219,7 @@ namespace odxLib {
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void EnsureRegistered() {
-            tY6oXN0cx6ED4q41ID.jWid3ecDZMfWDaX4NU.cSIPB2Xz7tPYU();
+            OdxLibRuntime.Initialize();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -342,7 +342,7 @@ namespace odxLib {
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void EnsureRegistered() {
-            tY6oXN0cx6ED4q41ID.jWid3ecDZMfWDaX4NU.cSIPB2Xz7tPYU();
+            OdxLibRuntime.Initialize();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

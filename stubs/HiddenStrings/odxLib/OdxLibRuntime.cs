@@ -1,10 +1,10 @@
 // Stand-in for a helper of the obfuscator's string-table runtime, which the first commit doesn't hold.
 // It decodes nothing and holds no text: a start-up touch that does nothing.
-namespace tY6oXN0cx6ED4q41ID
+namespace odxLib
 {
-    public static class jWid3ecDZMfWDaX4NU
+    public static class OdxLibRuntime
     {
-        public static void cSIPB2Xz7tPYU()
+        public static void Initialize()
         {
         }
     }
