@@ -224,10 +224,7 @@ namespace AR
       }
     }
 
-    /// <summary>
-    /// Unlike most children here, this element is declared with an empty namespace string.
-    /// </summary>
-    [ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "", XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTS))]
+    [ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTS))]
     public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
     {
       get { return m_SHORT_NAME_FRAGMENTS; }

@@ -207,10 +207,7 @@ namespace AR
       }
     }
 
-    /// <summary>
-    /// This fragments element carries an empty namespace string, unlike the class-typed children.
-    /// </summary>
-    [ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "", XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTS))]
+    [ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTS))]
     public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
     {
       get { return m_SHORT_NAME_FRAGMENTS; }
