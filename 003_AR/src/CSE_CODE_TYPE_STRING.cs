@@ -108,6 +108,7 @@ namespace AR
 		/// <summary>
 		/// No documentation available for content CSE-CODE-TYPE-STRING
 		/// </summary>
+		[PrimitiveValueInfo(Conversions.ConversionType.type_unsignedInt, default(string), WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1)]
 		public uint PrimitiveValue
 		{
 			get
