@@ -557,10 +557,6 @@ namespace AR
                m_AUDIENCES = value;
             }
         }
-        /// <summary>
-        /// DIAG-REQUIREMENT is declared Wrapped here, unlike the other simple-value children such
-        /// as SECURITY-ACCESS-LEVEL, which are NotWrapped.
-        /// </summary>
         [ElementInfoSeqClsOpt("DIAG-REQUIREMENT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DIAG_REQUIREMENT_ID_STRING))]
         public DIAG_REQUIREMENT_ID_STRING DIAG_REQUIREMENT
         {

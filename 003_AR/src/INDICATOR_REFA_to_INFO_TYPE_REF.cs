@@ -437,10 +437,6 @@ namespace AR
 			}
 		}
 
-		/// <summary>
-		/// TYPE is declared as an interface-typed element, like SHORT-NAME-FRAGMENTS and
-		/// ANNOTATIONS, so the object assigned here supplies its own content.
-		/// </summary>
 		[ElementInfoSeqClsOpt("TYPE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DIAGNOSTIC_INDICATOR_TYPE_ENUM))]
 		public DIAGNOSTIC_INDICATOR_TYPE_ENUM TYPE
 		{
