@@ -240,9 +240,9 @@ namespace AR
 		}
 		
 		/// <summary>
-		/// This property and the others without an element attribute still rename the value on set,
-		/// so it is always written under the tag this class expects.
+		/// The setter renames the value, so it is always written under the tag this class expects.
 		/// </summary>
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTS))]
 		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get
@@ -358,6 +358,7 @@ namespace AR
 			}
 		}
 		
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONSXB))]
 		public ANNOTATIONSXB ANNOTATIONS
 		{
 			get
@@ -376,6 +377,7 @@ namespace AR
 			}
 		}
 		
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("VARIABLE-INSTANCE-IREF", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(VARIABLE_IN_COMPONENT_INSTANCE_REF))]
 		public VARIABLE_IN_COMPONENT_INSTANCE_REF VARIABLE_INSTANCE_IREF
 		{
 			get

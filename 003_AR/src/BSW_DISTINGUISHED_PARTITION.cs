@@ -96,6 +96,7 @@ namespace AR
           }
         }
         protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
+        [ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTS))]
         public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
           get

@@ -244,6 +244,7 @@ namespace AR
     /// The SHORT_NAME_FRAGMENTS element
     /// </summary>
     /// <returns>The value of or a reference to the SHORT_NAME_FRAGMENTS element</returns>
+    [ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTSJM))]
     public SHORT_NAME_FRAGMENTSJM SHORT_NAME_FRAGMENTS
     {
       get { return m_SHORT_NAME_FRAGMENTS; }
@@ -381,6 +382,7 @@ namespace AR
     /// The ANNOTATIONS element
     /// </summary>
     /// <returns>The value of or a reference to the ANNOTATIONS element</returns>
+    [ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONS))]
     public ANNOTATIONS ANNOTATIONS
     {
       get { return m_ANNOTATIONS; }

@@ -151,6 +151,7 @@ namespace AR {
 			}
 		}
         
+        [ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTS))]
         public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS {
             get {
                 return this.m_SHORT_NAME_FRAGMENTS;		// get this.m_SHORT_NAME_FRAGMENTS
@@ -166,6 +167,7 @@ namespace AR {
             }
         }
         
+        [ElementInfoSeqClsOpt("ENCAPSULATED-ENTRY-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ENCAPSULATED_ENTRY_REF))]
         public ENCAPSULATED_ENTRY_REF ENCAPSULATED_ENTRY_REF {
             get {
                 return this.m_ENCAPSULATED_ENTRY_REF;		// get this.m_ENCAPSULATED_ENTRY_REF
@@ -185,6 +187,7 @@ namespace AR {
         /// A null flag leaves the element out of the output, which is not the same as writing
         /// false.
         /// </summary>
+        [ElementInfoSeqClsOpt("IS-REENTRANT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(boolean_))]
         public boolean_ IS_REENTRANT {
             get {
                 return this.m_IS_REENTRANT;		// get this.m_IS_REENTRANT
@@ -202,6 +205,7 @@ namespace AR {
             }
         }
         
+        [ElementInfoSeqClsOpt("IS-SYNCHRONOUS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(boolean_))]
         public boolean_ IS_SYNCHRONOUS {
             get {
                 return this.m_IS_SYNCHRONOUS;		// get this.m_IS_SYNCHRONOUS

@@ -38,10 +38,6 @@ namespace AR
                         /// </summary>
                         protected IDENTIFIER m_SHORT_NAME;
                         
-                        /// <summary>
-                        /// Optional child; it carries no element attribute here, so it is handled
-                        /// outside the attribute-driven sequence.
-                        /// </summary>
                         protected SHORT_NAME_FRAGMENTSBdR m_SHORT_NAME_FRAGMENTS;
                         
                         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
@@ -54,9 +50,6 @@ namespace AR
                         
                         protected DOCUMENTATION_BLOCK m_INTRODUCTION;
                         
-                        /// <summary>
-                        /// Optional child without an element attribute, like SHORT_NAME_FRAGMENTS.
-                        /// </summary>
                         protected ANNOTATIONS m_ANNOTATIONS;
 
     /// <summary>
@@ -249,6 +242,7 @@ protected override string TargetNamespace { get {  return( Namespace ); } }
                             /// SHORT_NAME_FRAGMENTS element
             /// </value>
             
+     [ElementInfoSeqClsOpt( "SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTSBdR) )]
      public SHORT_NAME_FRAGMENTSBdR SHORT_NAME_FRAGMENTS
      { get { return m_SHORT_NAME_FRAGMENTS; }
        // Null clears the child. Any other value is renamed to SHORT-NAME-FRAGMENTS first, so an
@@ -338,6 +332,7 @@ protected override string TargetNamespace { get {  return( Namespace ); } }
                             /// ANNOTATIONS element
             /// </value>
             
+     [ElementInfoSeqClsOpt( "ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONS) )]
      public ANNOTATIONS ANNOTATIONS
      { get { return m_ANNOTATIONS; }
        // Optional child: null removes it, and any other value is renamed to ANNOTATIONS.

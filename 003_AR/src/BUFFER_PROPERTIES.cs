@@ -188,6 +188,7 @@ namespace AR {
         ///</code>
         ///<br />
         /// </summary>
+        [ElementInfoSeqClsOpt("BUFFER-COMPUTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(COMPU_SCALE))]
         public COMPU_SCALE BUFFER_COMPUTATION {
 			get {
 				return m_BUFFER_COMPUTATION;
@@ -214,6 +215,7 @@ namespace AR {
         ///</code>
         ///<br />
         /// </summary>
+        [ElementInfoSeqClsOpt("HEADER-LENGTH", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(INTEGER))]
         public INTEGER HEADER_LENGTH {
 			get {
 				return m_HEADER_LENGTH;
@@ -240,6 +242,7 @@ namespace AR {
         ///</code>
         ///<br />
         /// </summary>
+        [ElementInfoSeqClsOpt("IN-PLACE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(boolean_))]
         public boolean_ IN_PLACE {
 			get {
 				return m_IN_PLACE;

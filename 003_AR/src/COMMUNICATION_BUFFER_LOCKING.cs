@@ -78,13 +78,13 @@ namespace AR
       }
     }
 
+    [ElementInfoSeqClsOpt("SUPPORT-BUFFER-LOCKING", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SUPPORT_BUFFER_LOCKING_ENUM))]
     public SUPPORT_BUFFER_LOCKING_ENUM  SUPPORT_BUFFER_LOCKING
     {
       get { return m_SUPPORT_BUFFER_LOCKING; }
       set
       {
-				// Null removes the child; any other value is renamed to SUPPORT-BUFFER-LOCKING,
-				// although the property has no element attribute.
+				// Null removes the child; any other value is renamed to SUPPORT-BUFFER-LOCKING.
 				if (value == null) { m_SUPPORT_BUFFER_LOCKING = null; return;}
 				base.SetElementName(value, "SUPPORT-BUFFER-LOCKING"); m_SUPPORT_BUFFER_LOCKING = value;
       }

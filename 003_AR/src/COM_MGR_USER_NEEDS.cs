@@ -162,6 +162,7 @@ namespace AR
     /// <summary>
     /// XML Element 'SHORT-NAME-FRAGMENTS'.
     /// </summary>
+    [ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTS))]
     public SHORT_NAME_FRAGMENTS  SHORT_NAME_FRAGMENTS
     {
       get { return m_SHORT_NAME_FRAGMENTS; }
@@ -247,6 +248,7 @@ namespace AR
     /// <summary>
     /// XML Element 'ANNOTATIONS'.
     /// </summary>
+    [ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(ANNOTATIONSB_CC))]
     public ANNOTATIONSB_CC  ANNOTATIONS
     {
       get { return m_ANNOTATIONS; }
@@ -258,9 +260,9 @@ namespace AR
     }
 
     /// <summary>
-    /// Has no element attribute, unlike most children, but the setter still renames the value to
-    /// MAX-COMM-MODE.
+    /// The setter renames the value to MAX-COMM-MODE.
     /// </summary>
+    [ElementInfoSeqClsOpt("MAX-COMM-MODE", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MAX_COMM_MODE_ENUM))]
     public MAX_COMM_MODE_ENUM  MAX_COMM_MODE
     {
       get { return m_MAX_COMM_MODE; }

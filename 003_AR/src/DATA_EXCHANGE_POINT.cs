@@ -417,9 +417,9 @@ namespace AR
         }
         
         /// <summary>
-        /// Unlike the properties above, this one and those after it carry no element attribute, yet
-        /// the setter still gives the object this slot's tag.
+        /// The setter gives the object this slot's tag.
         /// </summary>
+        [ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONS))]
         public ANNOTATIONS ANNOTATIONS
         {
             get
@@ -461,6 +461,7 @@ namespace AR
             }
         }
         
+        [ElementInfoSeqClsOpt("KIND", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DATA_EXCHANGE_POINT_KIND))]
         public DATA_EXCHANGE_POINT_KIND KIND
         {
             get
@@ -481,6 +482,7 @@ namespace AR
             }
         }
         
+        [ElementInfoSeqClsOpt("REFERENCED-BASELINE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(BASELINE))]
         public BASELINE REFERENCED_BASELINE
         {
             get
@@ -501,6 +503,7 @@ namespace AR
             }
         }
         
+        [ElementInfoSeqClsOpt("SPECIFICATION-SCOPE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SPECIFICATION_SCOPE))]
         public SPECIFICATION_SCOPE SPECIFICATION_SCOPE
         {
             get
@@ -521,6 +524,7 @@ namespace AR
             }
         }
         
+        [ElementInfoSeqClsOpt("DATA-FORMAT-TAILORING", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DATA_FORMAT_TAILORING))]
         public DATA_FORMAT_TAILORING DATA_FORMAT_TAILORING
         {
             get

@@ -287,9 +287,7 @@ namespace AR
             }
         }
 
-        /// <summary>
-        /// This property has no element-info attribute, unlike its neighbours.
-        /// </summary>
+        [ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTS))]
         public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             get
@@ -405,6 +403,7 @@ namespace AR
             }
         }
 
+        [ElementInfoSeqClsOpt("ANNOTATIONS", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONS))]
         public ANNOTATIONS ANNOTATIONS
         {
             get
@@ -443,9 +442,9 @@ namespace AR
         }
 
         /// <summary>
-        /// This property has no element-info attribute either; only the setter sets its tag to
-        /// BLUEPRINT-POLICYS.
+        /// The setter sets its tag to BLUEPRINT-POLICYS.
         /// </summary>
+        [ElementInfoSeqClsOpt("BLUEPRINT-POLICYS", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(BLUEPRINT_POLICYSCQ))]
         public BLUEPRINT_POLICYSCQ BLUEPRINT_POLICYS
         {
             get
@@ -483,10 +482,7 @@ namespace AR
             }
         }
 
-        /// <summary>
-        /// DATA-TYPE-MAPS and MODE-REQUEST-TYPE-MAPS also have no element-info attribute; their tag
-        /// is set only in the setter.
-        /// </summary>
+        [ElementInfoSeqClsOpt("DATA-TYPE-MAPS", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DATA_TYPE_MAPS))]
         public DATA_TYPE_MAPS DATA_TYPE_MAPS
         {
             get
@@ -505,6 +501,7 @@ namespace AR
             }
         }
 
+        [ElementInfoSeqClsOpt("MODE-REQUEST-TYPE-MAPS", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MODE_REQUEST_TYPE_MAPS))]
         public MODE_REQUEST_TYPE_MAPS MODE_REQUEST_TYPE_MAPS
         {
             get

@@ -453,6 +453,7 @@ namespace AR
         }
         
         /// <summary>Gets or sets the SHORT-NAME-FRAGMENTS child element object</summary>
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTS))]
         public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             get
@@ -598,6 +599,7 @@ namespace AR
         }
         
         /// <summary>Gets or sets the ANNOTATIONS child element object</summary>
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ANNOTATIONS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONS))]
         public ANNOTATIONS ANNOTATIONS
         {
             get

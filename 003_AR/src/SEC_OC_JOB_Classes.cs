@@ -178,6 +178,7 @@ namespace AR {
 		  }
 		}
 
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTSWZ))]
 		public SHORT_NAME_FRAGMENTSWZ SHORT_NAME_FRAGMENTS
 		{
 		  get { return m_SHORT_NAME_FRAGMENTS; }
@@ -265,6 +266,7 @@ namespace AR {
 		  }
 		}
 
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ANNOTATIONS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONS))]
 		public ANNOTATIONS ANNOTATIONS
 		{
 		  get { return m_ANNOTATIONS; }
@@ -279,6 +281,7 @@ namespace AR {
 		  }
 		}
 
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SEC-OC-JOB-SEMANTIC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(SEC_OC_JOB_SEMANTIC_ENUM))]
 		public SEC_OC_JOB_SEMANTIC_ENUM SEC_OC_JOB_SEMANTIC
 		{
 		  get { return m_SEC_OC_JOB_SEMANTIC; }
