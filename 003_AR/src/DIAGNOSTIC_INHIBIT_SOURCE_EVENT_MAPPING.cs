@@ -109,9 +109,7 @@ public class DIAGNOSTIC_INHIBIT_SOURCE_EVENT_MAPPING : XmlCommonBase
 	#region XmlCommonBase Members
 
 	/// <summary>
-	/// Attributes and children not tagged with another namespace are bound to the r4.0 schema
-	/// namespace; SHORT-NAME-FRAGMENTS and ANNOTATIONS are tagged r5, and the three reference
-	/// elements r4.3.
+	/// Attributes and children are bound to the r4.0 schema namespace.
 	/// </summary>
 	protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 
@@ -190,7 +188,7 @@ public class DIAGNOSTIC_INHIBIT_SOURCE_EVENT_MAPPING : XmlCommonBase
 	///<summary>
 	/// SHORT-NAME-FRAGMENTS
 	///</summary> 
-		[ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r5", XmlObjectBase.XmlElementType.Element, typeof(AR.SHORT_NAME_FRAGMENTS))]
+		[ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.SHORT_NAME_FRAGMENTS))]
 		public AR.SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 	{
 		get { return m_SHORT_NAME_FRAGMENTS; }
@@ -282,7 +280,7 @@ public class DIAGNOSTIC_INHIBIT_SOURCE_EVENT_MAPPING : XmlCommonBase
 	///<summary>
 	/// ANNOTATIONS
 	///</summary> 
-		[ElementInfoSeqClsOptAttribute("ANNOTATIONS", "http://autosar.org/schema/r5", XmlObjectBase.XmlElementType.Element, typeof(AR.ANNOTATIONSTZ))]
+		[ElementInfoSeqClsOptAttribute("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.ANNOTATIONSTZ))]
 		public AR.ANNOTATIONSTZ ANNOTATIONS
 	{
 		get { return m_ANNOTATIONS; }
@@ -312,7 +310,7 @@ public class DIAGNOSTIC_INHIBIT_SOURCE_EVENT_MAPPING : XmlCommonBase
 	///<summary>
 	/// DIAGNOSTIC-EVENT-REF
 	///</summary> 
-		[ElementInfoSeqClsOptAttribute("DIAGNOSTIC-EVENT-REF", "http://autosar.org/schema/r4.3", XmlObjectBase.XmlElementType.Element, typeof(AR.DIAGNOSTIC_EVENT_REFE))]
+		[ElementInfoSeqClsOptAttribute("DIAGNOSTIC-EVENT-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.DIAGNOSTIC_EVENT_REFE))]
 		public AR.DIAGNOSTIC_EVENT_REFE DIAGNOSTIC_EVENT_REF
 	{
 		get { return m_DIAGNOSTIC_EVENT_REF; }
@@ -329,7 +327,7 @@ public class DIAGNOSTIC_INHIBIT_SOURCE_EVENT_MAPPING : XmlCommonBase
 	///<summary>
 	/// EVENT-GROUP-REF
 	///</summary> 
-		[ElementInfoSeqClsOptAttribute("EVENT-GROUP-REF", "http://autosar.org/schema/r4.3", XmlObjectBase.XmlElementType.Element, typeof(AR.EVENT_GROUP_REFA))]
+		[ElementInfoSeqClsOptAttribute("EVENT-GROUP-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.EVENT_GROUP_REFA))]
 		public AR.EVENT_GROUP_REFA EVENT_GROUP_REF
 	{
 		get { return m_EVENT_GROUP_REF; }
@@ -344,7 +342,7 @@ public class DIAGNOSTIC_INHIBIT_SOURCE_EVENT_MAPPING : XmlCommonBase
 	///<summary>
 	/// INHIBITION-SOURCE-REF
 	///</summary> 
-		[ElementInfoSeqClsOptAttribute("INHIBITION-SOURCE-REF", "http://autosar.org/schema/r4.3", XmlObjectBase.XmlElementType.Element, typeof(AR.INHIBITION_SOURCE_REF))]
+		[ElementInfoSeqClsOptAttribute("INHIBITION-SOURCE-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.INHIBITION_SOURCE_REF))]
 		public AR.INHIBITION_SOURCE_REF INHIBITION_SOURCE_REF
 	{
 		get { return m_INHIBITION_SOURCE_REF; }
