@@ -108,6 +108,7 @@ namespace AR
 
         #region Primitive Content
         /// <summary>Get/Set the primitive value</summary>
+        [PrimitiveValueInfo(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "",-1, -1, "", "", "", "", -1, -1, -1)]
         public string PrimitiveValue
         {
             get { return _primitiveValue; }

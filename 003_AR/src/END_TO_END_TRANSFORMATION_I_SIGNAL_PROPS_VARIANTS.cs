@@ -1,6 +1,7 @@
 using LiquidTechnologies.Runtime;
 namespace AR
 {
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "END-TO-END-TRANSFORMATION-I-SIGNAL-PROPS-VARIANTS", "http://autosar.org/schema/r4.0", true, false, false)]
   public class  END_TO_END_TRANSFORMATION_I_SIGNAL_PROPS_VARIANTS : AUTOSAR_00048Lib.XmlCommonBase 
     {
         #region Base Element specific code
