@@ -212,6 +212,7 @@ public class DEVELOPMENT_ERROR: AUTOSAR_00048Lib.XmlCommonBase
 		}
 	}
 
+	[ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(global::AR.SHORT_NAME_FRAGMENTS))]
 	public global::AR.SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 	{
 		get{ return m_SHORT_NAME_FRAGMENTS; }
@@ -327,6 +328,7 @@ public class DEVELOPMENT_ERROR: AUTOSAR_00048Lib.XmlCommonBase
 		}
 	}
 
+	[ElementInfoSeqClsOptAttribute("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(global::AR.ANNOTATIONS))]
 	public global::AR.ANNOTATIONS ANNOTATIONS
 	{
 		get{ return m_ANNOTATIONS; }
@@ -348,6 +350,7 @@ public class DEVELOPMENT_ERROR: AUTOSAR_00048Lib.XmlCommonBase
 	/// <summary>
 	/// A null value removes the ID element; otherwise it is renamed to ID before it is stored.
 	/// </summary>
+	[ElementInfoSeqClsOptAttribute("ID", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(global::AR.POSITIVE_INTEGER))]
 	public global::AR.POSITIVE_INTEGER ID
 	{
 		get{ return m_ID; }

@@ -308,6 +308,9 @@ namespace AR
 		// --------------------------------------------------------------------------
 		/// 'SHORT_NAME_FRAGMENTS' Sequence Class Element
 		// --------------------------------------------------------------------------
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS",
+			"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,
+			typeof( AR.SHORT_NAME_FRAGMENTS ))]
 		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get
@@ -454,6 +457,9 @@ namespace AR
 		// --------------------------------------------------------------------------
 		/// 'ANNOTATIONS' Sequence Class Element: Optional
 		// --------------------------------------------------------------------------
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ANNOTATIONS",
+			"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,
+			typeof( AR.ANNOTATIONS ))]
 		public ANNOTATIONS ANNOTATIONS
 		{
 			get
@@ -500,6 +506,9 @@ namespace AR
 		// --------------------------------------------------------------------------
 		/// 'ACCESS_PERMISSION_REF' Sequence Class Element: Optional
 		// --------------------------------------------------------------------------
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ACCESS-PERMISSION-REF",
+			"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,
+			typeof( AR.ACCESS_PERMISSION_REF_ ))]
 		public ACCESS_PERMISSION_REF_ ACCESS_PERMISSION_REF
 		{
 			get
@@ -521,6 +530,9 @@ namespace AR
 		// --------------------------------------------------------------------------
 		/// 'CUSTOM_SERVICE_CLASS_REF' Sequence Class Element
 		// --------------------------------------------------------------------------
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CUSTOM-SERVICE-CLASS-REF",
+			"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,
+			typeof( AR.CUSTOM_SERVICE_CLASS_REF ))]
 		public CUSTOM_SERVICE_CLASS_REF CUSTOM_SERVICE_CLASS_REF
 		{
 			get

@@ -261,7 +261,7 @@ namespace AR
 		/// Element SHORT-NAME-FRAGMENTS defined by path "/AUTOSAR/DIAGNOSTIC-DATA-IDENTIFIER-SET/SHORT-NAME-FRAGMENTS"
 		/// Type:(clsSeq, http://autosar.org/schema/r4.0)SHORT_NAME_FRAGMENTSTW
 		/// </summary>
-		public SHORT_NAME_FRAGMENTSTW SHORT_NAME_FRAGMENTS
+		[ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.SHORT_NAME_FRAGMENTSTW))]		public SHORT_NAME_FRAGMENTSTW SHORT_NAME_FRAGMENTS
 		{
 			get
 			{
@@ -399,7 +399,7 @@ namespace AR
 		/// Element ANNOTATIONS defined by path "/AUTOSAR/DIAGNOSTIC-DATA-IDENTIFIER-SET/ANNOTATIONS"
 		/// Type:(clsSeq, http://autosar.org/schema/r4.0)ANNOTATIONSSC
 		/// </summary>
-		public ANNOTATIONS ANNOTATIONS
+		[ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.ANNOTATIONS))]		public ANNOTATIONS ANNOTATIONS
 		{
 			get
 			{
@@ -445,7 +445,7 @@ namespace AR
 		/// Element DATA-IDENTIFIER-REFS defined by path "/AUTOSAR/DIAGNOSTIC-DATA-IDENTIFIER-SET/DATA-IDENTIFIER-REFS"
 		/// Type:(clsSeq, http://autosar.org/schema/r4.0)DATA_IDENTIFIER_REFS
 		/// </summary>
-		public DATA_IDENTIFIER_REFS DATA_IDENTIFIER_REFS
+		[ElementInfoSeqClsOpt("DATA-IDENTIFIER-REFS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.DATA_IDENTIFIER_REFS))]		public DATA_IDENTIFIER_REFS DATA_IDENTIFIER_REFS
 		{
 			get
 			{

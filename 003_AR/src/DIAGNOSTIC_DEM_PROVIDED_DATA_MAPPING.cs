@@ -241,10 +241,10 @@ namespace AR
         }
         
         /// <summary>
-        /// SHORT-NAME-FRAGMENTS, ANNOTATIONS, DATA-ELEMENT-REF and DATA-PROVIDER have no element
-        /// metadata on the property. Their setters still rename the assigned object to the schema
-        /// tag.
+        /// The setters of SHORT-NAME-FRAGMENTS, ANNOTATIONS, DATA-ELEMENT-REF and DATA-PROVIDER
+        /// rename the assigned object to the schema tag.
         /// </summary>
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.SHORT_NAME_FRAGMENTS))]
         public AR.SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             get
@@ -360,6 +360,7 @@ namespace AR
             }
         }
         
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ANNOTATIONS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.ANNOTATIONSBbV))]
         public AR.ANNOTATIONSBbV ANNOTATIONS
         {
             get
@@ -401,6 +402,7 @@ namespace AR
         /// DATA-ELEMENT-REF is optional here: null clears it, and no check ties it to
         /// DATA-PROVIDER.
         /// </summary>
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DATA-ELEMENT-REF", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.DATA_ELEMENT_REFO))]
         public AR.DATA_ELEMENT_REFO DATA_ELEMENT_REF
         {
             get
@@ -419,6 +421,7 @@ namespace AR
             }
         }
         
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DATA-PROVIDER", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.NMTOKEN_STRING))]
         public AR.NMTOKEN_STRING DATA_PROVIDER
         {
             get

@@ -224,6 +224,7 @@ namespace AR
 			}
 		}
 		
+		[ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTS))]
 		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			set
@@ -346,6 +347,7 @@ namespace AR
 		/// <summary>
 		/// The value is renamed to ANNOTATIONS when it is set; null removes the element.
 		/// </summary>
+		[ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONSBcD))]
 		public ANNOTATIONSBcD ANNOTATIONS
 		{
 			set
@@ -389,6 +391,7 @@ namespace AR
 		/// INIT-VALUE is optional; the value given is renamed to INIT-VALUE, and null removes the
 		/// element.
 		/// </summary>
+		[ElementInfoSeqClsOpt("INIT-VALUE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(boolean_))]
 		public boolean_ INIT_VALUE
 		{
 			set

@@ -391,6 +391,7 @@ namespace AR
 		/// Annotations of an object. Used to define non-normative information (e.g.
 		/// 	author, hints, etc.).
 		/// </summary>
+		[ElementInfoSeqClsOptAttribute("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONS))]
 		public ANNOTATIONS ANNOTATIONS
 		{
 			get
@@ -442,6 +443,7 @@ namespace AR
 		/// <summary>
 		/// Reference to a DIAGNOSTIC-EVENT.
 		/// </summary>
+		[ElementInfoSeqClsOptAttribute("DIAGNOSTIC-EVENT-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DIAGNOSTIC_EVENT_REF))]
 		public DIAGNOSTIC_EVENT_REF DIAGNOSTIC_EVENT_REF
 		{
 			get
@@ -458,6 +460,7 @@ namespace AR
 		/// <summary>
 		/// Reference to an enable condition group.
 		/// </summary>
+		[ElementInfoSeqClsOptAttribute("ENABLE-CONDITION-GROUP-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ENABLE_CONDITION_GROUP_REF))]
 		public ENABLE_CONDITION_GROUP_REF ENABLE_CONDITION_GROUP_REF
 		{
 			get

@@ -384,9 +384,10 @@ namespace AR
 		}
 
 		/// <summary>
-		/// Unlike the members above, this one and the three after it have no element attribute
-		/// here, yet their setters still rename the value, so the tag set here is the one written.
+		/// This setter and the three after it rename the value, so the tag set here is the one
+		/// written.
 		/// </summary>
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONS))]
 		public ANNOTATIONS ANNOTATIONS
 		{
 			get
@@ -406,6 +407,7 @@ namespace AR
 				m_ANNOTATIONS = value;
 			}
 		}
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("AUDIENCES", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AUDIENCESD))]
 		public AUDIENCESD AUDIENCES
 		{
 			get
@@ -425,6 +427,7 @@ namespace AR
 				m_AUDIENCES = value;
 			}
 		}
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("DIAG-REQUIREMENT", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(DIAG_REQUIREMENT_ID_STRING))]
 		public DIAG_REQUIREMENT_ID_STRING DIAG_REQUIREMENT
 		{
 			get
@@ -444,6 +447,7 @@ namespace AR
 				m_DIAG_REQUIREMENT = value;
 			}
 		}
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("SECURITY-ACCESS-LEVEL", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(POSITIVE_INTEGER))]
 		public POSITIVE_INTEGER SECURITY_ACCESS_LEVEL
 		{
 			get

@@ -238,6 +238,7 @@ namespace AR
 /// XSD source information:
 /// <pre><xs:element ref="SHORT-NAME-FRAGMENTS" minOccurs="0" maxOccurs="1"></pre>
 /// </remarks>
+		[ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTS))]
 		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get
@@ -378,6 +379,7 @@ namespace AR
 /// XSD source information:
 /// <pre><xs:element ref="ANNOTATIONS" minOccurs="0" maxOccurs="1"></pre>
 /// </remarks>
+		[ElementInfoSeqClsOptAttribute("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONS))]
 		public ANNOTATIONS ANNOTATIONS
 		{
 			get
@@ -421,8 +423,9 @@ namespace AR
 		
 /// <remarks>
 /// XSD source information:
-/// <pre><xs:element ref="NM-NODE-REF" minOccurs="1" maxOccurs="1"></pre>
+/// <pre><xs:element ref="NM-NODE-REF" minOccurs="0" maxOccurs="1"></pre>
 /// </remarks>
+		[ElementInfoSeqClsOptAttribute("NM-NODE-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(NM_NODE_REF))]
 		public NM_NODE_REF NM_NODE_REF
 		{
 			get

@@ -184,6 +184,7 @@ namespace AR
         /// <summary>
         /// XML element "SHORT-NAME-FRAGMENTS" definition. See schema file AUTOSAR_00048.xsd at line 20956
         /// </summary>
+        [ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTSBdT))]
         public SHORT_NAME_FRAGMENTSBdT SHORT_NAME_FRAGMENTS
         {
             get {return m_SHORT_NAME_FRAGMENTS;}
@@ -254,6 +255,7 @@ namespace AR
         /// <summary>
         /// XML element "ANNOTATIONS" definition. See schema file AUTOSAR_00048.xsd at line 17815
         /// </summary>
+        [ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONS))]
         public ANNOTATIONS ANNOTATIONS
         {
             get {return m_ANNOTATIONS;}
@@ -277,6 +279,7 @@ namespace AR
         /// <summary>
         /// XML element "INIT-VALUE" definition. See schema file AUTOSAR_00048.xsd at line 6361
         /// </summary>
+        [ElementInfoSeqClsOpt("INIT-VALUE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(boolean_))]
         public boolean_ INIT_VALUE
         {
             get {return m_INIT_VALUE;}

@@ -177,10 +177,7 @@ namespace AR
                 m_SHORT_NAME = value;
             }
         }
-        /// <summary>
-        /// No element metadata on this property, unlike LONG-NAME and the others; only the setter
-        /// binds the tag name.
-        /// </summary>
+        [ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTS))]
         public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             get { return m_SHORT_NAME_FRAGMENTS; }

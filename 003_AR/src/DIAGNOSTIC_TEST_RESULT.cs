@@ -277,12 +277,9 @@ namespace AR
     #endregion
 
     #region SHORT_NAME_FRAGMENTS
-    /// <summary>
-    /// Unlike the members above, this member and several below carry no element-info attribute, so
-    /// the mapping runtime gets no per-element metadata from this class for them.
-    /// </summary>
     protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
+    [ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTS))]
     public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
     {
       get
@@ -434,6 +431,7 @@ namespace AR
     #region ANNOTATIONS
     protected ANNOTATIONSGA m_ANNOTATIONS;
 
+    [ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONSGA))]
     public ANNOTATIONSGA ANNOTATIONS
     {
       get
@@ -481,12 +479,9 @@ namespace AR
     #endregion
 
     #region DIAGNOSTIC_EVENTS
-    /// <summary>
-    /// The same no-attribute pattern applies to the diagnostic events, event reference, monitored
-    /// identifier, test identifier and update kind members below.
-    /// </summary>
     protected DIAGNOSTIC_EVENTS m_DIAGNOSTIC_EVENTS;
 
+    [ElementInfoSeqClsOpt("DIAGNOSTIC-EVENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DIAGNOSTIC_EVENTS))]
     public DIAGNOSTIC_EVENTS DIAGNOSTIC_EVENTS
     {
       get
@@ -511,6 +506,7 @@ namespace AR
     #region EVENT_REF
     protected EVENT_REFB m_EVENT_REF;
 
+    [ElementInfoSeqClsOpt("EVENT-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(EVENT_REFB))]
     public EVENT_REFB EVENT_REF
     {
       get
@@ -535,6 +531,7 @@ namespace AR
     #region MONITORED_IDENTIFIER_REF
     protected MONITORED_IDENTIFIER_REF m_MONITORED_IDENTIFIER_REF;
 
+    [ElementInfoSeqClsOpt("MONITORED-IDENTIFIER-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MONITORED_IDENTIFIER_REF))]
     public MONITORED_IDENTIFIER_REF MONITORED_IDENTIFIER_REF
     {
       get
@@ -559,6 +556,7 @@ namespace AR
     #region TEST_IDENTIFIER
     protected DIAGNOSTIC_TEST_IDENTIFIER m_TEST_IDENTIFIER;
 
+    [ElementInfoSeqClsOpt("TEST-IDENTIFIER", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DIAGNOSTIC_TEST_IDENTIFIER))]
     public DIAGNOSTIC_TEST_IDENTIFIER TEST_IDENTIFIER
     {
       get
@@ -583,6 +581,7 @@ namespace AR
     #region UPDATE_KIND
     protected DIAGNOSTIC_TEST_RESULT_UPDATE_ENUM_VALUE_VARIATION_POINT m_UPDATE_KIND;
 
+    [ElementInfoSeqClsOpt("UPDATE-KIND", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DIAGNOSTIC_TEST_RESULT_UPDATE_ENUM_VALUE_VARIATION_POINT))]
     public DIAGNOSTIC_TEST_RESULT_UPDATE_ENUM_VALUE_VARIATION_POINT UPDATE_KIND
     {
       get

@@ -303,6 +303,11 @@ namespace AR
 		}
 
 
+		[ElementInfoSeqClsOptAttribute(
+			"SHORT-NAME-FRAGMENTS",
+			@"http://autosar.org/schema/r4.0",
+			XmlObjectBase.XmlElementType.Element,
+			typeof(SHORT_NAME_FRAGMENTSWC))]
 		public SHORT_NAME_FRAGMENTSWC SHORT_NAME_FRAGMENTS
 		{
 			set
@@ -428,6 +433,11 @@ namespace AR
 		}
 
 
+		[ElementInfoSeqClsOptAttribute(
+			"ANNOTATIONS",
+			@"http://autosar.org/schema/r4.0",
+			XmlObjectBase.XmlElementType.Element,
+			typeof(ANNOTATIONSVC))]
 		public ANNOTATIONSVC ANNOTATIONS
 		{
 			set

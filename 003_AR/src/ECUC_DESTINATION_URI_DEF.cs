@@ -237,6 +237,7 @@ namespace AR {
             }
         }
 
+        [ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTSLS))]
         public SHORT_NAME_FRAGMENTSLS SHORT_NAME_FRAGMENTS {
             get {
                 return this.m_SHORT_NAME_FRAGMENTS;
@@ -330,6 +331,7 @@ namespace AR {
             }
         }
 
+        [ElementInfoSeqClsOptAttribute("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONS))]
         public ANNOTATIONS ANNOTATIONS {
             get {
                 return this.m_ANNOTATIONS;
@@ -344,6 +346,7 @@ namespace AR {
             }
         }
 
+        [ElementInfoSeqClsOptAttribute("DESTINATION-URI-POLICY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ECUC_DESTINATION_URI_POLICY))]
         public ECUC_DESTINATION_URI_POLICY DESTINATION_URI_POLICY {
             get {
                 return this.m_DESTINATION_URI_POLICY;

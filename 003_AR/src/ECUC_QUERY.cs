@@ -259,6 +259,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets the value of the SHORT_NAME_FRAGMENTS object.
 		/// </summary>
+		[ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTS))]
 		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get
@@ -416,6 +417,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets the value of the ANNOTATIONS object.
 		/// </summary>
+		[ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONS))]
 		public ANNOTATIONS ANNOTATIONS
 		{
 			get
@@ -441,6 +443,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets the value of the ECUC_QUERY_EXPRESSION object.
 		/// </summary>
+		[ElementInfoSeqClsOpt("ECUC-QUERY-EXPRESSION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ECUC_QUERY_EXPRESSION))]
 		public ECUC_QUERY_EXPRESSION ECUC_QUERY_EXPRESSION
 		{
 			get

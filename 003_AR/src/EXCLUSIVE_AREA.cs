@@ -223,6 +223,7 @@ namespace AR
 		/// Optional child: null removes it, and any other value is renamed to SHORT-NAME-FRAGMENTS
 		/// before being stored.
 		/// </summary>
+		[ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTSKM))]
 		public SHORT_NAME_FRAGMENTSKM SHORT_NAME_FRAGMENTS
 		{
 			set
@@ -334,6 +335,7 @@ namespace AR
 		/// Optional child, handled like the others: null clears it, and any other value is renamed
 		/// to ANNOTATIONS.
 		/// </summary>
+		[ElementInfoSeqClsOptAttribute("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONS))]
 		public ANNOTATIONS ANNOTATIONS
 		{
 			set
