@@ -291,7 +291,7 @@ namespace AR
 		/// The order of these element properties follows the schema sequence, which is the order
 		/// the children are written in.
 		/// </summary>
-		[ElementInfoSeqClsMndAttribute((string) "SHORT-NAME-FRAGMENTS", (string) "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTS), (bool) false)]
+		[ElementInfoSeqClsOptAttribute((string) "SHORT-NAME-FRAGMENTS", (string) "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTS))]
 		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get
