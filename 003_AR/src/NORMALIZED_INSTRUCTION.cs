@@ -111,6 +111,7 @@ public class NORMALIZED_INSTRUCTION:XmlCommonBase
 	}
 
 
+	[PrimitiveValueInfoAttribute(Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1)]
 	public string PrimitiveValue
 	{
 		set
