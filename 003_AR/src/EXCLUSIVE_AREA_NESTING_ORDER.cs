@@ -147,6 +147,7 @@ namespace AR
 			}
 
 		}
+		[ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTS))]
 		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			set
@@ -168,6 +169,7 @@ namespace AR
 		/// Optional list of area references. The object is stored as given after renaming, so later
 		/// edits to it show up in this order.
 		/// </summary>
+		[ElementInfoSeqClsOptAttribute("EXCLUSIVE-AREA-REFS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(EXCLUSIVE_AREA_REFS))]
 		public EXCLUSIVE_AREA_REFS EXCLUSIVE_AREA_REFS
 		{
 			set

@@ -227,9 +227,9 @@ public class FLEXRAY_AR_TP_NODE: XmlCommonBase {
     }
 
     /// <summary>
-    /// This property has no element attribute, unlike its neighbours. Setting it still stamps the
-    /// element name, and null clears it.
+    /// Setting it stamps the element name, and null clears it.
     /// </summary>
+    [ElementInfoSeqClsOpt(@"SHORT-NAME-FRAGMENTS","http://autosar.org/schema/r4.0",XmlElementType.Element,typeof(SHORT_NAME_FRAGMENTS))]
     public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS {
         get {
             return m_SHORT_NAME_FRAGMENTS;
@@ -331,9 +331,9 @@ public class FLEXRAY_AR_TP_NODE: XmlCommonBase {
     }
 
     /// <summary>
-    /// ANNOTATIONS, CONNECTOR-REFS and TP-ADDRESS-REF follow the same set rules without an element
-    /// attribute.
+    /// ANNOTATIONS, CONNECTOR-REFS and TP-ADDRESS-REF follow the same set rules.
     /// </summary>
+    [ElementInfoSeqClsOpt(@"ANNOTATIONS","http://autosar.org/schema/r4.0",XmlElementType.Element,typeof(ANNOTATIONS))]
     public ANNOTATIONS ANNOTATIONS {
         get {
             return m_ANNOTATIONS;
@@ -349,6 +349,7 @@ public class FLEXRAY_AR_TP_NODE: XmlCommonBase {
         }
     }
 
+    [ElementInfoSeqClsOpt(@"CONNECTOR-REFS","http://autosar.org/schema/r4.0",XmlElementType.Element,typeof(CONNECTOR_REFSA))]
     public CONNECTOR_REFSA CONNECTOR_REFS {
         get {
             return m_CONNECTOR_REFS;
@@ -364,6 +365,7 @@ public class FLEXRAY_AR_TP_NODE: XmlCommonBase {
         }
     }
 
+    [ElementInfoSeqClsOpt(@"TP-ADDRESS-REF","http://autosar.org/schema/r4.0",XmlElementType.Element,typeof(TP_ADDRESS_REFC))]
     public TP_ADDRESS_REFC TP_ADDRESS_REF {
         get {
             return m_TP_ADDRESS_REF;

@@ -360,11 +360,10 @@ namespace AR
 		}
 
 		/// <summary>
-		/// This property and the others below it, except VARIATION-POINT, carry no element-info
-		/// attribute, unlike LONG-NAME, DESC and the rest above. The order of the attributed
-		/// properties follows the schema sequence, so moving or adding one changes the order of the
-		/// written elements.
+		/// The order of the attributed properties follows the schema sequence, so moving or adding
+		/// one changes the order of the written elements.
 		/// </summary>
+		[ ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(AR.SHORT_NAME_FRAGMENTSJN)) ]
 		public AR.SHORT_NAME_FRAGMENTSJN SHORT_NAME_FRAGMENTS
 		{
 			get
@@ -476,6 +475,7 @@ namespace AR
 				m_INTRODUCTION = value;
 			}
 		}
+		[ ElementInfoSeqClsOpt("ANNOTATIONS","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(AR.ANNOTATIONS)) ]
 		public AR.ANNOTATIONS ANNOTATIONS
 		{
 			get
@@ -494,6 +494,7 @@ namespace AR
 			}
 		}
 
+		[ ElementInfoSeqClsOpt("ACK-TYPE","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(AR.TP_ACK_TYPE)) ]
 		public AR.TP_ACK_TYPE ACK_TYPE
 		{
 			get
@@ -512,6 +513,7 @@ namespace AR
 			}
 		}
 
+		[ ElementInfoSeqClsOpt("MAX-AR","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(AR.INTEGER)) ]
 		public AR.INTEGER MAX_AR
 		{
 			get
@@ -530,6 +532,7 @@ namespace AR
 			}
 		}
 
+		[ ElementInfoSeqClsOpt("MAX-AS","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(AR.INTEGER)) ]
 		public AR.INTEGER MAX_AS
 		{
 			get
@@ -548,6 +551,7 @@ namespace AR
 			}
 		}
 
+		[ ElementInfoSeqClsOpt("MAX-BUFFER-SIZE","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(AR.INTEGER)) ]
 		public AR.INTEGER MAX_BUFFER_SIZE
 		{
 			get
@@ -566,6 +570,7 @@ namespace AR
 			}
 		}
 
+		[ ElementInfoSeqClsOpt("MAX-FC-WAIT","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(AR.INTEGER)) ]
 		public AR.INTEGER MAX_FC_WAIT
 		{
 			get
@@ -584,6 +589,7 @@ namespace AR
 			}
 		}
 
+		[ ElementInfoSeqClsOpt("MAX-FR-IF","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(AR.INTEGER)) ]
 		public AR.INTEGER MAX_FR_IF
 		{
 			get
@@ -602,6 +608,7 @@ namespace AR
 			}
 		}
 
+		[ ElementInfoSeqClsOpt("MAX-NUMBER-OF-NPDU-PER-CYCLE","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(AR.INTEGER)) ]
 		public AR.INTEGER MAX_NUMBER_OF_NPDU_PER_CYCLE
 		{
 			get
@@ -620,6 +627,7 @@ namespace AR
 			}
 		}
 
+		[ ElementInfoSeqClsOpt("MAX-RETRIES","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(AR.INTEGER)) ]
 		public AR.INTEGER MAX_RETRIES
 		{
 			get
@@ -638,6 +646,7 @@ namespace AR
 			}
 		}
 
+		[ ElementInfoSeqClsOpt("SEPARATION-CYCLE-EXPONENT","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(AR.INTEGER)) ]
 		public AR.INTEGER SEPARATION_CYCLE_EXPONENT
 		{
 			get
@@ -656,6 +665,7 @@ namespace AR
 			}
 		}
 
+		[ ElementInfoSeqClsOpt("TIME-BR","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(AR.TIME_VALUE)) ]
 		public AR.TIME_VALUE TIME_BR
 		{
 			get
@@ -674,6 +684,7 @@ namespace AR
 			}
 		}
 
+		[ ElementInfoSeqClsOpt("TIME-BUFFER","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(AR.TIME_VALUE)) ]
 		public AR.TIME_VALUE TIME_BUFFER
 		{
 			get
@@ -692,6 +703,7 @@ namespace AR
 			}
 		}
 
+		[ ElementInfoSeqClsOpt("TIME-CS","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(AR.TIME_VALUE)) ]
 		public AR.TIME_VALUE TIME_CS
 		{
 			get
@@ -710,6 +722,7 @@ namespace AR
 			}
 		}
 
+		[ ElementInfoSeqClsOpt("TIME-FR-IF","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(AR.TIME_VALUE)) ]
 		public AR.TIME_VALUE TIME_FR_IF
 		{
 			get
@@ -728,6 +741,7 @@ namespace AR
 			}
 		}
 
+		[ ElementInfoSeqClsOpt("TIMEOUT-AR","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(AR.TIME_VALUE)) ]
 		public AR.TIME_VALUE TIMEOUT_AR
 		{
 			get
@@ -746,6 +760,7 @@ namespace AR
 			}
 		}
 
+		[ ElementInfoSeqClsOpt("TIMEOUT-AS","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(AR.TIME_VALUE)) ]
 		public AR.TIME_VALUE TIMEOUT_AS
 		{
 			get
@@ -764,6 +779,7 @@ namespace AR
 			}
 		}
 
+		[ ElementInfoSeqClsOpt("TIMEOUT-BR","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(AR.TIME_VALUE)) ]
 		public AR.TIME_VALUE TIMEOUT_BR
 		{
 			get
@@ -782,6 +798,7 @@ namespace AR
 			}
 		}
 
+		[ ElementInfoSeqClsOpt("TIMEOUT-BS","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(AR.TIME_VALUE)) ]
 		public AR.TIME_VALUE TIMEOUT_BS
 		{
 			get
@@ -800,6 +817,7 @@ namespace AR
 			}
 		}
 
+		[ ElementInfoSeqClsOpt("TIMEOUT-CR","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(AR.TIME_VALUE)) ]
 		public AR.TIME_VALUE TIMEOUT_CR
 		{
 			get
@@ -818,6 +836,7 @@ namespace AR
 			}
 		}
 
+		[ ElementInfoSeqClsOpt("TIMEOUT-CS","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(AR.TIME_VALUE)) ]
 		public AR.TIME_VALUE TIMEOUT_CS
 		{
 			get

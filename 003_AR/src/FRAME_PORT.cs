@@ -244,10 +244,7 @@ namespace AR
 						}
 				}
 
-				/// <summary>
-				/// Unlike the other elements, this one and ANNOTATIONS and COMMUNICATION-DIRECTION
-				/// carry no ElementInfo attribute here.
-				/// </summary>
+				[ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTS))]
 				public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 				{
 						get
@@ -375,6 +372,7 @@ namespace AR
 						}
 				}
 
+				[ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONS))]
 				public ANNOTATIONS ANNOTATIONS
 				{
 						get
@@ -395,6 +393,7 @@ namespace AR
 						}
 				}
 
+				[ElementInfoSeqClsOpt("COMMUNICATION-DIRECTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(COMMUNICATION_DIRECTION_TYPE))]
 				public COMMUNICATION_DIRECTION_TYPE COMMUNICATION_DIRECTION
 				{
 						get

@@ -220,10 +220,9 @@ public class FURTHER_ACTION_BYTE_NEEDS : XmlCommonBase
 	}
 
 	// XmlElement Normal Element SHORT-NAME-FRAGMENTS (Type: 'SHORT_NAME_FRAGMENTSQP', Mult: '[0..1]') 
+	[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)0, typeof (SHORT_NAME_FRAGMENTS))]
 	public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 	{
-	    // SHORT-NAME-FRAGMENTS and ANNOTATIONS carry no element-info attribute, unlike the other
-	    // children.
 	    set
 	    {
 	    if (value != null)
@@ -330,6 +329,7 @@ public class FURTHER_ACTION_BYTE_NEEDS : XmlCommonBase
 	}
 
 	// XmlElement Normal Element ANNOTATIONS (Type: 'ANNOTATIONSPW', Mult: '[0..1]') 
+	[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ANNOTATIONS", "http://autosar.org/schema/r4.0", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)0, typeof (ANNOTATIONS))]
 	public ANNOTATIONS ANNOTATIONS
 	{
 	    set

@@ -318,10 +318,7 @@ public class GLOBAL_TIME_FR_SLAVE : AUTOSAR_00048Lib.XmlCommonBase
 
 
 	protected ANNOTATIONS m_ANNOTATIONS;
-	/// <summary>
-	/// ANNOTATIONS and the members after it, apart from VARIATION_POINT, have no element info
-	/// attribute here, unlike the members above; only their setters tie them to an element name.
-	/// </summary>
+	[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ANNOTATIONS","http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONS))]
 	public ANNOTATIONS ANNOTATIONS
 	{
 		get
@@ -343,6 +340,7 @@ public class GLOBAL_TIME_FR_SLAVE : AUTOSAR_00048Lib.XmlCommonBase
 
 
 	protected COMMUNICATION_CONNECTOR_REF m_COMMUNICATION_CONNECTOR_REF;
+	[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("COMMUNICATION-CONNECTOR-REF","http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(COMMUNICATION_CONNECTOR_REF))]
 	public COMMUNICATION_CONNECTOR_REF COMMUNICATION_CONNECTOR_REF
 	{
 		get
@@ -364,6 +362,7 @@ public class GLOBAL_TIME_FR_SLAVE : AUTOSAR_00048Lib.XmlCommonBase
 
 
 	protected TIME_VALUE m_FOLLOW_UP_TIMEOUT_VALUE;
+	[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("FOLLOW-UP-TIMEOUT-VALUE","http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(TIME_VALUE))]
 	public TIME_VALUE FOLLOW_UP_TIMEOUT_VALUE
 	{
 		get
@@ -388,6 +387,7 @@ public class GLOBAL_TIME_FR_SLAVE : AUTOSAR_00048Lib.XmlCommonBase
 
 
 	protected TIME_VALUE m_TIME_LEAP_FUTURE_THRESHOLD;
+	[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("TIME-LEAP-FUTURE-THRESHOLD","http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(TIME_VALUE))]
 	public TIME_VALUE TIME_LEAP_FUTURE_THRESHOLD
 	{
 		get
@@ -409,6 +409,7 @@ public class GLOBAL_TIME_FR_SLAVE : AUTOSAR_00048Lib.XmlCommonBase
 
 
 	protected POSITIVE_INTEGER m_TIME_LEAP_HEALING_COUNTER;
+	[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("TIME-LEAP-HEALING-COUNTER","http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(POSITIVE_INTEGER))]
 	public POSITIVE_INTEGER TIME_LEAP_HEALING_COUNTER
 	{
 		get
@@ -432,6 +433,7 @@ public class GLOBAL_TIME_FR_SLAVE : AUTOSAR_00048Lib.XmlCommonBase
 
 
 	protected TIME_VALUE m_TIME_LEAP_PAST_THRESHOLD;
+	[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("TIME-LEAP-PAST-THRESHOLD","http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(TIME_VALUE))]
 	public TIME_VALUE TIME_LEAP_PAST_THRESHOLD
 	{
 		get
@@ -475,6 +477,7 @@ public class GLOBAL_TIME_FR_SLAVE : AUTOSAR_00048Lib.XmlCommonBase
 
 
 	protected GLOBAL_TIME_CRC_VALIDATION_ENUM m_CRC_VALIDATED;
+	[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CRC-VALIDATED","http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(GLOBAL_TIME_CRC_VALIDATION_ENUM))]
 	public GLOBAL_TIME_CRC_VALIDATION_ENUM CRC_VALIDATED
 	{
 		get
@@ -496,6 +499,7 @@ public class GLOBAL_TIME_FR_SLAVE : AUTOSAR_00048Lib.XmlCommonBase
 
 
 	protected POSITIVE_INTEGER m_SEQUENCE_COUNTER_JUMP_WIDTH;
+	[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SEQUENCE-COUNTER-JUMP-WIDTH","http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(POSITIVE_INTEGER))]
 	public POSITIVE_INTEGER SEQUENCE_COUNTER_JUMP_WIDTH
 	{
 		get

@@ -227,10 +227,7 @@ namespace AR
             }
         }
         
-        /// <summary>
-        /// This property and ANNOTATIONS have no element attribute, unlike their neighbours, though
-        /// their setters still rename the value they are given.
-        /// </summary>
+        [ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(SHORT_NAME_FRAGMENTS))]
         public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             get
@@ -344,6 +341,7 @@ namespace AR
             }
         }
         
+        [ElementInfoSeqClsOpt("ANNOTATIONS","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(ANNOTATIONS))]
         public ANNOTATIONS ANNOTATIONS
         {
             get

@@ -275,6 +275,7 @@ namespace AR
 			}
 		}
 
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTSMB))]
 		public SHORT_NAME_FRAGMENTSMB SHORT_NAME_FRAGMENTS
 		{
 			get
@@ -405,6 +406,7 @@ namespace AR
 			}
 		}
 
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(ANNOTATIONS))]
 		public ANNOTATIONS ANNOTATIONS
 		{
 			get
@@ -448,6 +450,7 @@ namespace AR
 			}
 		}
 
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("HW-ATTRIBUTE-DEFS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(HW_ATTRIBUTE_DEFS))]
 		public HW_ATTRIBUTE_DEFS HW_ATTRIBUTE_DEFS
 		{
 			get

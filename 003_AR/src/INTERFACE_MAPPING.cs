@@ -206,10 +206,7 @@ namespace AR
 		  }
 		}
 
-	    /// <summary>
-	    /// This property and the four mapping lists and ANNOTATIONS carry no element info attribute
-	    /// here, unlike the other children.
-	    /// </summary>
+	    [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTS))]
 	    public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 	      set
@@ -302,6 +299,7 @@ namespace AR
 		  { return m_INTRODUCTION; }
 		}
 
+	    [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(ANNOTATIONSBaY))]
 	    public ANNOTATIONSBaY ANNOTATIONS
 		{
 	      set
@@ -316,6 +314,7 @@ namespace AR
 		  { return m_ANNOTATIONS; }
 		}
 
+	    [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("EVENT-MAPPINGS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(EVENT_MAPPINGS))]
 	    public EVENT_MAPPINGS EVENT_MAPPINGS
 		{
 	      set
@@ -330,6 +329,7 @@ namespace AR
 		  { return m_EVENT_MAPPINGS; }
 		}
 
+	    [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("FIELD-MAPPINGS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(FIELD_MAPPINGSA))]
 	    public FIELD_MAPPINGSA FIELD_MAPPINGS
 		{
 	      set
@@ -344,6 +344,7 @@ namespace AR
 		  { return m_FIELD_MAPPINGS; }
 		}
 
+	    [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("FIRE-AND-FORGET-MAPPINGS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(FIRE_AND_FORGET_MAPPINGS))]
 	    public FIRE_AND_FORGET_MAPPINGS FIRE_AND_FORGET_MAPPINGS
 		{
 	      set
@@ -358,6 +359,7 @@ namespace AR
 		  { return m_FIRE_AND_FORGET_MAPPINGS; }
 		}
 
+	    [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("METHOD-MAPPINGS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(METHOD_MAPPINGS))]
 	    public METHOD_MAPPINGS METHOD_MAPPINGS
 		{
 	      set

@@ -213,6 +213,7 @@ namespace AR {
         /// <summary>
         ///     Getter and setter for the element 'SHORT_NAME_FRAGMENTS'.
         /// </summary>
+        [ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTS))]
         public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS {
             get {
                 return this.m_SHORT_NAME_FRAGMENTS;
@@ -323,6 +324,7 @@ namespace AR {
         /// <summary>
         ///     Getter and setter for the element 'ANNOTATIONS'.
         /// </summary>
+        [ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONS))]
         public ANNOTATIONS ANNOTATIONS {
             get {
                 return this.m_ANNOTATIONS;
@@ -359,6 +361,7 @@ namespace AR {
         /// <summary>
         ///     Getter and setter for the element 'FUNCTION_ID'.
         /// </summary>
+        [ElementInfoSeqClsOpt("FUNCTION-ID", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(POSITIVE_INTEGER))]
         public POSITIVE_INTEGER FUNCTION_ID {
             get {
                 return this.m_FUNCTION_ID;
@@ -378,6 +381,7 @@ namespace AR {
         /// <summary>
         ///     Getter and setter for the element 'SW_COMPONENT_PROTOTYPE_IREF'.
         /// </summary>
+        [ElementInfoSeqClsOpt("SW-COMPONENT-PROTOTYPE-IREF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(COMPONENT_IN_SYSTEM_INSTANCE_REF))]
         public COMPONENT_IN_SYSTEM_INSTANCE_REF SW_COMPONENT_PROTOTYPE_IREF {
             get {
                 return this.m_SW_COMPONENT_PROTOTYPE_IREF;

@@ -373,10 +373,12 @@ namespace AR
             }
         }
 
-        /// <summary>
-        /// Unlike its neighbours this property has no element-info attribute, so the serialiser's
-        /// metadata lookup does not list SHORT-NAME-FRAGMENTS among the sequence members.
-        /// </summary>
+        [ElementInfoSeqClsOpt(
+            "SHORT-NAME-FRAGMENTS",
+            "http://autosar.org/schema/r4.0",
+            XmlObjectBase.XmlElementType.Element,
+            typeof(SHORT_NAME_FRAGMENTS)
+            )]
         public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             get

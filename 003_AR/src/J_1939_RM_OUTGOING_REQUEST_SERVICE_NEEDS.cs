@@ -214,6 +214,7 @@ namespace AR
 			}
 		}
 
+		[ElementInfoSeqClsOpt ("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof (SHORT_NAME_FRAGMENTS))]
 		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get
@@ -334,6 +335,7 @@ namespace AR
 			}
 		}
 
+		[ElementInfoSeqClsOpt ("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof (ANNOTATIONS))]
 		public ANNOTATIONS ANNOTATIONS
 		{
 			get

@@ -266,9 +266,9 @@ namespace AR
     }
 
     /// <summary>
-    /// No element-info attribute is present here, unlike the neighbouring properties; null removes
-    /// the element, and any other value is renamed to SHORT-NAME-FRAGMENTS.
+    /// Null removes the element, and any other value is renamed to SHORT-NAME-FRAGMENTS.
     /// </summary>
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTS))]
     [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Performance", "CA1811:AvoidUncalledPrivateCode")]
     public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
     {
@@ -409,6 +409,7 @@ namespace AR
     /// <summary>
     /// Null removes ANNOTATIONS; otherwise the object is stored by reference after being renamed.
     /// </summary>
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ANNOTATIONS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONSZW))]
     [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Performance", "CA1811:AvoidUncalledPrivateCode")]
     public ANNOTATIONSZW ANNOTATIONS
     {
@@ -458,6 +459,7 @@ namespace AR
     /// Holds the variant list; null removes it from output, and the object is stored by reference
     /// after renaming.
     /// </summary>
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LIN-SLAVE-VARIANTS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(LIN_SLAVE_VARIANTS))]
     [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Performance", "CA1811:AvoidUncalledPrivateCode")]
     public LIN_SLAVE_VARIANTS LIN_SLAVE_VARIANTS
     {

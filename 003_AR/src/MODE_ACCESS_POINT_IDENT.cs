@@ -184,6 +184,7 @@ namespace AR
 			}
 		}
 
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTSJR))]
 		public SHORT_NAME_FRAGMENTSJR SHORT_NAME_FRAGMENTS
 		{
 			get{ return m_SHORT_NAME_FRAGMENTS; }	
@@ -292,6 +293,7 @@ namespace AR
 			}
 		}
 
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONS))]
 		public ANNOTATIONS ANNOTATIONS
 		{
 			get{ return m_ANNOTATIONS; }	

@@ -213,6 +213,7 @@ namespace AR
 
     protected IDENTIFIER m_SHORT_NAME;
 
+    [ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTS))]
     public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
     {
       get
@@ -341,6 +342,7 @@ namespace AR
 
     protected DOCUMENTATION_BLOCK m_INTRODUCTION;
 
+    [ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONSQP))]
     public ANNOTATIONSQP ANNOTATIONS
     {
       get
@@ -361,6 +363,7 @@ namespace AR
 
     protected ANNOTATIONSQP m_ANNOTATIONS;
 
+    [ElementInfoSeqClsOpt("VALUE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(POSITIVE_INTEGER))]
     public POSITIVE_INTEGER VALUE
     {
       get

@@ -267,6 +267,7 @@ namespace AR
 		/// Gets or sets the value of the "SHORT_NAME_FRAGMENTS" element.
 		/// </summary>
 		/// <value>The value</value>
+		[ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTS))]
 		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get
@@ -424,6 +425,7 @@ namespace AR
 		/// Gets or sets the value of the "ANNOTATIONS" element.
 		/// </summary>
 		/// <value>The value</value>
+		[ElementInfoSeqClsOpt("ANNOTATIONS", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONS))]
 		public ANNOTATIONS ANNOTATIONS
 		{
 			get
@@ -449,6 +451,7 @@ namespace AR
 		/// Gets or sets the value of the "SW_CALIBRATION_ACCESS" element.
 		/// </summary>
 		/// <value>The value</value>
+		[ElementInfoSeqClsOpt("SW-CALIBRATION-ACCESS", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SW_CALIBRATION_ACCESS_ENUM))]
 		public SW_CALIBRATION_ACCESS_ENUM SW_CALIBRATION_ACCESS
 		{
 			get
@@ -474,6 +477,7 @@ namespace AR
 		/// Gets or sets the value of the "TYPE_TREF" element.
 		/// </summary>
 		/// <value>The value</value>
+		[ElementInfoSeqClsOpt("TYPE-TREF", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(TYPE_TREFC))]
 		public TYPE_TREFC TYPE_TREF
 		{
 			get

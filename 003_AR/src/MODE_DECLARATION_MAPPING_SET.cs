@@ -233,6 +233,7 @@ namespace AR
         }
 
         /// <summary />
+        [ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.SHORT_NAME_FRAGMENTS))]
         public AR.SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS {
             get {
                 return this.m_SHORT_NAME_FRAGMENTS;
@@ -330,6 +331,7 @@ namespace AR
         }
 
         /// <summary />
+        [ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.ANNOTATIONS))]
         public AR.ANNOTATIONS ANNOTATIONS {
             get {
                 return this.m_ANNOTATIONS;
@@ -361,6 +363,7 @@ namespace AR
         }
 
         /// <summary />
+        [ElementInfoSeqClsOpt("MODE-DECLARATION-MAPPINGS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.MODE_DECLARATION_MAPPINGS))]
         public AR.MODE_DECLARATION_MAPPINGS MODE_DECLARATION_MAPPINGS {
             get {
                 return this.m_MODE_DECLARATION_MAPPINGS;

@@ -223,10 +223,7 @@ namespace AR
         m_SHORT_NAME = value;
       }
     }
-    /// <summary>
-    /// This property and the ones after it carry no element attribute here, unlike LONG-NAME
-    /// through INTRODUCTION.
-    /// </summary>
+    [ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS","http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element,typeof(SHORT_NAME_FRAGMENTS))]
     public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
     {
       get 
@@ -337,6 +334,7 @@ namespace AR
         m_INTRODUCTION = value;
       }
     }
+    [ElementInfoSeqClsOpt("ANNOTATIONS","http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element,typeof(ANNOTATIONS))]
     public ANNOTATIONS ANNOTATIONS
     {
       get 
@@ -354,6 +352,7 @@ namespace AR
         m_ANNOTATIONS = value;
       }
     }
+    [ElementInfoSeqClsOpt("AUDIENCES","http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element,typeof(AUDIENCESW))]
     public AUDIENCESW AUDIENCES
     {
       get 
@@ -371,6 +370,7 @@ namespace AR
         m_AUDIENCES = value;
       }
     }
+    [ElementInfoSeqClsOpt("DIAG-REQUIREMENT","http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element,typeof(DIAG_REQUIREMENT_ID_STRING))]
     public DIAG_REQUIREMENT_ID_STRING DIAG_REQUIREMENT
     {
       get 
@@ -393,6 +393,7 @@ namespace AR
     /// POSITIVE_INTEGER type, so only the element name set in each setter tells them apart on
     /// output.
     /// </summary>
+    [ElementInfoSeqClsOpt("SECURITY-ACCESS-LEVEL","http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element,typeof(POSITIVE_INTEGER))]
     public POSITIVE_INTEGER SECURITY_ACCESS_LEVEL
     {
       get 
@@ -410,6 +411,7 @@ namespace AR
         m_SECURITY_ACCESS_LEVEL = value;
       }
     }
+    [ElementInfoSeqClsOpt("APPLICATION-DATA-TYPE-REF","http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element,typeof(APPLICATION_DATA_TYPE_REF))]
     public APPLICATION_DATA_TYPE_REF APPLICATION_DATA_TYPE_REF
     {
       get 
@@ -427,6 +429,7 @@ namespace AR
         m_APPLICATION_DATA_TYPE_REF = value;
       }
     }
+    [ElementInfoSeqClsOpt("EVENT-NEEDS-REF","http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element,typeof(EVENT_NEEDS_REF))]
     public EVENT_NEEDS_REF EVENT_NEEDS_REF
     {
       get 
@@ -444,6 +447,7 @@ namespace AR
         m_EVENT_NEEDS_REF = value;
       }
     }
+    [ElementInfoSeqClsOpt("ON-BOARD-MONITOR-ID","http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element,typeof(POSITIVE_INTEGER))]
     public POSITIVE_INTEGER ON_BOARD_MONITOR_ID
     {
       get 
@@ -461,6 +465,7 @@ namespace AR
         m_ON_BOARD_MONITOR_ID = value;
       }
     }
+    [ElementInfoSeqClsOpt("TEST-ID","http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element,typeof(POSITIVE_INTEGER))]
     public POSITIVE_INTEGER TEST_ID
     {
       get 
@@ -478,6 +483,7 @@ namespace AR
         m_TEST_ID = value;
       }
     }
+    [ElementInfoSeqClsOpt("UNIT-AND-SCALING-ID","http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element,typeof(POSITIVE_INTEGER))]
     public POSITIVE_INTEGER UNIT_AND_SCALING_ID
     {
       get 
@@ -495,6 +501,7 @@ namespace AR
         m_UNIT_AND_SCALING_ID = value;
       }
     }
+    [ElementInfoSeqClsOpt("UPDATE-KIND","http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element,typeof(DIAGNOSTIC_MONITOR_UPDATE_KIND_ENUM))]
     public DIAGNOSTIC_MONITOR_UPDATE_KIND_ENUM UPDATE_KIND
     {
       get 
