@@ -143,6 +143,28 @@ namespace SolvaNix.Tests
         }
 
         [Fact]
+        public void JsonExport_OfAControllerWithMicroPerMacroNom_ExportsItsValue()
+        {
+            string fibex = File.ReadAllText(DataFile).Replace(
+                "<flexray:MICROTICK>m_25N0</flexray:MICROTICK>", "<flexray:MICRO-PER-MACRO-NOM>40</flexray:MICRO-PER-MACRO-NOM>");
+            string inFile = Path.Combine(Path.GetTempPath(), "SolvaNix-" + Guid.NewGuid().ToString("N") + ".xml");
+            File.WriteAllText(inFile, fibex);
+            try
+            {
+                RunMain(inFile, inFile + ".json", "false");
+
+                JToken dcu = JObject.Parse(File.ReadAllText(inFile + ".json"))["ecuTable"][1]["controllerconfiguration"];
+                Assert.Equal(200000u, (uint)dcu["micro_per_cycle"]);
+                Assert.Equal(40u, (uint)dcu["micro_per_macro_nom"]);
+            }
+            finally
+            {
+                File.Delete(inFile);
+                File.Delete(inFile + ".json");
+            }
+        }
+
+        [Fact]
         public void JsonExport_OfAMissingFile_PrintsTheErrorAndWritesNothing()
         {
             string missing = Path.Combine(Path.GetTempPath(), "SolvaNix-missing-" + Guid.NewGuid().ToString("N") + ".xml");

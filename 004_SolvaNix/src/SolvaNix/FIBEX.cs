@@ -213,7 +213,7 @@ namespace SolvaNix
         {
             this.micro_per_cycle = AController.MICRO_PER_CYCLE;
             this.short_name = AController.SHORT_NAME;
-            this.micro_per_macro_nom = AController.MICRO_PER_CYCLE;
+            this.micro_per_macro_nom = AController.CONTROLLER_TYPE_Type_Seq_Choice.MICRO_PER_MACRO_NOM;
             // When MICROTICK is absent, the microtick falls back to 0.025, the same default the
             // other overload uses.
             if (AController.CONTROLLER_TYPE_Type_Seq_Choice.MICROTICK != null)

@@ -305,10 +305,7 @@ namespace SolvaNix
         {
             micro_per_cycle = AController.MICRO_PER_CYCLE;
             short_name = AController.SHORT_NAME;
-            // micro_per_macro_nom is filled from MICRO_PER_CYCLE here, whereas the other overload
-            // reads MACRO-PER-CYCLE into it, so the two schema versions can export different
-            // values for this field.
-            micro_per_macro_nom = AController.MICRO_PER_CYCLE;
+            micro_per_macro_nom = AController.CONTROLLER_TYPE_Type_Seq_Choice.MICRO_PER_MACRO_NOM;
 
             if (AController.CONTROLLER_TYPE_Type_Seq_Choice.MICROTICK.HasValue)
             {
