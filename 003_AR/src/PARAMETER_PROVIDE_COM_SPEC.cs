@@ -102,9 +102,10 @@ return;
 #endregion
 #region INIT-VALUE Element
 /// <summary>
-/// Neither child property carries element info attributes, unlike the annotation type's LABEL and
-/// text children.
+/// Both child properties carry element info attributes, like the annotation type's LABEL and text
+/// children.
 /// </summary>
+[ElementInfoSeqClsOpt("INIT-VALUE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(INIT_VALUEH))]
 public INIT_VALUEH INIT_VALUE
 {
 get
@@ -127,6 +128,7 @@ return;
 }
 #endregion
 #region PARAMETER-REF Element
+[ElementInfoSeqClsOpt("PARAMETER-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(PARAMETER_REFA))]
 public PARAMETER_REFA PARAMETER_REF
 {
 get

@@ -162,6 +162,7 @@ namespace AR
         /// Like the other child setters, this renames the assigned object to its slot's tag before
         /// storing it; null just clears the slot.
         /// </summary>
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTS))]
         public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS { get { return m_SHORT_NAME_FRAGMENTS; } set { if (value == null) { m_SHORT_NAME_FRAGMENTS = null; return; } SetElementName((LiquidTechnologies.Runtime.XmlObjectBase)value, "SHORT-NAME-FRAGMENTS"); this.m_SHORT_NAME_FRAGMENTS = value; } }
 
         [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
@@ -179,17 +180,20 @@ namespace AR
         [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION { get { return m_INTRODUCTION; } set { if (value == null) { m_INTRODUCTION = null; return; } SetElementName((LiquidTechnologies.Runtime.XmlObjectBase)value, "INTRODUCTION"); this.m_INTRODUCTION = value; } }
         //----------
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONSGK))]
         public ANNOTATIONSGK ANNOTATIONS { get { return m_ANNOTATIONS; } set { if (value == null) { m_ANNOTATIONS = null; return; } SetElementName((LiquidTechnologies.Runtime.XmlObjectBase)value, "ANNOTATIONS"); this.m_ANNOTATIONS = value; } }
         //----------
         [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("SW-DATA-DEF-PROPS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(SW_DATA_DEF_PROPS))]
         public SW_DATA_DEF_PROPS SW_DATA_DEF_PROPS { get { return m_SW_DATA_DEF_PROPS; } set { if (value == null) { m_SW_DATA_DEF_PROPS = null; return; } SetElementName((LiquidTechnologies.Runtime.XmlObjectBase)value, "SW-DATA-DEF-PROPS"); this.m_SW_DATA_DEF_PROPS = value; } }
         //----------
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("TYPE-TREF", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(TYPE_TREFA))]
         public TYPE_TREFA TYPE_TREF { get { return m_TYPE_TREF; } set { if (value == null) { m_TYPE_TREF = null; return; } SetElementName((LiquidTechnologies.Runtime.XmlObjectBase)value, "TYPE-TREF"); this.m_TYPE_TREF = value; } }
 
         /// <summary>
         /// The element-level strategy type is cloned in Clone and renamed to UPDATE-STRATEGY on
         /// assignment; it is a different type from the collection-level enum defined separately.
         /// </summary>
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("UPDATE-STRATEGY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(PERSISTENCY_ELEMENT_LEVEL_UPDATE_STRATEGY_ENUM))]
         public PERSISTENCY_ELEMENT_LEVEL_UPDATE_STRATEGY_ENUM UPDATE_STRATEGY { get { return m_UPDATE_STRATEGY; } set { if (value == null) { m_UPDATE_STRATEGY = null; return; } SetElementName((LiquidTechnologies.Runtime.XmlObjectBase)value, "UPDATE-STRATEGY"); this.m_UPDATE_STRATEGY = value; } }
 
 

@@ -222,6 +222,7 @@ public class PRIMITIVE_ATTRIBUTE_TAILORING : XmlCommonBase
 	/// Setting null removes the optional element. Any other value is renamed to
 	/// SHORT-NAME-FRAGMENTS before it is stored.
 	/// </summary>
+	[ ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTS)) ]
 	public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 	{
 		get
@@ -340,6 +341,7 @@ public class PRIMITIVE_ATTRIBUTE_TAILORING : XmlCommonBase
 			this.m_INTRODUCTION = value;
 		}
 	}
+	[ ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONSB_GC)) ]
 	public ANNOTATIONSB_GC ANNOTATIONS
 	{
 		get
@@ -442,6 +444,7 @@ public class PRIMITIVE_ATTRIBUTE_TAILORING : XmlCommonBase
 	/// Optional. Null removes DEFAULT-VALUE-HANDLING; any other value is renamed to that element
 	/// before it is stored.
 	/// </summary>
+	[ ElementInfoSeqClsOpt("DEFAULT-VALUE-HANDLING", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DEFAULT_VALUE_APPLICATION_STRATEGY_ENUM)) ]
 	public DEFAULT_VALUE_APPLICATION_STRATEGY_ENUM DEFAULT_VALUE_HANDLING
 	{
 		get
@@ -464,6 +467,7 @@ public class PRIMITIVE_ATTRIBUTE_TAILORING : XmlCommonBase
 	/// The same object is stored and is not copied, so later changes made through the caller's
 	/// reference show up here.
 	/// </summary>
+	[ ElementInfoSeqClsOpt("SUB-ATTRIBUTE-TAILORINGS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SUB_ATTRIBUTE_TAILORINGS)) ]
 	public SUB_ATTRIBUTE_TAILORINGS SUB_ATTRIBUTE_TAILORINGS
 	{
 		get
@@ -482,6 +486,7 @@ public class PRIMITIVE_ATTRIBUTE_TAILORING : XmlCommonBase
 			this.m_SUB_ATTRIBUTE_TAILORINGS = value;
 		}
 	}
+	[ ElementInfoSeqClsOpt("VALUE-RESTRICTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VALUE_RESTRICTION_WITH_SEVERITY)) ]
 	public VALUE_RESTRICTION_WITH_SEVERITY VALUE_RESTRICTION
 	{
 		get

@@ -222,9 +222,10 @@ namespace AR
         }
 
         /// <summary>
-        /// This property has no element info attribute, unlike LONG_NAME and the others; it still
-        /// renames the assigned object to SHORT-NAME-FRAGMENTS.
+        /// Like LONG_NAME and the others, the setter renames the assigned object to its tag,
+        /// SHORT-NAME-FRAGMENTS.
         /// </summary>
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTS))]
         public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             get
@@ -341,9 +342,10 @@ namespace AR
         }
 
         /// <summary>
-        /// ANNOTATIONS and CORES also carry no element info attribute; their setters follow the
-        /// same null-clears, otherwise-rename rule.
+        /// The setters of ANNOTATIONS and CORES follow the same null-clears, otherwise-rename
+        /// rule.
         /// </summary>
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ANNOTATIONS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONSQS))]
         public ANNOTATIONSQS ANNOTATIONS
         {
             get
@@ -362,6 +364,7 @@ namespace AR
             }
         }
 
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CORES", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(CORES))]
         public CORES CORES
         {
             get

@@ -294,11 +294,7 @@ namespace AR
       }
     }
 
-    /// <summary>
-    /// This setter, and those for ANNOTATIONS, GID, MAX, MAX-LENGTH, MIN, MIN-LENGTH, PATTERN,
-    /// VARIATION and VALID-BINDING-TIMES, has no element-info attribute above it, unlike the other
-    /// children.
-    /// </summary>
+    [ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTS))]
     public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
     {
       get { return m_SHORT_NAME_FRAGMENTS; }
@@ -407,6 +403,7 @@ namespace AR
       }
     }
 
+    [ElementInfoSeqClsOptAttribute("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONS))]
     public ANNOTATIONS ANNOTATIONS
     {
       get { return m_ANNOTATIONS; }
@@ -482,6 +479,7 @@ namespace AR
       }
     }
 
+    [ElementInfoSeqClsOptAttribute("GID", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(NMTOKEN_STRING))]
     public NMTOKEN_STRING GID
     {
       get { return m_GID; }
@@ -499,6 +497,7 @@ namespace AR
       }
     }
 
+    [ElementInfoSeqClsOptAttribute("MAX", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(LIMIT_VALUE))]
     public LIMIT_VALUE MAX
     {
       get { return m_MAX; }
@@ -516,6 +515,7 @@ namespace AR
       }
     }
 
+    [ElementInfoSeqClsOptAttribute("MAX-LENGTH", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(POSITIVE_INTEGER))]
     public POSITIVE_INTEGER MAX_LENGTH
     {
       get { return m_MAX_LENGTH; }
@@ -533,6 +533,7 @@ namespace AR
       }
     }
 
+    [ElementInfoSeqClsOptAttribute("MIN", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(LIMIT_VALUE))]
     public LIMIT_VALUE MIN
     {
       get { return m_MIN; }
@@ -550,6 +551,7 @@ namespace AR
       }
     }
 
+    [ElementInfoSeqClsOptAttribute("MIN-LENGTH", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(POSITIVE_INTEGER))]
     public POSITIVE_INTEGER MIN_LENGTH
     {
       get { return m_MIN_LENGTH; }
@@ -567,6 +569,7 @@ namespace AR
       }
     }
 
+    [ElementInfoSeqClsOptAttribute("PATTERN", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(REGULAR_EXPRESSION))]
     public REGULAR_EXPRESSION PATTERN
     {
       get { return m_PATTERN; }
@@ -584,6 +587,7 @@ namespace AR
       }
     }
 
+    [ElementInfoSeqClsOptAttribute("VARIATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(boolean_))]
     public boolean_ VARIATION
     {
       get { return m_VARIATION; }
@@ -601,6 +605,7 @@ namespace AR
       }
     }
 
+    [ElementInfoSeqClsOptAttribute("VALID-BINDING-TIMES", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VALID_BINDING_TIMESA))]
     public VALID_BINDING_TIMESA VALID_BINDING_TIMES
     {
       get { return m_VALID_BINDING_TIMES; }

@@ -23,9 +23,6 @@ namespace AR
     /// SHORT-NAME is the one mandatory child: Init creates it, and its setter rejects null.
     /// </summary>
     protected IDENTIFIER m_SHORT_NAME;
-    /// <summary>
-    /// Has no element-info attribute, unlike LONG-NAME and the others.
-    /// </summary>
     protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
     protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
     protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
@@ -274,9 +271,7 @@ namespace AR
       }
     }
 
-    /// <summary>
-    /// Has no element-info attribute, unlike the neighbouring properties.
-    /// </summary>
+    [ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTS))]
     public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
     {
       get 
@@ -392,9 +387,7 @@ namespace AR
       }
     }
 
-    /// <summary>
-    /// Has no element-info attribute, unlike the neighbouring properties.
-    /// </summary>
+    [ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONS))]
     public ANNOTATIONS ANNOTATIONS
     {
       get 

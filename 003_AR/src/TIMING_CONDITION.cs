@@ -196,9 +196,9 @@ namespace AR {
         }
         
         /// <summary>
-        /// This property has no element info attribute, unlike LONG_NAME and the others. A null
-        /// value removes the optional child.
+        /// A null value removes the optional child.
         /// </summary>
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTS))]
         public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS {
             set {
                 if ((value == null)) {
@@ -293,9 +293,9 @@ namespace AR {
         }
         
         /// <summary>
-        /// This property carries no element info attribute either. It follows the same
-        /// null-means-absent rule.
+        /// This property follows the same null-means-absent rule.
         /// </summary>
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ANNOTATIONS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONSBcI))]
         public ANNOTATIONSBcI ANNOTATIONS {
             set {
                 if ((value == null)) {
@@ -314,6 +314,7 @@ namespace AR {
         /// The formula is optional. Setting it renames the given object to
         /// TIMING-CONDITION-FORMULA.
         /// </summary>
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("TIMING-CONDITION-FORMULA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(TIMING_CONDITION_FORMULA))]
         public TIMING_CONDITION_FORMULA TIMING_CONDITION_FORMULA {
             set {
                 if ((value == null)) {

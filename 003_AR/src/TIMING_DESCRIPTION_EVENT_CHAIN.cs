@@ -156,6 +156,7 @@ namespace AR
 		}
 		#endregion
 		#region "SHORT-NAME-FRAGMENTS" Element
+		[ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTS))]
 		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get { return m_SHORT_NAME_FRAGMENTS; }
@@ -211,6 +212,7 @@ namespace AR
 		}
 		#endregion
 		#region "ANNOTATIONS" Element
+		[ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONS))]
 		public ANNOTATIONS ANNOTATIONS
 		{
 			get { return m_ANNOTATIONS; }
@@ -232,6 +234,7 @@ namespace AR
 		/// Together with RESPONSE-REF and SEGMENT-REFS, this is what makes the object an event
 		/// chain. All three are optional here.
 		/// </summary>
+		[ElementInfoSeqClsOpt("STIMULUS-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(STIMULUS_REF))]
 		public STIMULUS_REF STIMULUS_REF
 		{
 			get { return m_STIMULUS_REF; }
@@ -240,6 +243,7 @@ namespace AR
 		}
 		#endregion
 		#region "RESPONSE-REF" Element
+		[ElementInfoSeqClsOpt("RESPONSE-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(RESPONSE_REF))]
 		public RESPONSE_REF RESPONSE_REF
 		{
 			get { return m_RESPONSE_REF; }
@@ -248,6 +252,7 @@ namespace AR
 		}
 		#endregion
 		#region "SEGMENT-REFS" Element
+		[ElementInfoSeqClsOpt("SEGMENT-REFS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SEGMENT_REFS))]
 		public SEGMENT_REFS SEGMENT_REFS
 		{
 			get { return m_SEGMENT_REFS; }

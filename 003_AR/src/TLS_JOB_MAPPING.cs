@@ -235,6 +235,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets the SHORT_NAME_FRAGMENTS element.
 		/// </summary>
+		[ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(AR.SHORT_NAME_FRAGMENTS))]
 		public AR.SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get
@@ -368,6 +369,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets the ANNOTATIONS element.
 		/// </summary>
+		[ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(AR.ANNOTATIONS))]
 		public AR.ANNOTATIONS ANNOTATIONS
 		{
 			get

@@ -55,6 +55,7 @@ namespace AR
 		/// <summary>
 		/// There is no setter, so callers change the content through this collection.
 		/// </summary>
+		[ElementInfoSeqClsCol("VALID-BINDING-TIME", "http://autosar.org/schema/r4.0", typeof(FULL_BINDING_TIME_ENUM), 0, -1, -1, false)]
 		public XmlObjectCollection<FULL_BINDING_TIME_ENUM> VALID_BINDING_TIME
 		{
 			get

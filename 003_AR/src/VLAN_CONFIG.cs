@@ -165,10 +165,7 @@ namespace AR
         }
         #endregion
         #region Properties
-        /// <summary>
-        /// Unlike LONG_NAME and the other optional children, this property carries no element-info
-        /// attribute.
-        /// </summary>
+        [ElementInfoSeqClsOpt(@"SHORT-NAME-FRAGMENTS", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTS))]
         public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             get
@@ -266,10 +263,7 @@ namespace AR
         }
         #endregion
         #region Properties
-        /// <summary>
-        /// Unlike LONG_NAME and the other optional children, this property carries no element-info
-        /// attribute.
-        /// </summary>
+        [ElementInfoSeqClsOpt(@"ANNOTATIONS", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONS))]
         public ANNOTATIONS ANNOTATIONS
         {
             get
@@ -285,10 +279,7 @@ namespace AR
         }
         #endregion
         #region Properties
-        /// <summary>
-        /// Unlike LONG_NAME and the other optional children, this property carries no element-info
-        /// attribute.
-        /// </summary>
+        [ElementInfoSeqClsOpt(@"VLAN-IDENTIFIER", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(POSITIVE_INTEGER))]
         public POSITIVE_INTEGER VLAN_IDENTIFIER
         {
             get

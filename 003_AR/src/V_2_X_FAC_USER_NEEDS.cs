@@ -181,6 +181,7 @@ namespace AR
     /// <summary>
     /// Completely Optional element
     /// </summary>
+    [ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTS))]
    public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
    {
    get { return m_SHORT_NAME_FRAGMENTS; }
@@ -290,6 +291,7 @@ namespace AR
     /// <summary>
     /// Completely Optional element
     /// </summary>
+    [ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONS))]
    public ANNOTATIONS ANNOTATIONS
    {
    get { return m_ANNOTATIONS; }

@@ -229,10 +229,7 @@ namespace AR
 				m_SHORT_NAME = value;
 			}
 		}
-		/// <summary>
-		/// Unlike LONG-NAME and the slots after it, this property has no element-info attribute.
-		/// The same applies to ANNOTATIONS, AUDIENCES, DIAG-REQUIREMENT and SECURITY-ACCESS-LEVEL.
-		/// </summary>
+		[ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTSB_LA))]
 		public SHORT_NAME_FRAGMENTSB_LA SHORT_NAME_FRAGMENTS
 		{
 			get
@@ -342,6 +339,7 @@ namespace AR
 				m_INTRODUCTION = value;
 			}
 		}
+		[ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONSB_J))]
 		public ANNOTATIONSB_J ANNOTATIONS
 		{
 			get
@@ -359,6 +357,7 @@ namespace AR
 				m_ANNOTATIONS = value;
 			}
 		}
+		[ElementInfoSeqClsOpt("AUDIENCES", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AUDIENCES))]
 		public AUDIENCES AUDIENCES
 		{
 			get
@@ -376,6 +375,7 @@ namespace AR
 				m_AUDIENCES = value;
 			}
 		}
+		[ElementInfoSeqClsOpt("DIAG-REQUIREMENT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DIAG_REQUIREMENT_ID_STRING))]
 		public DIAG_REQUIREMENT_ID_STRING DIAG_REQUIREMENT
 		{
 			get
@@ -393,6 +393,7 @@ namespace AR
 				m_DIAG_REQUIREMENT = value;
 			}
 		}
+		[ElementInfoSeqClsOpt("SECURITY-ACCESS-LEVEL", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(POSITIVE_INTEGER))]
 		public POSITIVE_INTEGER SECURITY_ACCESS_LEVEL
 		{
 			get
