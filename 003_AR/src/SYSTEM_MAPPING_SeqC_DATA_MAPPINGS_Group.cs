@@ -83,6 +83,7 @@ namespace AR
 		#region Properties
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 
+		[ElementInfoChoiceClsOpt("CLIENT-SERVER-TO-SIGNAL-GROUP-MAPPING", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CLIENT_SERVER_TO_SIGNAL_GROUP_MAPPING))]
 		public CLIENT_SERVER_TO_SIGNAL_GROUP_MAPPING CLIENT_SERVER_TO_SIGNAL_GROUP_MAPPING
 		{
 		  get { return m_CLIENT_SERVER_TO_SIGNAL_GROUP_MAPPING; }
@@ -105,6 +106,7 @@ namespace AR
 		  }
 		 }
 
+		[ElementInfoChoiceClsOpt("CLIENT-SERVER-TO-SIGNAL-MAPPING", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CLIENT_SERVER_TO_SIGNAL_MAPPING))]
 		public CLIENT_SERVER_TO_SIGNAL_MAPPING CLIENT_SERVER_TO_SIGNAL_MAPPING
 		{
 		  get { return m_CLIENT_SERVER_TO_SIGNAL_MAPPING; }
@@ -120,6 +122,7 @@ namespace AR
 		  }
 		 }
 
+		[ElementInfoChoiceClsOpt("SENDER-RECEIVER-COMPOSITE-ELEMENT-TO-SIGNAL-MAPPING", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SENDER_RECEIVER_COMPOSITE_ELEMENT_TO_SIGNAL_MAPPING))]
 		public SENDER_RECEIVER_COMPOSITE_ELEMENT_TO_SIGNAL_MAPPING SENDER_RECEIVER_COMPOSITE_ELEMENT_TO_SIGNAL_MAPPING
 		{
 		  get { return m_SENDER_RECEIVER_COMPOSITE_ELEMENT_TO_SIGNAL_MAPPING; }
@@ -135,6 +138,7 @@ namespace AR
 		  }
 		 }
 
+		[ElementInfoChoiceClsOpt("SENDER-RECEIVER-TO-SIGNAL-GROUP-MAPPING", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SENDER_RECEIVER_TO_SIGNAL_GROUP_MAPPING))]
 		public SENDER_RECEIVER_TO_SIGNAL_GROUP_MAPPING SENDER_RECEIVER_TO_SIGNAL_GROUP_MAPPING
 		{
 		  get { return m_SENDER_RECEIVER_TO_SIGNAL_GROUP_MAPPING; }
@@ -150,6 +154,7 @@ namespace AR
 		  }
 		 }
 
+		[ElementInfoChoiceClsOpt("SENDER-RECEIVER-TO-SIGNAL-MAPPING", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SENDER_RECEIVER_TO_SIGNAL_MAPPING))]
 		public SENDER_RECEIVER_TO_SIGNAL_MAPPING SENDER_RECEIVER_TO_SIGNAL_MAPPING
 		{
 		  get { return m_SENDER_RECEIVER_TO_SIGNAL_MAPPING; }
@@ -165,6 +170,7 @@ namespace AR
 		  }
 		 }
 
+		[ElementInfoChoiceClsOpt("TRIGGER-TO-SIGNAL-MAPPING", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(TRIGGER_TO_SIGNAL_MAPPING))]
 		public TRIGGER_TO_SIGNAL_MAPPING TRIGGER_TO_SIGNAL_MAPPING
 		{
 		  get { return m_TRIGGER_TO_SIGNAL_MAPPING; }
