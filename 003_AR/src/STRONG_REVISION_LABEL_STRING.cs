@@ -122,6 +122,7 @@ public class STRONG_REVISION_LABEL_STRING: AUTOSAR_00048Lib.XmlCommonBase
 	/// <summary>
 	///  Gets or Sets the PrimitiveValue
 	///</summary>
+	[LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
 	public string PrimitiveValue
 	{
 		get
@@ -131,9 +132,7 @@ public class STRONG_REVISION_LABEL_STRING: AUTOSAR_00048Lib.XmlCommonBase
 		set
 		{
 			value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
-			// The restriction runs after whitespace handling, so it sees the stored form. This
-			// property has no PrimitiveValueInfo attribute, unlike the other primitive values
-			// here.
+			// The restriction runs after whitespace handling, so it sees the stored form.
 			CheckPrimitiveRestriction(value);
 			_primitiveValue = value;
 		}
