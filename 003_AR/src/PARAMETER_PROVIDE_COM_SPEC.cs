@@ -101,10 +101,6 @@ return;
 }
 #endregion
 #region INIT-VALUE Element
-/// <summary>
-/// Both child properties carry element info attributes, like the annotation type's LABEL and text
-/// children.
-/// </summary>
 [ElementInfoSeqClsOpt("INIT-VALUE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(INIT_VALUEH))]
 public INIT_VALUEH INIT_VALUE
 {

@@ -253,10 +253,7 @@ namespace AR
     }
 
 
-    /// <summary>
-    /// No element metadata attribute is declared on this property, unlike LONG-NAME and DESC. The
-    /// setter still fixes the element name so the value serializes as SHORT-NAME-FRAGMENTS.
-    /// </summary>
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.SHORT_NAME_FRAGMENTSCG))]
     public AR.SHORT_NAME_FRAGMENTSCG SHORT_NAME_FRAGMENTS
     {
       get{ return m_SHORT_NAME_FRAGMENTS;}
@@ -358,6 +355,7 @@ namespace AR
     }
 
 
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.ANNOTATIONS))]
     public AR.ANNOTATIONS ANNOTATIONS
     {
       get{ return m_ANNOTATIONS;}
@@ -390,6 +388,7 @@ namespace AR
     }
 
 
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("DESIGN-REF", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.DESIGN_REF))]
     public AR.DESIGN_REF DESIGN_REF
     {
       get{ return m_DESIGN_REF;}
@@ -406,6 +405,7 @@ namespace AR
     }
 
 
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("DETERMINISTIC-CLIENT-REF", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.DETERMINISTIC_CLIENT_REF))]
     public AR.DETERMINISTIC_CLIENT_REF DETERMINISTIC_CLIENT_REF
     {
       get{ return m_DETERMINISTIC_CLIENT_REF;}
@@ -422,6 +422,7 @@ namespace AR
     }
 
 
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("EXECUTABLE-REF", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.EXECUTABLE_REF))]
     public AR.EXECUTABLE_REF EXECUTABLE_REF
     {
       get{ return m_EXECUTABLE_REF;}
@@ -442,6 +443,7 @@ namespace AR
     /// The log-level enum object is renamed to LOG-TRACE-DEFAULT-LOG-LEVEL so it serializes under
     /// the element this entry expects, whatever name it was created with.
     /// </summary>
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("LOG-TRACE-DEFAULT-LOG-LEVEL", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.LOG_TRACE_DEFAULT_LOG_LEVEL_ENUM))]
     public AR.LOG_TRACE_DEFAULT_LOG_LEVEL_ENUM LOG_TRACE_DEFAULT_LOG_LEVEL
     {
       get{ return m_LOG_TRACE_DEFAULT_LOG_LEVEL;}
@@ -458,6 +460,7 @@ namespace AR
     }
 
 
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("LOG-TRACE-FILE-PATH", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.URI_STRING))]
     public AR.URI_STRING LOG_TRACE_FILE_PATH
     {
       get{ return m_LOG_TRACE_FILE_PATH;}
@@ -474,6 +477,7 @@ namespace AR
     }
 
 
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("LOG-TRACE-LOG-MODES", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.LOG_TRACE_LOG_MODES))]
     public AR.LOG_TRACE_LOG_MODES LOG_TRACE_LOG_MODES
     {
       get{ return m_LOG_TRACE_LOG_MODES;}
@@ -494,6 +498,7 @@ namespace AR
     /// LOG-TRACE-PROCESS-DESC and LOG-TRACE-PROCESS-ID share the string_ type; the element name set
     /// in each setter is the only thing that tells them apart when written out.
     /// </summary>
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("LOG-TRACE-PROCESS-DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.string_))]
     public AR.string_ LOG_TRACE_PROCESS_DESC
     {
       get{ return m_LOG_TRACE_PROCESS_DESC;}
@@ -510,6 +515,7 @@ namespace AR
     }
 
 
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("LOG-TRACE-PROCESS-ID", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.string_))]
     public AR.string_ LOG_TRACE_PROCESS_ID
     {
       get{ return m_LOG_TRACE_PROCESS_ID;}
@@ -530,6 +536,7 @@ namespace AR
     /// The value object is taken as given. No range check happens at this level beyond whatever
     /// POSITIVE_INTEGER does itself.
     /// </summary>
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("NUMBER-OF-RESTART-ATTEMPTS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.POSITIVE_INTEGER))]
     public AR.POSITIVE_INTEGER NUMBER_OF_RESTART_ATTEMPTS
     {
       get{ return m_NUMBER_OF_RESTART_ATTEMPTS;}
@@ -546,6 +553,7 @@ namespace AR
     }
 
 
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("PRE-MAPPING", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.boolean_))]
     public AR.boolean_ PRE_MAPPING
     {
       get{ return m_PRE_MAPPING;}
@@ -566,6 +574,7 @@ namespace AR
     /// The mode declaration group prototype is stored under PROCESS-STATE-MACHINE, so an instance
     /// taken from another context is renamed on assignment.
     /// </summary>
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("PROCESS-STATE-MACHINE", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.MODE_DECLARATION_GROUP_PROTOTYPE))]
     public AR.MODE_DECLARATION_GROUP_PROTOTYPE PROCESS_STATE_MACHINE
     {
       get{ return m_PROCESS_STATE_MACHINE;}
@@ -582,6 +591,7 @@ namespace AR
     }
 
 
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("STATE-DEPENDENT-STARTUP-CONFIGS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.STATE_DEPENDENT_STARTUP_CONFIGS))]
     public AR.STATE_DEPENDENT_STARTUP_CONFIGS STATE_DEPENDENT_STARTUP_CONFIGS
     {
       get{ return m_STATE_DEPENDENT_STARTUP_CONFIGS;}

@@ -227,7 +227,6 @@ namespace AR
         }
         else
         {
-          // The attribute is declared PreserveAll, so whitespace is kept as given.
           value = WhitespaceUtils.Preserve(value);
           m_S = value;
         }
